@@ -5,7 +5,7 @@ using System.Data;
 using System.Data.SQLite;
 using System.Linq;
 using POS_NG_2.GenericClass;
-using POS_NG_2.NotificationsService.CommandEnums;
+using static POS_NG_2.NotificationsService.CommandEnums;
 
 namespace POS_NG_2.DBManage
 {
