@@ -1,5 +1,6 @@
 #pragma warning disable 1591
-// Data types, delegates and event-argument classes of the Service proxy (Service.cs), in the same generated style.
+
+// Data types, delegates and event-argument classes of the Service proxy (Service.cs).
 namespace POS_NG_2.WS_Rendalia {
     using System;
     using System.Diagnostics;
@@ -217,7 +218,7 @@ namespace POS_NG_2.WS_Rendalia {
         }
     }
     
-    /// <remarks/>
+    /// <remarks>The property order is the column order PosElectProdSalesReport styles by index (0..20).</remarks>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2053.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
