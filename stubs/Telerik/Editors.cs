@@ -47,9 +47,14 @@ namespace Telerik.WinControls.UI
         public ToggleState ToggleState { get; }
     }
 
-    /// <summary>A CheckBox whose ToggleState is its CheckState; ToggleStateChanged follows every change, from code too.</summary>
+    /// <summary>
+    /// A CheckBox whose ToggleState is its CheckState. Setting Checked goes through CheckState, so
+    /// CheckStateChanged and ToggleStateChanged follow every change, from code too, with Checked already set.
+    /// </summary>
     public class RadCheckBox : CheckBox, ISupportInitialize
     {
+        ToggleState raised;
+
         public event StateChangedEventHandler ToggleStateChanged;
 
         public ToggleState ToggleState
@@ -58,10 +63,30 @@ namespace Telerik.WinControls.UI
             set { CheckState = (CheckState)value; }
         }
 
+        public new bool Checked
+        {
+            get { return base.Checked; }
+            set { CheckState = value ? CheckState.Checked : CheckState.Unchecked; }
+        }
+
+        protected override void OnCheckedChanged(EventArgs e)
+        {
+            base.OnCheckedChanged(e);
+            RaiseToggleStateChanged();
+        }
+
         protected override void OnCheckStateChanged(EventArgs e)
         {
             base.OnCheckStateChanged(e);
-            ToggleStateChanged?.Invoke(this, new StateChangedEventArgs(ToggleState));
+            RaiseToggleStateChanged();
+        }
+
+        void RaiseToggleStateChanged()
+        {
+            if (ToggleState == raised)
+                return;
+            raised = ToggleState;
+            ToggleStateChanged?.Invoke(this, new StateChangedEventArgs(raised));
         }
 
         public void BeginInit() { }
