@@ -23,6 +23,7 @@ namespace POS_NG_2.DBManage
             // Runs on every construction, not just when the database is new. The script has to be
             // safe to re-run against an existing file.
             Db.ExecuteSqlScript(DbScripts.SCRIPT_TABLE_INVMOV);
+            InvoiceTools.DbControl = this;
         }
 
         /// <summary>

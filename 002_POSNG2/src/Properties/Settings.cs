@@ -2,7 +2,8 @@ namespace POS_NG_2.Properties {
     
     
     /// <summary>
-    /// URLs of the two web references. Application scope: the values come from POS_NG_2.exe.config
+    /// URLs of the two web references and the stamping tool (RutaTimbrado, beside the program unless
+    /// the path is absolute). Application scope: the values come from POS_NG_2.exe.config
     /// (app.config); the defaults below apply when the file has no value.
     /// </summary>
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
@@ -34,6 +35,15 @@ namespace POS_NG_2.Properties {
         public string POS_NG_2_WS_Pos_Mgr_PosService {
             get {
                 return ((string)(this["POS_NG_2_WS_Pos_Mgr_PosService"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Timbrado.exe")]
+        public string RutaTimbrado {
+            get {
+                return ((string)(this["RutaTimbrado"]));
             }
         }
     }

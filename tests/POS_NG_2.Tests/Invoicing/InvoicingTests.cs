@@ -1,0 +1,150 @@
+using System;
+using System.IO;
+using System.Linq;
+using POS_NG_2.DBManage;
+using POS_NG_2.GenericClass;
+using POS_NG_2.multifacturas;
+using Xunit;
+using static POS_NG_2.NotificationsService.CommandEnums;
+
+namespace POS_NG_2.Tests.Invoicing
+{
+    /// <summary>
+    /// The program keeps one database (InvoiceTools.DbControl) and one invoice folder beside itself,
+    /// so these tests run on their own.
+    /// </summary>
+    [CollectionDefinition("Facturacion", DisableParallelization = true)]
+    public class FacturacionCollection { }
+
+    /// <summary>
+    /// A sale of a product with IVA on a new database with the issuer's fiscal data, invoiced the way
+    /// PosInvoice does it.
+    /// </summary>
+    [Collection("Facturacion")]
+    public class InvoicingTests : IDisposable
+    {
+        readonly string dir = Path.Combine(Path.GetTempPath(), "posfact_" + Guid.NewGuid().ToString("N"));
+        readonly dbControl control;
+        DbsqLiteManage Db => control.Db;
+
+        public InvoicingTests()
+        {
+            Directory.CreateDirectory(dir);
+            control = new dbControl(Path.Combine(dir, "pos.sqlite"));
+            control.FacturacionRFC = "EKU9003173C9";
+            control.FacturacionNombre = "Abarrotes La Esperanza";
+            control.FacturacionRegimenFiscal = "601";
+            control.FacturacionCodigoPostal = "06000";
+            control.FacturacionClave = "clave";
+            control.FacturacionClaveCSD = "12345678a";
+        }
+
+        public void Dispose()
+        {
+            System.Data.SQLite.SQLiteConnection.ClearAllPools();
+            try { Directory.Delete(dir, true); } catch (IOException) { }
+        }
+
+        /// <summary>Two units at 116 with IVA included (100 + 16 each), sold to client 1, as read back for the sales report.</summary>
+        Sales Venta()
+        {
+            var turn = new Turn();
+            turn.ClerkTurn.ClerkUser = "admin";
+            turn.ClerkTurn.ClerkPassword = "admin";
+            Assert.True(Db.ClerkLogin(turn));
+            turn.StartClearTurn();
+            Assert.True(Db.StartTurn(turn, 0));
+
+            int id = Db.InsertProduct(new Products("7501000000017", "Cafe molido", 50, 116) { QtyStored = 10, IsInvoiceable = true, ClaveProdServ = "50201706", ClaveUnidad = "H87", ValorUnitario = 100, PrecioNeto = 116 });
+            var taxes = new ProductTaxes { Producto = Db.GetProductDataComplete(id) };
+            taxes.Impuestos.Add(new ImpuestoProducto
+            {
+                Tipo = 'T', TasaCuota = 0.16, Importe = 16,
+                Impuesto = new TasaOCuota { Impuesto = new Impuesto { ClaveSAT = "002", Nombre = "IVA" }, TipoFactor = new TipoFactor { TipoFactorId = 1, Nombre = "Tasa" }, ValorFijo = 0.16, Traslado = true }
+            });
+            Assert.True(Db.InsertImpuestosProducto(taxes));
+
+            taxes.Producto.Quantity = 2;
+            var sale = new Sales(turn) { ClientSale = Db.GetClient(1) };
+            sale.ProductsSale.Add(new ProductsSale(taxes));
+            sale.CalculateAmounts();
+            sale.SalesPaymentMethod.Add(new Sales_PaymentMethod(PaymentMethods.Cash, 232));
+            Assert.True(Db.InsertSale(sale));
+            return Db.GetSaleDetail(sale.SaleId);
+        }
+
+        /// <summary>What PosInvoice's Facturar sets and stores before it stamps.</summary>
+        Invoice Guardada(Sales venta)
+        {
+            Invoice inv = InvoiceTools.VentaAFactura(venta, control);
+            InvoiceSerie serie = Db.GetInvoiceSeries().Single();
+            inv.Serie = serie.Serie;
+            inv.Folio = serie.CurrentFolio;
+            inv.UsoCFDI = new UsoCFDI { ClaveSAT = "G03", Descripcion = "Gastos en general" };
+            inv.FormaPago = new FormaPago { ClaveSAT = "01", Descripcion = "Efectivo" };
+            inv.MetodoPago = new MetodoPago { ClaveSAT = "PUE", Descripcion = "Pago en una sola exhibición" };
+            Assert.True(Db.InsertInvoice(inv));
+            return inv;
+        }
+
+        [Fact]
+        public void VentaAFactura_SaleBecomesInvoiceWithItsConceptosAndTaxes()
+        {
+            Invoice inv = InvoiceTools.VentaAFactura(Venta(), control);
+
+            Assert.Equal(InvoiceStatus.SinGuardar, inv.Status);
+            Assert.Equal("XAXX010101000", inv.Client.RFC);
+            Assert.Equal("EKU9003173C9", inv.InformacionFiscal.RFC);
+            var concepto = inv.Conceptos.Single();
+            Assert.Equal("7501000000017 Cafe molido 50201706 H87 2 100 200", string.Join(" ", concepto.NoIdentificacion, concepto.Descripcion, concepto.ClaveProdServ, concepto.ClaveUnidad, concepto.Cantidad, concepto.ValorUnitario, concepto.Importe));
+            var iva = concepto.Impuestos.Single();
+            Assert.True(iva.EsTraslado);
+            Assert.Equal(new[] { 200, 0.16, 32 }, new[] { iva.Base, iva.TasaCuota, iva.Importe });
+            Assert.Equal(32, inv.Traslados["002|IVA|Tasa|0.160000"]);
+            Assert.Equal(new[] { 200, 32, 232.0 }, new[] { inv.SubTotal, inv.TotalTraslados, inv.Total });
+        }
+
+        [Fact]
+        public void Stamping_StoresTheInvoiceAsTimbradaWithUuidDateAndXml()
+        {
+            Sales venta = Venta();
+            Invoice inv = Guardada(venta);
+
+            RespuestaWS respuesta = InvoiceTools.InvoiceToCFDI(inv, Path.Combine(dir, "factura"));
+            Assert.Equal(0, respuesta.codigo_mf_numero);
+            inv.Status = InvoiceStatus.Timbrada;
+            inv.UUID = respuesta.uuid.ToUpper();
+            inv.FechaTimbrado = InvoiceTools.GetFechaTimbrado(respuesta.cfdi);
+            inv.XML = InvoiceTools.InvoicePath(inv) + string.Format("{0}-{1}.xml", inv.Serie, inv.Folio);
+            File.WriteAllText(inv.XML, respuesta.cfdi);
+            InvoiceTools.SendInvoice(inv);
+            Assert.True(Db.SetInvoiceToSinged(inv));
+
+            Invoice stored = Db.GetInvoiceFromSaleId(venta.SaleId);
+            Assert.Equal(InvoiceStatus.Timbrada, stored.Status);
+            Assert.Matches("^[0-9A-F-]{36}$", stored.UUID);
+            Assert.InRange(stored.FechaTimbrado, DateTime.Now.AddMinutes(-1), DateTime.Now);
+            Assert.Contains("UUID=\"" + stored.UUID + "\"", File.ReadAllText(stored.XML));
+            Assert.Equal(2, Db.GetInvoiceSeries().Single().CurrentFolio);
+        }
+
+        [Fact]
+        public void NonZeroReply_LeavesItSinTimbrar_AndTheIniCarriesReceptorAndConceptos()
+        {
+            Invoice inv = Guardada(Venta());
+            inv.UsoCFDI = null;
+            string carpeta = Path.Combine(dir, "factura");
+
+            RespuestaWS respuesta = InvoiceTools.InvoiceToCFDI(inv, carpeta);
+            Assert.NotEqual(0, respuesta.codigo_mf_numero);
+            Assert.Contains("UsoCFDI", respuesta.codigo_mf_texto);
+            Assert.True(Db.SetStatusToInvoice(inv));
+            Assert.Equal(InvoiceStatus.SinTimbrar, Db.GetInvoiceById(inv.InvoiceId).Status);
+
+            string ini = File.ReadAllText(Path.Combine(carpeta, "A-1.ini"));
+            Assert.Contains("[receptor]\r\nRfc=XAXX010101000", ini);
+            Assert.Contains("[conceptos.0]\r\nClaveProdServ=50201706\r\nNoIdentificacion=7501000000017\r\nCantidad=2.000000", ini);
+            Assert.Contains("[conceptos.0.impuestos.traslados.0]\r\nBase=200.000000\r\nImpuesto=002\r\nTipoFactor=Tasa\r\nTasaOCuota=0.160000\r\nImporte=32.000000", ini);
+        }
+    }
+}
