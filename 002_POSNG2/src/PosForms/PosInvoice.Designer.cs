@@ -547,8 +547,7 @@ namespace POS_NG_2.PosForms
             // 
             // ilIcons
             // 
-            // Blank placeholder icons: Mono cannot keep an ImageListStreamer in a resource file.
-            this.ilIcons.Images.AddStrip(new System.Drawing.Bitmap(16 * 11, 16));
+            this.ilIcons.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("ilIcons.ImageStream")));
             this.ilIcons.TransparentColor = System.Drawing.Color.Transparent;
             this.ilIcons.Images.SetKeyName(0, "cancel");
             this.ilIcons.Images.SetKeyName(1, "accept");
