@@ -32,6 +32,7 @@ namespace POS_NG_2.PosForms
     public partial class PosMain : ShapedForm
     {
         private PrintDialog printDialog;
+        private string _closeReportText;
 
         private string acbClients_filter = string.Empty;
         private string carCode_filter = string.Empty;
@@ -1596,6 +1597,7 @@ namespace POS_NG_2.PosForms
             printDialog.PrinterSettings = new PrinterSettings();
 
             var printer = new TicketPrinter(_objDbControl);
+            _closeReportText = printer.CreateTicketBodySales(sales, qty, totAmount);
 
             if (string.IsNullOrEmpty(_objDbControl.DefaultPrinter))
             {
@@ -1652,6 +1654,16 @@ namespace POS_NG_2.PosForms
             }
             this.printDialog = null;
 
+        }
+
+        private void printDocumentTicket_PrintPage(object sender, PrintPageEventArgs e)
+        {
+            // The close report text ToPrint built, drawn as the daily cut draws its ticket.
+            RectangleF drawRect = new RectangleF(5, 5, 250, 800);
+            SolidBrush drawBrush = new SolidBrush(Color.Black);
+            Font printFont = new Font("Arial Narrow", 9.75f, FontStyle.Regular, GraphicsUnit.Point);
+            e.Graphics.DrawString(_closeReportText, printFont, drawBrush, drawRect);
+            drawBrush.Dispose();
         }
 
         //Convertir la lista tipo int a string para enviar el where in

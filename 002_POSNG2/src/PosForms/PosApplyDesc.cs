@@ -1,0 +1,97 @@
+using System;
+using System.Windows.Forms;
+using POS_NG_2.GenericClass;
+using Telerik.WinControls.UI;
+
+namespace POS_NG_2.PosForms
+{
+    /// <summary>
+    /// Descuento de la línea seleccionada del ticket: el importe (o el porcentaje, que lo calcula)
+    /// se escribe en ProductDesc de la misma línea y cierra con OK. Un descuento mayor al importe de
+    /// la línea se rechaza; Cancelar o Escape dejan la línea sin cambios.
+    /// </summary>
+    public partial class PosApplyDesc : ShapedForm
+    {
+        private readonly ProductsSale _productSale;
+
+        public PosApplyDesc(ProductsSale productSale)
+        {
+            _productSale = productSale;
+            InitializeComponent();
+
+            lbProductName.Text = _productSale.ProductName;
+            tbQty.Text = string.Format("{0}", _productSale.ProductQty);
+            tbPrice.Text = string.Format("{0:f}", _productSale.ProductPriceOutTax);
+            tbAmount.Text = string.Format("{0:f}", MaxDiscount);
+            tbDiscount.Text = string.Format("{0:f}", _productSale.ProductDesc);
+        }
+
+        /// <summary>
+        /// The same limit RadPageViewInherited.ApplyDiscount checks: price out of tax times quantity.
+        /// </summary>
+        private double MaxDiscount
+        {
+            get { return _productSale.ProductPriceOutTax * _productSale.ProductQty; }
+        }
+
+        private void tbDiscount_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            // Only digits, control keys such as Backspace and Enter, and a single dot get through.
+            if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && (e.KeyChar != '.')) e.Handled = true;
+            if ((e.KeyChar == '.') && (((RadTextBox)sender).Text.IndexOf('.') > -1)) e.Handled = true;
+        }
+
+        private void tbPercent_TextChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                // Example: 10 % of a 25.00 line gives 2.50.
+                tbDiscount.Text = string.Format("{0:f}", MaxDiscount * Convert.ToDouble(tbPercent.Text) / 100);
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        private void btnAccept_Click(object sender, EventArgs e)
+        {
+            double discount;
+            try
+            {
+                discount = Convert.ToDouble(tbDiscount.Text);
+            }
+            catch (Exception)
+            {
+                Console.Beep();
+                tbDiscount.Focus();
+                return;
+            }
+
+            if (discount > MaxDiscount)
+            {
+                MessageBox.Show("     El descuento no puede ser mayor al importe del producto.     ", "Descuento Invalido", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                tbDiscount.Focus();
+                return;
+            }
+
+            _productSale.ProductDesc = discount;
+            DialogResult = DialogResult.OK;
+            Close();
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.Cancel;
+            Close();
+        }
+
+        private void PosApplyDesc_KeyUp(object sender, KeyEventArgs e)
+        {
+            // KeyPreview lets Escape reach this handler from any control.
+            if (e.KeyData == Keys.Escape)
+            {
+                Close();
+            }
+        }
+    }
+}
