@@ -5,8 +5,8 @@ using Telerik.WinControls.UI;
 namespace POS_NG_2.PosForms
 {
     /// <summary>
-    /// Aviso de producto no encontrado: Sí cierra con OK (el llamador abre el alta del producto),
-    /// No o Escape cierran con Cancel.
+    /// Asks whether a product that was not found should be registered: Sí closes with OK (the caller
+    /// then opens the new-product form), No or Escape close with Cancel.
     /// </summary>
     public partial class AlertProductNotFound : ShapedForm
     {

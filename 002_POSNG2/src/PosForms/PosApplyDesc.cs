@@ -6,9 +6,9 @@ using Telerik.WinControls.UI;
 namespace POS_NG_2.PosForms
 {
     /// <summary>
-    /// Descuento de la línea seleccionada del ticket: el importe (o el porcentaje, que lo calcula)
-    /// se escribe en ProductDesc de la misma línea y cierra con OK. Un descuento mayor al importe de
-    /// la línea se rechaza; Cancelar o Escape dejan la línea sin cambios.
+    /// Discount for the selected ticket line: the amount (or the percentage, which fills it in) is
+    /// written to that same line's ProductDesc and the form closes with OK. A discount above the
+    /// line's amount is refused; Cancelar or Escape leave the line unchanged.
     /// </summary>
     public partial class PosApplyDesc : ShapedForm
     {

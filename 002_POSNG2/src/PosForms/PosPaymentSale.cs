@@ -11,10 +11,10 @@ using static POS_NG_2.NotificationsService.CommandEnums;
 namespace POS_NG_2.PosForms
 {
     /// <summary>
-    /// Cobro de la venta: el importe pagado con cada forma de pago y el cambio. Con el pago completo
-    /// registra la venta, envía cada producto electrónico al servicio, imprime el ticket y cierra
-    /// con OK; TransactionSuccess queda en true si la venta y todas sus transacciones se aprobaron.
-    /// The totals come set by the caller; this form never recalculates them.
+    /// Charges the sale: the amount paid with each payment method and the change. Once paid in full
+    /// it records the sale, sends each electronic product to the provider's service, prints the
+    /// ticket and closes with OK; TransactionSuccess is true when the sale and every transaction went
+    /// through. The totals come set by the caller; this form never recalculates them.
     /// </summary>
     public partial class PosPaymentSale : ShapedForm
     {

@@ -7,8 +7,8 @@ using Telerik.WinControls.UI;
 namespace POS_NG_2.PosForms
 {
     /// <summary>
-    /// Búsqueda de productos para la venta: la lista sigue al texto escrito; Enter o doble clic
-    /// toma el producto seleccionado en objResult y cierra con OK, Escape cierra con Cancel.
+    /// Product search for the sale: the list follows the typed text; Enter or a double click puts
+    /// the selected product in objResult and closes with OK, Escape closes with Cancel.
     /// </summary>
     public partial class PosProductSearch : ShapedForm
     {
