@@ -1,9 +1,12 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using POS_NG_2.DBManage;
 using POS_NG_2.GenericClass;
 using POS_NG_2.multifacturas;
+using POS_NG_2.PosForms;
+using Telerik.WinControls.UI;
 using Xunit;
 using static POS_NG_2.NotificationsService.CommandEnums;
 
@@ -73,6 +76,11 @@ namespace POS_NG_2.Tests.Invoicing
             return Db.GetSaleDetail(sale.SaleId);
         }
 
+        static T Ctl<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
         /// <summary>What PosInvoice's Facturar sets and stores before it stamps.</summary>
         Invoice Guardada(Sales venta)
         {
@@ -126,6 +134,53 @@ namespace POS_NG_2.Tests.Invoicing
             Assert.InRange(stored.FechaTimbrado, DateTime.Now.AddMinutes(-1), DateTime.Now);
             Assert.Contains("UUID=\"" + stored.UUID + "\"", File.ReadAllText(stored.XML));
             Assert.Equal(2, Db.GetInvoiceSeries().Single().CurrentFolio);
+
+            using (var historial = new POSHistorialTimbrado(control))
+            {
+                historial.Show();
+                var row = Ctl<RadGridView>(historial, "gvHistorial").Rows.Single();
+                Assert.Equal("A-1 " + stored.UUID + " Timbrada", row.Cells["Serie-Folio"].Value + " " + row.Cells["UUID"].Value + " " + row.Cells["Estatus"].Value);
+            }
+        }
+
+        [Fact]
+        public void InvoiceReport_ListsTheInvoicesOfTheChosenStatus()
+        {
+            Guardada(Venta());
+            using (var report = new POSInvoiceReport(control))
+            {
+                report.Show();
+                var grid = Ctl<RadGridView>(report, "gvInvoices");
+                var status = Ctl<RadDropDownList>(report, "rddlStatus");
+                status.Text = "Timbrada";
+                Ctl<RadButton>(report, "btnGenerateReport").PerformClick();
+                Assert.Equal(0, grid.RowCount);
+
+                status.Text = "Sin Timbrar";
+                Ctl<RadButton>(report, "btnGenerateReport").PerformClick();
+                Assert.Equal("A-1 Publico en general $232.00", string.Join(" ", new[] { "Serie-Folio", "Cliente", "Total" }.Select(c => grid.Rows.Single().Cells[c].Value)));
+            }
+        }
+
+        [Fact]
+        public void Series_AddsASerieAndMovesTheNextFolioOfAnother()
+        {
+            using (var form = new PosSeries(control))
+            {
+                form.Show();
+                Ctl<RadButton>(form, "btnNuevaSerie").PerformClick();
+                Ctl<RadTextBox>(form, "tbSerie").Text = "b";
+                Ctl<RadSpinEditor>(form, "seFolio").Value = 10;
+                Ctl<RadButton>(form, "btnGuardarSerie").PerformClick();
+
+                Ctl<RadGridView>(form, "gvSeries").Rows[0].IsSelected = true;
+                Ctl<RadButton>(form, "btnEditarSerie").PerformClick();
+                Ctl<RadSpinEditor>(form, "seFolio").Value = 5;
+                Ctl<RadButton>(form, "btnGuardarSerie").PerformClick();
+
+                Assert.Equal(2, Ctl<RadGridView>(form, "gvSeries").RowCount);
+            }
+            Assert.Equal("A5 B10", string.Join(" ", Db.GetInvoiceSeries().Select(s => s.Serie + s.CurrentFolio)));
         }
 
         [Fact]
