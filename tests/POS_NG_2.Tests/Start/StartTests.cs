@@ -1,0 +1,88 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using POS_NG_2.DBManage;
+using POS_NG_2.GenericClass;
+using POS_NG_2.PosForms;
+using Xunit;
+
+namespace POS_NG_2.Tests.Start
+{
+    /// <summary>
+    /// The start as Program.Main joins it: a new database file, the login form, the opening of the turn.
+    /// </summary>
+    public class StartTests : IDisposable
+    {
+        readonly string dir = Path.Combine(Path.GetTempPath(), "posstart_" + Guid.NewGuid().ToString("N"));
+        readonly dbControl db;
+
+        public StartTests()
+        {
+            Directory.CreateDirectory(dir);
+            db = new dbControl(Path.Combine(dir, "POS_NG_2.sqlite"));
+        }
+
+        public void Dispose()
+        {
+            System.Data.SQLite.SQLiteConnection.ClearAllPools();
+            try { Directory.Delete(dir, true); } catch (IOException) { }
+        }
+
+        static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        Turn Login(string user, string password, out PosLogin login)
+        {
+            login = new PosLogin(db);
+            login.Show();
+            Application.DoEvents();
+            Find<TextBox>(login, "tbUser").Text = user;
+            Find<TextBox>(login, "tbPassword").Text = password;
+            Find<Button>(login, "btnAceptar").PerformClick();
+            return login.LoginTurn;
+        }
+
+        [Fact]
+        public void SeededClerk_LogsIn_OpensTurnWithCashFund_AndFindsItOpenOnNextLogin()
+        {
+            PosLogin login;
+            Turn turn = Login("admin", "admin", out login);
+            Assert.Equal(DialogResult.OK, login.DialogResult);
+            Assert.Equal("Administrador", turn.ClerkTurn.ClerkName);
+            Assert.NotEqual(1, turn.TurnStatusId);
+
+            using (var opening = new PosOpeningTurn(db, turn))
+            {
+                opening.Show();
+                Application.DoEvents();
+                Find<TextBox>(opening, "tbCashFund").Text = "250.50";
+                Find<Button>(opening, "btnOpenTurn").PerformClick();
+                Assert.Equal(DialogResult.OK, opening.DialogResult);
+            }
+            Assert.True(turn.TurnId > 0);
+            Assert.Equal(1, turn.TurnStatusId);
+            Assert.Equal(250.50, turn.CashFund);
+
+            Turn again = Login("admin", "admin", out login);
+            Assert.Equal(1, again.TurnStatusId);
+            Assert.Equal(turn.TurnId, again.TurnId);
+            Assert.Equal(250.50, again.CashFund);
+        }
+
+        [Fact]
+        public void WrongPassword_IsRefused_AndTheLoginStaysOpen()
+        {
+            PosLogin login;
+            Assert.Null(Login("admin", "otra", out login));
+            using (login)
+            {
+                Assert.True(login.Visible);
+                Assert.Equal(DialogResult.None, login.DialogResult);
+                Assert.True(Find<Label>(login, "lbMessage").Visible);
+            }
+        }
+    }
+}
