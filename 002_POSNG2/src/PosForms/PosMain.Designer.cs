@@ -866,6 +866,10 @@ namespace POS_NG_2.PosForms
             // 
             this.printDialogTicket.UseEXDialog = true;
             // 
+            // printDocumentTicket
+            // 
+            this.printDocumentTicket.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.printDocumentTicket_PrintPage);
+            // 
             // timerShowPublicity (one tick every 5 s: the idle count and the screen-saver durations are in 5 s steps)
             // 
             this.timerShowPublicity.Enabled = true;
