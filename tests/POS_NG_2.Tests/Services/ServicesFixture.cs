@@ -1,0 +1,85 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using POS_NG_2.DBManage;
+using Xunit;
+
+namespace POS_NG_2.Tests.Services
+{
+    /// <summary>
+    /// Starts the services stand-in (stubs/Services, built by the solution) on a free port of 127.0.0.1 for the tests
+    /// of this collection, and gives each test a temporary database whose settings point at it.
+    /// </summary>
+    public sealed class ServicesFixture : IDisposable
+    {
+        readonly Process _process;
+        public string BaseUrl { get; }
+
+        public ServicesFixture()
+        {
+            string testDir = Path.GetDirectoryName(typeof(ServicesFixture).Assembly.Location);
+            string root = testDir;
+            while (!File.Exists(Path.Combine(root, "POS_NG_2.slnx")))
+            {
+                root = Path.GetDirectoryName(root);
+            }
+            string configuration = new DirectoryInfo(testDir).Parent.Name;
+            string dll = Path.Combine(root, "stubs", "Services", "bin", configuration, "net10.0", "Services.dll");
+
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            BaseUrl = "http://127.0.0.1:" + port;
+
+            _process = Process.Start(new ProcessStartInfo(Environment.GetEnvironmentVariable("DOTNET_HOST_PATH") ?? "dotnet", $"\"{dll}\" {port}")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true
+            });
+            _process.OutputDataReceived += (s, e) => { };
+            _process.ErrorDataReceived += (s, e) => { };
+            _process.BeginOutputReadLine();
+            _process.BeginErrorReadLine();
+            for (int i = 0; ; i++)
+            {
+                try
+                {
+                    new WebClient().DownloadString(BaseUrl + "/notifications?clientId=0");
+                    break;
+                }
+                catch (WebException) when (i < 100 && !_process.HasExited)
+                {
+                    Thread.Sleep(200);
+                }
+            }
+        }
+
+        /// <summary>A new database (schema and seed from the program's own code) whose service settings name the stand-in.</summary>
+        public dbControl NewDatabase(string dir)
+        {
+            Directory.CreateDirectory(dir);
+            var db = new dbControl(Path.Combine(dir, "pos.sqlite"));
+            db.Chann5Url = BaseUrl + "/Service.asmx";
+            db.PagoServiciosUrl = BaseUrl + "/PosService.asmx";
+            db.NotificationServerURL = BaseUrl + "/notifications";
+            db.PublicityUrlFiles = BaseUrl + "/publicity";
+            return db;
+        }
+
+        public void Dispose()
+        {
+            try { _process.Kill(); } catch (InvalidOperationException) { }
+            _process.Dispose();
+        }
+    }
+
+    [CollectionDefinition("Services")]
+    public class ServicesCollection : ICollectionFixture<ServicesFixture>
+    {
+    }
+}
