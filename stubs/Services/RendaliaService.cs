@@ -2,7 +2,9 @@
 // service (Service.asmx). Every answer is computed from the request and the state in Store: credentials other than
 // the configured ones, a reference that breaks its product's rules (missing, too long, not matching the pattern, or
 // holding the product's mask character) and an amount above the carrier's balance are refused with a code and a
-// message; an approved transaction gets an id and an authorization and lowers the carrier's balance.
+// message; an approved transaction gets an id and an authorization and lowers the carrier's balance. The amount a
+// transaction carries is what the client pays: the product's amount plus its extra charge (the commission), as the
+// point of sale prices it; the carrier's balance pays the amount without the commission.
 using System.Globalization;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -117,7 +119,9 @@ namespace Services
                 string referenceError = CheckReference(product.Reference1, r.Reference1, product.LenghtRef1, product.RegexRef1, product.ValidateCharRef1)
                     ?? CheckReference(product.Reference2, r.Reference2, product.LenghtRef2, product.RegexRef2, product.ValidateCharRef2)
                     ?? CheckReference(product.Reference3, r.Reference3, product.LenghtRef3, product.RegexRef3, product.ValidateCharRef3);
-                if (r.Amount <= 0)
+                decimal commission = (decimal)product.ExtraChargeEndClient;
+                decimal amount = r.Amount - commission;
+                if (amount <= 0)
                 {
                     code = "13"; message = "Monto no válido";
                 }
@@ -125,7 +129,7 @@ namespace Services
                 {
                     code = "14"; message = referenceError;
                 }
-                else if ((double)r.Amount > _store.State.Balances[product.CarrierId])
+                else if ((double)amount > _store.State.Balances[product.CarrierId])
                 {
                     code = "51"; message = "Saldo insuficiente";
                 }
@@ -142,9 +146,9 @@ namespace Services
                     CategoryId = product.CategoryId,
                     CarrierId = product.CarrierId,
                     CarrierName = CarrierOf(product.CarrierId)?.CarrierName,
-                    Amount = r.Amount,
-                    Commission = (decimal)product.ExtraChargeEndClient,
-                    Total = r.Amount + (decimal)product.ExtraChargeEndClient,
+                    Amount = amount,
+                    Commission = commission,
+                    Total = r.Amount,
                     ResponseCode = code,
                     ResponseMessage = message,
                     PosTransactionId = r.PosTransactionId,
@@ -157,7 +161,7 @@ namespace Services
                 if (code == Approved)
                 {
                     sale.ProviderAuto = Random.Shared.Next(100000, 1000000).ToString();
-                    _store.State.Balances[product.CarrierId] -= (double)r.Amount;
+                    _store.State.Balances[product.CarrierId] -= (double)amount;
                 }
                 _store.State.Transactions.Add(sale);
                 _store.Save();

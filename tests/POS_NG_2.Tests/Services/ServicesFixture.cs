@@ -1,9 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
+using System.Linq;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
-using System.Threading;
+using System.Windows.Forms;
 using POS_NG_2.DBManage;
 using Xunit;
 
@@ -54,7 +56,7 @@ namespace POS_NG_2.Tests.Services
                 }
                 catch (WebException) when (i < 100 && !_process.HasExited)
                 {
-                    Thread.Sleep(200);
+                    System.Threading.Thread.Sleep(200);
                 }
             }
         }
@@ -75,6 +77,51 @@ namespace POS_NG_2.Tests.Services
         {
             try { _process.Kill(); } catch (InvalidOperationException) { }
             _process.Dispose();
+        }
+    }
+
+    /// <summary>Finds the controls of a form shown in a test and answers the modal dialogs it opens.</summary>
+    static class Forms
+    {
+        public static T Find<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>A key typed in the control (its KeyPress).</summary>
+        public static void Press(Control control, char key)
+        {
+            typeof(Control).GetMethod("OnKeyPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(control, new object[] { new KeyPressEventArgs(key) });
+        }
+
+        public static IEnumerable<Control> All(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+        }
+
+        /// <summary>Closes every modal dialog that opens while it lives and keeps their captions.</summary>
+        public sealed class ModalCloser : IDisposable
+        {
+            readonly Timer timer = new Timer { Interval = 100 };
+            public readonly List<string> Captions = new List<string>();
+
+            /// <param name="answer">what the user does in a dialog before it closes</param>
+            public ModalCloser(Action<Form> answer = null)
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        Captions.Add(f.Text + ": " + string.Join(" ", All(f).Select(c => c.Text)));
+                        answer?.Invoke(f);
+                        f.Close();
+                    }
+                };
+                timer.Start();
+            }
+
+            public void Dispose() { timer.Dispose(); }
         }
     }
 
