@@ -1,31 +1,70 @@
 using System;
 using System.Data;
 using System.Data.SQLite;
-using POS_NG_2.GenericClass;
 
 namespace POS_NG_2.DBManage
 {
     public partial class DbsqLiteManage
     {
-        #region Series y reportes de facturas
+        #region Notifications
 
         /// <summary>
-        /// A new serie with the folio it starts at. False when the serie already exists.
+        /// Every notification received, newest first, for the notifications report. Column 0 is the
+        /// id, 6 the message; the others are shown.
         /// </summary>
-        public bool InsertInvoiceSerie(InvoiceSerie serie)
+        public DataTable GetDataTableNotifications()
         {
-            return SaveInvoiceSerie(serie, "INSERT INTO invoice_series (Serie, CurrentFolio) VALUES (@Serie, @CurrentFolio)");
+            SQLiteConnection cnn = new SQLiteConnection();
+            DataTable dtbl = new DataTable();
+            try
+            {
+                cnn.ConnectionString = _sConnectionString;
+                cnn.Open();
+
+                string strCommand = "SELECT " +
+                   "   NotId, " +
+                   "   NotStartDate AS 'Fecha', " +
+                   "   CASE NotificationTypeId WHEN 1 THEN 'Productos electrónicos' WHEN 2 THEN 'Publicidad' " +
+                   "        WHEN 3 THEN 'Noticias' WHEN 4 THEN 'Promociones' ELSE '' END AS 'Tipo', " +
+                   "   IFNULL(NotTitle, '') AS 'Título', " +
+                   "   CASE WHEN Checked = 1 THEN 'Sí' ELSE 'No' END AS 'Leída', " +
+                   "   CheckedDate AS 'Fecha de lectura', " +
+                   "   IFNULL(NotMessage, '') AS 'Mensaje' " +
+                   "FROM notifications " +
+                   "ORDER BY NotStartDate DESC, NotId DESC";
+
+                SQLiteDataAdapter da = new SQLiteDataAdapter(new SQLiteCommand(strCommand, cnn));
+                da.Fill(dtbl);
+            }
+            catch { }
+            finally
+            {
+                cnn.Close();
+            }
+            return dtbl;
+        }
+
+        #endregion
+
+        #region Subscribers
+
+        /// <summary>
+        /// Stores a phone number registered for SMS marketing; one already stored is kept.
+        /// </summary>
+        public bool InsertSubscriber(string phoneNumber, string carrierName)
+        {
+            return ExecuteSubscriber("INSERT OR IGNORE INTO subscribers (PhoneNumber, CarrierName) VALUES (@PhoneNumber, @CarrierName)", phoneNumber, carrierName);
         }
 
         /// <summary>
-        /// Renames the serie or moves its next folio.
+        /// Removes a phone number unregistered from SMS marketing.
         /// </summary>
-        public bool UpdateInvoiceSerie(InvoiceSerie serie)
+        public bool DeleteSubscriber(string phoneNumber)
         {
-            return SaveInvoiceSerie(serie, "UPDATE invoice_series SET Serie = @Serie, CurrentFolio = @CurrentFolio WHERE SerieId = @SerieId");
+            return ExecuteSubscriber("DELETE FROM subscribers WHERE PhoneNumber = @PhoneNumber", phoneNumber, null);
         }
 
-        private bool SaveInvoiceSerie(InvoiceSerie serie, string strQuery)
+        private bool ExecuteSubscriber(string strQuery, string phoneNumber, string carrierName)
         {
             bool result = false;
             SQLiteConnection cnn = new SQLiteConnection();
@@ -35,9 +74,8 @@ namespace POS_NG_2.DBManage
                 cnn.Open();
 
                 SQLiteCommand command = new SQLiteCommand(strQuery, cnn);
-                command.Parameters.Add("@SerieId", DbType.Int32).Value = serie.SerieId;
-                command.Parameters.Add("@Serie", DbType.String).Value = serie.Serie;
-                command.Parameters.Add("@CurrentFolio", DbType.Int32).Value = serie.CurrentFolio;
+                command.Parameters.Add("@PhoneNumber", DbType.String).Value = phoneNumber;
+                command.Parameters.Add("@CarrierName", DbType.String).Value = carrierName;
                 result = command.ExecuteNonQuery() > 0;
             }
             catch (Exception)
@@ -49,61 +87,6 @@ namespace POS_NG_2.DBManage
                 cnn.Close();
             }
             return result;
-        }
-
-        /// <summary>
-        /// Invoices issued between the two days (both whole), with the given status or, when status is
-        /// negative, any. Column 0 is the InvoiceId.
-        /// </summary>
-        public DataTable GetInvoices(DateTime initialDate, DateTime finalDate, int status)
-        {
-            return GetInvoicesTable("SELECT InvoiceId, Serie || '-' || Folio AS 'Serie-Folio', " +
-                "strftime('%d/%m/%Y %H:%M', FechaExpedicion) AS 'Fecha', clients.ClientName AS 'Cliente', clients.RFC AS 'RFC', " +
-                "'$' || printf('%.2f', Total) AS 'Total', " + StatusText + " AS 'Estatus' " +
-                "FROM invoices LEFT JOIN clients ON clients.ClientId = invoices.ClientId " +
-                "WHERE date(FechaExpedicion) BETWEEN @Inicio AND @Fin AND (@Status < 0 OR Status = @Status) " +
-                "ORDER BY FechaExpedicion", initialDate, finalDate, status);
-        }
-
-        /// <summary>
-        /// Every stamped invoice (it has a UUID), the latest stamp first.
-        /// </summary>
-        public DataTable GetHistorialTimbrado()
-        {
-            return GetInvoicesTable("SELECT Serie || '-' || Folio AS 'Serie-Folio', UUID, " +
-                "strftime('%d/%m/%Y %H:%M:%S', FechaTimbrado) AS 'Fecha de timbrado', clients.ClientName AS 'Cliente', " +
-                "'$' || printf('%.2f', Total) AS 'Total', " + StatusText + " AS 'Estatus' " +
-                "FROM invoices LEFT JOIN clients ON clients.ClientId = invoices.ClientId " +
-                "WHERE IFNULL(UUID, '') <> '' ORDER BY FechaTimbrado DESC", DateTime.MinValue, DateTime.MaxValue, -1);
-        }
-
-        /// <summary>
-        /// The status as PosInvoice shows it.
-        /// </summary>
-        private const string StatusText = "CASE Status WHEN 0 THEN 'Sin guardar' WHEN 1 THEN 'Sin Timbrar' WHEN 2 THEN 'Timbrada' " +
-            "WHEN 3 THEN 'Cancelada' WHEN 4 THEN 'Cancelada sin Timbrar' END";
-
-        private DataTable GetInvoicesTable(string strQuery, DateTime initialDate, DateTime finalDate, int status)
-        {
-            DataTable dtDatos = new DataTable();
-            SQLiteConnection cnn = new SQLiteConnection();
-            try
-            {
-                cnn.ConnectionString = _sConnectionString;
-                cnn.Open();
-
-                SQLiteCommand command = new SQLiteCommand(strQuery, cnn);
-                command.Parameters.Add("@Inicio", DbType.String).Value = initialDate.ToString("yyyy-MM-dd");
-                command.Parameters.Add("@Fin", DbType.String).Value = finalDate.ToString("yyyy-MM-dd");
-                command.Parameters.Add("@Status", DbType.Int32).Value = status;
-                new SQLiteDataAdapter(command).Fill(dtDatos);
-            }
-            catch (Exception) { }
-            finally
-            {
-                cnn.Close();
-            }
-            return dtDatos;
         }
 
         #endregion
