@@ -3,7 +3,7 @@
 // on 127.0.0.1:<port>. It serves the electronic-products SOAP service (/Service.asmx), the POS manager SOAP service
 // (/PosService.asmx), the notifications JSON (/notifications?clientId=N), the publicity zips
 // (/publicity/bannerFiles.zip, prodElectFiles.zip, publicityFiles.zip, built from its own images) and the images
-// its data names (/images/...).
+// its data names (/images/...), and the invoicing endpoints of Facturacion.cs (SAT catalogue, logo, PDF and mail).
 using System.IO.Compression;
 using System.Text.Json;
 using Microsoft.Extensions.FileProviders;
@@ -48,6 +48,7 @@ app.MapGet("/publicity/{name}", (string name) =>
 
 app.UseStaticFiles(new StaticFileOptions { FileProvider = new PhysicalFileProvider(store.ImagesDir), RequestPath = "/images" });
 
-// The invoicing endpoints (SAT catalogue, logo upload, PDF and mail) are registered here.
+// The invoicing endpoints (SAT catalogue, logo upload, PDF and mail).
+Facturacion.Map(app, args.Length > 1 ? args[1] : null);
 
 app.Run();

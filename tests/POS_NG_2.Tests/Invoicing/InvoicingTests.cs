@@ -1,11 +1,13 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Windows.Forms;
 using POS_NG_2.DBManage;
 using POS_NG_2.GenericClass;
 using POS_NG_2.multifacturas;
 using POS_NG_2.PosForms;
+using POS_NG_2.Tests.Services;
 using Telerik.WinControls.UI;
 using Xunit;
 using static POS_NG_2.NotificationsService.CommandEnums;
@@ -13,11 +15,11 @@ using static POS_NG_2.NotificationsService.CommandEnums;
 namespace POS_NG_2.Tests.Invoicing
 {
     /// <summary>
-    /// The program keeps one database (InvoiceTools.DbControl) and one invoice folder beside itself,
-    /// so these tests run on their own.
+    /// The program keeps one database (InvoiceTools.DbControl), one SAT catalogue and one invoice folder
+    /// beside itself, so these tests run on their own, with the services stand-in.
     /// </summary>
     [CollectionDefinition("Facturacion", DisableParallelization = true)]
-    public class FacturacionCollection { }
+    public class FacturacionCollection : ICollectionFixture<ServicesFixture> { }
 
     /// <summary>
     /// A sale of a product with IVA on a new database with the issuer's fiscal data, invoiced the way
@@ -30,10 +32,11 @@ namespace POS_NG_2.Tests.Invoicing
         readonly dbControl control;
         DbsqLiteManage Db => control.Db;
 
-        public InvoicingTests()
+        public InvoicingTests(ServicesFixture servicios)
         {
-            Directory.CreateDirectory(dir);
-            control = new dbControl(Path.Combine(dir, "pos.sqlite"));
+            control = servicios.NewDatabase(dir);
+            control.FacturacionCatCFDI = servicios.BaseUrl + "/catcfdi?version=";
+            control.UrlWebServiceMulti = servicios.BaseUrl + "/facturacion";
             control.FacturacionRFC = "EKU9003173C9";
             control.FacturacionNombre = "Abarrotes La Esperanza";
             control.FacturacionRegimenFiscal = "601";
@@ -74,6 +77,17 @@ namespace POS_NG_2.Tests.Invoicing
             sale.SalesPaymentMethod.Add(new Sales_PaymentMethod(PaymentMethods.Cash, 232));
             Assert.True(Db.InsertSale(sale));
             return Db.GetSaleDetail(sale.SaleId);
+        }
+
+        static readonly string catalogo = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "catcfdi.sqlite");
+
+        /// <summary>What the "Catálogo CFDI" menu does (PosMain.rmiCatCFDI_Click); true when a newer catalogue came.</summary>
+        bool DescargaCatalogo()
+        {
+            byte[] data = new WebClient().DownloadData(control.FacturacionCatCFDI + InvoiceTools.VersionCatCFDI);
+            if (data.Length > 0)
+                File.WriteAllBytes(catalogo, data);
+            return data.Length > 0;
         }
 
         static T Ctl<T>(Form form, string name) where T : Control
@@ -125,6 +139,7 @@ namespace POS_NG_2.Tests.Invoicing
             inv.FechaTimbrado = InvoiceTools.GetFechaTimbrado(respuesta.cfdi);
             inv.XML = InvoiceTools.InvoicePath(inv) + string.Format("{0}-{1}.xml", inv.Serie, inv.Folio);
             File.WriteAllText(inv.XML, respuesta.cfdi);
+            inv.Correo = "cliente@example.com";
             InvoiceTools.SendInvoice(inv);
             Assert.True(Db.SetInvoiceToSinged(inv));
 
@@ -134,6 +149,10 @@ namespace POS_NG_2.Tests.Invoicing
             Assert.InRange(stored.FechaTimbrado, DateTime.Now.AddMinutes(-1), DateTime.Now);
             Assert.Contains("UUID=\"" + stored.UUID + "\"", File.ReadAllText(stored.XML));
             Assert.Equal(2, Db.GetInvoiceSeries().Single().CurrentFolio);
+            Assert.StartsWith("%PDF", File.ReadAllText(stored.PDF));
+            string correo = File.ReadAllText(Path.Combine(Path.GetTempPath(), "pos-services", "correos", stored.UUID + ".eml"));
+            Assert.Contains("To: cliente@example.com", correo);
+            Assert.Contains("filename=\"A-1.pdf\"", correo);
 
             using (var historial = new POSHistorialTimbrado(control))
             {
@@ -159,7 +178,67 @@ namespace POS_NG_2.Tests.Invoicing
                 status.Text = "Sin Timbrar";
                 Ctl<RadButton>(report, "btnGenerateReport").PerformClick();
                 Assert.Equal("A-1 Publico en general $232.00", string.Join(" ", new[] { "Serie-Folio", "Cliente", "Total" }.Select(c => grid.Rows.Single().Cells[c].Value)));
+
+                // The invoice opens in PosInvoice (a dialog: a timer reads it and closes it).
+                DescargaCatalogo();
+                string mostrada = null;
+                var timer = new Timer { Interval = 100 };
+                timer.Tick += (s, e) =>
+                {
+                    PosInvoice factura = Application.OpenForms.OfType<PosInvoice>().FirstOrDefault();
+                    if (factura == null)
+                        return;
+                    timer.Stop();
+                    mostrada = Ctl<RadTextBox>(factura, "rtbFolio").Text + " " + Ctl<RadTextBox>(factura, "rtbStatusFactura").Text;
+                    factura.Close();
+                };
+                timer.Start();
+                Ctl<RadButton>(report, "btnVerFactura").PerformClick();
+                Assert.Equal("1 Sin Timbrar", mostrada);
             }
+        }
+
+        [Fact]
+        public void CatalogueMenu_DownloadsTheSatCatalogue_ThenHasTheLatest()
+        {
+            System.Data.SQLite.SQLiteConnection.ClearAllPools();
+            File.Delete(catalogo);
+
+            Assert.True(DescargaCatalogo());
+            Assert.Equal("2024-06-01", InvoiceTools.VersionCatCFDI);
+            Assert.Equal("Traslado Retención", string.Join(" ", InvoiceTools.DBSAT().GetListaTipoImpuestos().Select(t => t.Nombre)));
+            Assert.Contains(InvoiceTools.DBSAT().GetTasaOCuota(), t => t.Impuesto.Nombre == "IVA" && t.TipoFactor.Nombre == "Tasa" && t.Texto == "0.160000");
+            Assert.False(DescargaCatalogo());
+        }
+
+        [Fact]
+        public void InformacionFiscal_SavesRfcRegimeCertificatesPasswordsAndTheUploadedLogo()
+        {
+            DescargaCatalogo();
+            string cer = Path.Combine(dir, "csd.cer"), key = Path.Combine(dir, "csd.key"), logo = Path.Combine(dir, "logo.png");
+            File.WriteAllText(cer, "certificado");
+            File.WriteAllText(key, "llave");
+            File.WriteAllBytes(logo, new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G', 1, 2, 3 });
+            control.FacturacionRFC = "";
+            using (var form = new PosInformacionFiscal(control))
+            {
+                form.Show();
+                Ctl<RadTextBox>(form, "rtbRfc").Text = "EKU9003173C9";
+                Ctl<RadTextBox>(form, "rtbNombreFiscal").Text = "Abarrotes La Esperanza";
+                Ctl<RadDropDownList>(form, "rddlTipoPersona").SelectedIndex = 1;
+                Ctl<RadDropDownList>(form, "rddlRegimenFiscal").Text = "General de Ley Personas Morales";
+                Ctl<RadTextBox>(form, "rtbCer").Text = cer;
+                Ctl<RadTextBox>(form, "rtbKey").Text = key;
+                Ctl<RadTextBox>(form, "rtbPassCSD").Text = "12345678a";
+                Ctl<RadTextBox>(form, "rtbClaveTimbrado").Text = "timbrado";
+                Ctl<RadTextBox>(form, "rtbLogo").Text = logo;
+                Ctl<RadButton>(form, "rbAceptar").PerformClick();
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+            Assert.Equal("EKU9003173C9 601 M 12345678a timbrado", string.Join(" ", control.FacturacionRFC, control.FacturacionRegimenFiscal, control.FacturacionTipoPersona, control.FacturacionClaveCSD, control.FacturacionClave));
+            Assert.Equal("llave", File.ReadAllText(control.FacturacionArchivoKey));
+            Assert.Equal(InvoiceTools._satFolder + @"\csd.cer", control.FacturacionArchivoCer);
+            Assert.Equal(File.ReadAllBytes(logo), new WebClient().DownloadData(control.FacturacionLogo));
         }
 
         [Fact]
