@@ -2156,7 +2156,7 @@ namespace POS_NG_2.PosForms
         private void miChargeFileProducts_Click(object sender, EventArgs e)
         {
             this.timerShowPublicity.Enabled = false;
-            var wfCharge = new PosAddProductsFile(_objDbControl, this._sCurrentDirectory);
+            var wfCharge = new PosLoadProducts(_objDbControl, this._sCurrentDirectory);
             wfCharge.ShowDialog(this);
             this.timerShowPublicity.Enabled = true;
         }
