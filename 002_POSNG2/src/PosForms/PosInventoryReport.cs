@@ -1,6 +1,8 @@
 using System;
 using System.ComponentModel;
+using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using POS_NG_2.DBManage;
 using POS_NG_2.GenericClass;
@@ -101,9 +103,10 @@ namespace POS_NG_2.PosForms
         {
             try
             {
-                // The cast needs the grid bound to a List<Products>. Only rows matching the
-                // current filter are saved, and the form closes even if saving throws.
-                var listProd = (System.Collections.Generic.List<Products>)gvInventoryReport.DataSource;
+                // The grid is bound to GetListProductsInventoryReport's DataTable; each row becomes
+                // the Products the save reads. Only rows matching the current filter are saved, and
+                // the form closes even if saving throws.
+                var listProd = ((DataTable)gvInventoryReport.DataSource).Rows.Cast<DataRow>().Select(r => new Products { BarCode = r["BarCode"].ToString(), ReorderAlert = Convert.ToBoolean(r["ReorderAlert"]), ProductQtyAlert = Convert.ToDouble(r["ProductQtyAlert"]) }).ToList();
                 _objDbControl.Db.UpdateInventoryAlarm(listProd);
             }
             catch (Exception)
