@@ -1,0 +1,138 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using POS_NG_2.DBManage;
+using POS_NG_2.GenericClass;
+using POS_NG_2.PosForms;
+using Xunit;
+using static POS_NG_2.NotificationsService.CommandEnums;
+
+namespace POS_NG_2.Tests.Reports
+{
+    /// <summary>
+    /// The report, cut and stock screens opened on a temporary database and driven as a user
+    /// would: controls set, buttons clicked, the shown values read back.
+    /// </summary>
+    public class ReportsTests : IDisposable
+    {
+        readonly string dir = Path.Combine(Path.GetTempPath(), "posrep_" + Guid.NewGuid().ToString("N"));
+        readonly dbControl db;
+
+        public ReportsTests()
+        {
+            Directory.CreateDirectory(dir);
+            db = new dbControl(Path.Combine(dir, "pos.sqlite"));
+        }
+
+        public void Dispose()
+        {
+            System.Data.SQLite.SQLiteConnection.ClearAllPools();
+            try { Directory.Delete(dir, true); } catch (IOException) { }
+        }
+
+        static T Find<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        Turn OpenTurn(string user, string password)
+        {
+            var turn = new Turn();
+            turn.ClerkTurn.ClerkUser = user;
+            turn.ClerkTurn.ClerkPassword = password;
+            Assert.True(db.Db.ClerkLogin(turn));
+            turn.StartClearTurn();
+            turn.CashFund = 100;
+            Assert.True(db.Db.StartTurn(turn, 0));
+            return turn;
+        }
+
+        Products AddProduct(string barCode, string name, double price, double stock)
+        {
+            int id = db.Db.InsertProduct(new Products(barCode, name, price / 2, price) { QtyStored = stock, PrecioNeto = price, ClaveProdServ = "", ClaveUnidad = "" });
+            return db.Db.GetProductDataComplete(id);
+        }
+
+        Sales Sell(Turn turn, Products product, int clientId, params Sales_PaymentMethod[] payments)
+        {
+            product.Quantity = 1;
+            var sale = new Sales(turn) { ClientSale = db.Db.GetClient(clientId) };
+            sale.ProductsSale.Add(new ProductsSale(product));
+            sale.CalculateAmounts();
+            sale.SalesPaymentMethod.AddRange(payments);
+            Assert.True(db.Db.InsertSale(sale));
+            return sale;
+        }
+
+        static string Money(double amount)
+        {
+            return string.Format("{0:f}", amount);
+        }
+
+        [Fact]
+        public void DailyCutAndClerksCut_AddUpTheDaysPaymentsPerMethod()
+        {
+            var admin = OpenTurn("admin", "admin");
+            Assert.True(db.Db.InsertClerk(new Clerks(0, "cajero", "Cajero Dos", "cajero")));
+            var other = OpenTurn("cajero", "cajero");
+            var product = AddProduct("7501", "Refresco", 150, 10);
+            // admin: cash 100 (paid 120, 20 of change) and debit 50; then credit 90 and vouchers 60.
+            Sell(admin, product, 1, new Sales_PaymentMethod(PaymentMethods.Cash, 120), new Sales_PaymentMethod(PaymentMethods.DebitCard, 50));
+            Sell(admin, product, 1, new Sales_PaymentMethod(PaymentMethods.CreditCard, 90), new Sales_PaymentMethod(PaymentMethods.Voucher, 60));
+            Sell(other, product, 1, new Sales_PaymentMethod(PaymentMethods.Cash, 150));
+
+            using (var daily = new PosCuttingDaily(db))
+            {
+                daily.Show();
+                Assert.Equal(new[] { Money(250), Money(50), Money(90), Money(60), Money(450) },
+                    new[] { "tbCash", "tbDebitCard", "tbCreditCard", "tbVoucher", "tbTotalSales" }.Select(n => Find<TextBox>(daily, n).Text));
+            }
+            using (var clerk = new PosCuttingClerck(db))
+            {
+                clerk.Show();
+                Assert.Equal("Administrador", Find<ComboBox>(clerk, "ddlClerk").Text);
+                Assert.Equal(new[] { "Abierto", Money(100), Money(100), Money(50), Money(90), Money(60), Money(300) },
+                    new[] { "tbTurnStatus", "tbCashBox", "tbCash", "tbDebitCard", "tbCreditCard", "tbVoucher", "tbTotalSales" }.Select(n => Find<TextBox>(clerk, n).Text));
+            }
+        }
+
+        [Fact]
+        public void StockEntry_RaisesTheStock_AndIsListedAsAnEntry()
+        {
+            var product = AddProduct("7502", "Leche", 20, 10);
+            var clerk = new Clerks(1, "admin", "Administrador", "admin");
+            using (var entry = new PosInnInventario(product.ProductId, db, clerk))
+            {
+                entry.Show();
+                Assert.Equal("Leche", Find<TextBox>(entry, "tbProductName").Text);
+                Find<TextBox>(entry, "tbQty").Text = "5";
+                Find<Button>(entry, "btnAceptar").PerformClick();
+                Assert.Equal(DialogResult.OK, entry.DialogResult);
+            }
+
+            Assert.Equal(15, db.Db.GetProductData(product.ProductId).QtyStored, 6);
+            var report = db.Db.GetInvMov(DateTime.Today.ToString("yyyy-MM-dd 00:00:00"), DateTime.Today.ToString("yyyy-MM-dd 23:59:59"), "", "");
+            Assert.Equal("Leche|Administrador|5", string.Join("|", report.Rows.Cast<System.Data.DataRow>().Select(r => r["Producto"] + "|" + r["Cajero"] + "|" + r["Cantidad"])));
+        }
+
+        [Fact]
+        public void InventoryReport_SavesTheAlertLevelsEdited()
+        {
+            AddProduct("7503", "Galletas", 16, 3);
+            using (var form = new PosInventoryReport(db))
+            {
+                form.Show();
+                Application.DoEvents();
+                var grid = Find<DataGridView>(form, "gvInventoryReport");
+                grid.Rows[0].Cells["ReorderAlert"].Value = true;
+                grid.Rows[0].Cells["ProductQtyAlert"].Value = "5";
+                Find<Button>(form, "btnOk").PerformClick();
+            }
+
+            var stored = db.Db.GetListProductsInventoryReport("Galletas", true).Rows[0];
+            Assert.Equal(true, stored["ReorderAlert"]);
+            Assert.Equal(5.0, stored["ProductQtyAlert"]);
+        }
+    }
+}
