@@ -94,6 +94,11 @@ namespace POS_NG_2.PosForms
 
         private void gvSales_SelectionChanged(object sender, EventArgs e)
         {
+            // Disposing the grid clears its selection too.
+            if (Disposing)
+            {
+                return;
+            }
             ShowSaleDetail();
         }
 

@@ -98,22 +98,63 @@ namespace POS_NG_2.Tests.Reports
         }
 
         [Fact]
-        public void StockEntry_RaisesTheStock_AndIsListedAsAnEntry()
+        public void SalesReport_FindsARecordedSaleByFolioAndByClient()
         {
-            var product = AddProduct("7502", "Leche", 20, 10);
-            var clerk = new Clerks(1, "admin", "Administrador", "admin");
-            using (var entry = new PosInnInventario(product.ProductId, db, clerk))
-            {
-                entry.Show();
-                Assert.Equal("Leche", Find<TextBox>(entry, "tbProductName").Text);
-                Find<TextBox>(entry, "tbQty").Text = "5";
-                Find<Button>(entry, "btnAceptar").PerformClick();
-                Assert.Equal(DialogResult.OK, entry.DialogResult);
-            }
+            var turn = OpenTurn("admin", "admin");
+            Assert.True(db.Db.InsertClient(new Clients { ClientName = "Abarrotes Lupita", RFC = "" }));
+            var product = AddProduct("7504", "Cafe", 80, 10);
+            Sell(turn, product, 1, new Sales_PaymentMethod(PaymentMethods.Cash, 80));
+            var sale = Sell(turn, product, 2, new Sales_PaymentMethod(PaymentMethods.DebitCard, 80));
+            Sell(turn, product, 1, new Sales_PaymentMethod(PaymentMethods.Cash, 80));
 
-            Assert.Equal(15, db.Db.GetProductData(product.ProductId).QtyStored, 6);
-            var report = db.Db.GetInvMov(DateTime.Today.ToString("yyyy-MM-dd 00:00:00"), DateTime.Today.ToString("yyyy-MM-dd 23:59:59"), "", "");
-            Assert.Equal("Leche|Administrador|5", string.Join("|", report.Rows.Cast<System.Data.DataRow>().Select(r => r["Producto"] + "|" + r["Cajero"] + "|" + r["Cantidad"])));
+            using (var form = new PosSalesReport(db, turn.ClerkTurn))
+            {
+                form.Show();
+                var sales = Find<DataGridView>(form, "gvSales");
+                Assert.Equal(3, sales.Rows.Count);
+                Find<TextBox>(form, "tbFolio").Text = sale.SaleId.ToString();
+                Find<Button>(form, "btnSearch").PerformClick();
+                Assert.Equal(sale.SaleId.ToString() + "|Abarrotes Lupita", string.Join(",", sales.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Folio"].Value + "|" + r.Cells["Cliente"].Value)));
+                Assert.Equal("Cafe", Find<DataGridView>(form, "gvSaleDetail").Rows[0].Cells[1].Value);
+
+                Find<TextBox>(form, "tbFolio").Text = "";
+                Find<ComboBox>(form, "ddlClient").Text = "Abarrotes Lupita";
+                Find<Button>(form, "btnSearch").PerformClick();
+                Assert.Equal(new[] { sale.SaleId.ToString() }, sales.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Folio"].Value.ToString()));
+            }
+        }
+
+        [Fact]
+        public void StockEntry_RaisesTheStock_AndShowsInTheEntriesReport()
+        {
+            var turn = OpenTurn("admin", "admin");
+            var product = AddProduct("7502", "Leche", 20, 10);
+            using (var inventario = new PosInventarioMain(db, dir, turn))
+            {
+                inventario.Show();
+                var pages = Find<TabControl>(inventario, "pvProducts");
+                pages.SelectedTab = Find<TabPage>(inventario, "pvpProductList");
+                // The entry dialog is modal: it is filled in once it shows, as the clerk would.
+                EventHandler enter = null;
+                enter = (s, e) =>
+                {
+                    var entry = Application.OpenForms.OfType<PosInnInventario>().FirstOrDefault();
+                    if (entry == null || !entry.Visible)
+                        return;
+                    Application.Idle -= enter;
+                    Find<TextBox>(entry, "tbQty").Text = "5";
+                    Find<Button>(entry, "btnAceptar").PerformClick();
+                };
+                Application.Idle += enter;
+                Find<Button>(inventario, "rbInventarioInn").PerformClick();
+                Application.Idle -= enter;
+                Assert.Equal(15, db.Db.GetProductData(product.ProductId).QtyStored, 6);
+
+                pages.SelectedTab = Find<TabPage>(inventario, "pvpInvMovReport");
+                Find<Button>(inventario, "btnGenReportInvMov").PerformClick();
+                var report = Find<DataGridView>(inventario, "gvInvReport");
+                Assert.Equal("Leche|Administrador|5|10|15", string.Join(",", report.Rows.Cast<DataGridViewRow>().Select(r => string.Join("|", r.Cells[1].Value, r.Cells[3].Value, r.Cells[4].Value, r.Cells[5].Value, r.Cells[6].Value))));
+            }
         }
 
         [Fact]
