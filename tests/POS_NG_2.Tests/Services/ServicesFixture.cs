@@ -1,0 +1,132 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Windows.Forms;
+using POS_NG_2.DBManage;
+using Xunit;
+
+namespace POS_NG_2.Tests.Services
+{
+    /// <summary>
+    /// Starts the services stand-in (stubs/Services, built by the solution) on a free port of 127.0.0.1 for the tests
+    /// of this collection, and gives each test a temporary database whose settings point at it.
+    /// </summary>
+    public sealed class ServicesFixture : IDisposable
+    {
+        readonly Process _process;
+        public string BaseUrl { get; }
+
+        public ServicesFixture()
+        {
+            string testDir = Path.GetDirectoryName(typeof(ServicesFixture).Assembly.Location);
+            string root = testDir;
+            while (!File.Exists(Path.Combine(root, "POS_NG_2.slnx")))
+            {
+                root = Path.GetDirectoryName(root);
+            }
+            string configuration = new DirectoryInfo(testDir).Parent.Name;
+            string dll = Path.Combine(root, "stubs", "Services", "bin", configuration, "net10.0", "Services.dll");
+
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            BaseUrl = "http://127.0.0.1:" + port;
+
+            _process = Process.Start(new ProcessStartInfo(Environment.GetEnvironmentVariable("DOTNET_HOST_PATH") ?? "dotnet", $"\"{dll}\" {port}")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true
+            });
+            _process.OutputDataReceived += (s, e) => { };
+            _process.ErrorDataReceived += (s, e) => { };
+            _process.BeginOutputReadLine();
+            _process.BeginErrorReadLine();
+            for (int i = 0; ; i++)
+            {
+                try
+                {
+                    new WebClient().DownloadString(BaseUrl + "/notifications?clientId=0");
+                    break;
+                }
+                catch (WebException) when (i < 100 && !_process.HasExited)
+                {
+                    System.Threading.Thread.Sleep(200);
+                }
+            }
+        }
+
+        /// <summary>A new database (schema and seed from the program's own code) whose service settings name the stand-in.</summary>
+        public dbControl NewDatabase(string dir)
+        {
+            Directory.CreateDirectory(dir);
+            var db = new dbControl(Path.Combine(dir, "pos.sqlite"));
+            db.Chann5Url = BaseUrl + "/Service.asmx";
+            db.PagoServiciosUrl = BaseUrl + "/PosService.asmx";
+            db.NotificationServerURL = BaseUrl + "/notifications";
+            db.PublicityUrlFiles = BaseUrl + "/publicity";
+            return db;
+        }
+
+        public void Dispose()
+        {
+            try { _process.Kill(); } catch (InvalidOperationException) { }
+            _process.Dispose();
+        }
+    }
+
+    /// <summary>Finds the controls of a form shown in a test and answers the modal dialogs it opens.</summary>
+    static class Forms
+    {
+        public static T Find<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>A key typed in the control (its KeyPress).</summary>
+        public static void Press(Control control, char key)
+        {
+            typeof(Control).GetMethod("OnKeyPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(control, new object[] { new KeyPressEventArgs(key) });
+        }
+
+        public static IEnumerable<Control> All(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+        }
+
+        /// <summary>Closes every modal dialog that opens while it lives and keeps their captions.</summary>
+        public sealed class ModalCloser : IDisposable
+        {
+            readonly Timer timer = new Timer { Interval = 100 };
+            public readonly List<string> Captions = new List<string>();
+
+            /// <param name="answer">what the user does in a dialog before it closes</param>
+            public ModalCloser(Action<Form> answer = null)
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        Captions.Add(f.Text + ": " + string.Join(" ", All(f).Select(c => c.Text)));
+                        answer?.Invoke(f);
+                        f.Close();
+                    }
+                };
+                timer.Start();
+            }
+
+            public void Dispose() { timer.Dispose(); }
+        }
+    }
+
+    [CollectionDefinition("Services")]
+    public class ServicesCollection : ICollectionFixture<ServicesFixture>
+    {
+    }
+}
