@@ -1,9 +1,13 @@
 using System;
 using System.IO;
+using System.Windows.Forms;
 using log4net;
 using log4net.Appender;
 using log4net.Config;
 using log4net.Layout;
+using POS_NG_2.DBManage;
+using POS_NG_2.GenericClass;
+using POS_NG_2.PosForms;
 
 namespace POS_NG_2
 {
@@ -33,6 +37,27 @@ namespace POS_NG_2
                 BasicConfigurator.Configure(repository, appender);
             }
             _log = LogManager.GetLogger(typeof(Program));
+        }
+
+        /// <summary>
+        /// Opens the database beside the program, logs the clerk in, opens the turn when the clerk has
+        /// none, and runs the sale screen until the turn is closed.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+
+            var db = new dbControl(Path.Combine(Application.StartupPath, "POS_NG_2.sqlite"));
+            var login = new PosLogin(db);
+            if (login.ShowDialog() != DialogResult.OK)
+                return;
+            Turn turn = login.LoginTurn;
+            if (turn.TurnStatusId != 1 && new PosOpeningTurn(db, turn).ShowDialog() != DialogResult.OK)
+                return;
+
+            Application.Run(new PosMain(db, LogManager.GetLogger(typeof(Program)), turn, Application.StartupPath, new WS_Pos_Mgr.PosService()));
         }
 
         public static void WriteMessageToLog(string message)

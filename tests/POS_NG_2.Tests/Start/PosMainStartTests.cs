@@ -1,0 +1,80 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using log4net;
+using POS_NG_2.DBManage;
+using POS_NG_2.GenericClass;
+using POS_NG_2.PosForms;
+using Xunit;
+
+namespace POS_NG_2.Tests.Start
+{
+    /// <summary>
+    /// The sale screen as Program.Main opens it: the seeded clerk's open turn, a product typed by barcode.
+    /// </summary>
+    public class PosMainStartTests : IDisposable
+    {
+        readonly string dir = Path.Combine(Path.GetTempPath(), "posmain_" + Guid.NewGuid().ToString("N"));
+        readonly dbControl db;
+
+        public PosMainStartTests()
+        {
+            Directory.CreateDirectory(dir);
+            db = new dbControl(Path.Combine(dir, "POS_NG_2.sqlite"));
+        }
+
+        public void Dispose()
+        {
+            System.Data.SQLite.SQLiteConnection.ClearAllPools();
+            try { Directory.Delete(dir, true); } catch (IOException) { }
+        }
+
+        [Fact]
+        public void BarcodeAndEnter_AddsTheProductToTheTicket_WithItsTotals()
+        {
+            // A product sold at 116 with 16 % IVA included, as PosInventarioMain stores it.
+            var product = new ProductTaxes { Producto = new Products("7501000000017", "Refresco", 50, 116) { IncludeTax = true, IsInvoiceable = true, QtyStored = 10, ClaveProdServ = "", ClaveUnidad = "" } };
+            product.AddTax(new ImpuestoProducto { Tipo = 'T', TasaCuota = 0.16, Impuesto = new TasaOCuota { Impuesto = new Impuesto { ClaveSAT = "002", Nombre = "IVA" }, TipoFactor = new TipoFactor { TipoFactorId = 1, Nombre = "Tasa" } } }, true);
+            product.Producto.ProductId = db.Db.InsertProduct(product.Producto);
+            Assert.True(db.Db.InsertImpuestosProducto(product));
+
+            var turn = new Turn();
+            turn.ClerkTurn.ClerkUser = "admin";
+            turn.ClerkTurn.ClerkPassword = "admin";
+            Assert.True(db.Db.ClerkLogin(turn));
+            turn.StartClearTurn();
+            Assert.True(db.Db.StartTurn(turn, 0));
+
+            var main = new PosMain(db, LogManager.GetLogger(typeof(PosMainStartTests)), turn, dir, new WS_Pos_Mgr.PosService());
+            try
+            {
+                main.Show();
+                Application.DoEvents();
+                Assert.Equal("Administrador", Find(main, "lbClerkName").Text);
+
+                var box = Find(main, "acbProducts");
+                box.Text = "7501000000017";
+                typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { new KeyPressEventArgs('\r') });
+                Application.DoEvents();
+
+                var page = (RadPageViewInherited)((global::Telerik.WinControls.UI.RadPageView)Find(main, "PageViewTicketsContainer")).SelectedPage;
+                Assert.Equal(new[] { "Refresco" }, page.ListProduct.Select(p => p.ProductName).ToArray());
+                Assert.Equal(InvoiceTools.FormatoPrecio(100, 2), Find(main, "tbSubtotal").Text);
+                Assert.Equal(InvoiceTools.FormatoPrecio(16, 2), Find(main, "tbIVA").Text);
+                Assert.Equal(InvoiceTools.FormatoPrecio(116, 2), Find(main, "tbTotal").Text);
+                Assert.Equal("", box.Text);
+            }
+            finally
+            {
+                main.Dispose();
+            }
+        }
+
+        static Control Find(Form form, string name)
+        {
+            return form.Controls.Find(name, true).Single();
+        }
+    }
+}
