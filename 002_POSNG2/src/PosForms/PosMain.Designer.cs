@@ -370,7 +370,8 @@ namespace POS_NG_2.PosForms
             this.radMRestoreDB});
             this.miConfiguration.Name = "miConfiguration";
             this.miConfiguration.Text = "Configuración";
-            this.miConfiguration.Click += new System.EventHandler(this.miConfiguration_Click);
+            // miConfiguration_Click is not wired: a click on this parent would open the configuration over its own
+            // drop-down, so its items (Configuración General, Reporte de Pagos, the backups) could not be reached.
             // 
             // radMBackupDb
             // 
