@@ -208,10 +208,11 @@ namespace POS_NG_2.PosForms
                 var lineData = line.Split(',');
                 try
                 {
-                    // Both price arguments are parsed from the third column. A line with fewer
+                    // Both price arguments, and the unit value and net price a sale line is
+                    // priced from (no taxes), are parsed from the third column. A line with fewer
                     // than three fields or a non-numeric price throws here and is skipped by the
                     // catch below, so bad lines never stop the rest of the file.
-                    var prod = new Products(lineData[0], lineData[1], double.Parse(lineData[2]), double.Parse(lineData[2]));
+                    var prod = new Products(lineData[0], lineData[1], double.Parse(lineData[2]), double.Parse(lineData[2])) { ValorUnitario = double.Parse(lineData[2]), PrecioNeto = double.Parse(lineData[2]) };
                     advanceFile++;
                     if (_objDbControl.Db.InsertProduct(prod) != 0)
                     {
