@@ -356,13 +356,15 @@ namespace Telerik.WinControls.UI
             finally { sync = false; }
         }
 
+        /// <summary>The model follows the user's selection before SelectionChanged is raised, so handlers read the new row.</summary>
         protected override void OnSelectionChanged(EventArgs e)
         {
+            if (!sync)
+            {
+                int index = base.SelectedRows.Count > 0 ? base.SelectedRows[0].Index : -1;
+                Selected = index >= 0 && index < BoundRows.Count ? BoundRows[index] : null;
+            }
             base.OnSelectionChanged(e);
-            if (sync)
-                return;
-            int index = base.SelectedRows.Count > 0 ? base.SelectedRows[0].Index : -1;
-            Selected = index >= 0 && index < BoundRows.Count ? BoundRows[index] : null;
         }
 
         protected override void OnCellValueChanged(DataGridViewCellEventArgs e)

@@ -112,10 +112,13 @@ namespace POS_NG_2.Tests.Reports
                 form.Show();
                 var sales = Find<DataGridView>(form, "gvSales");
                 Assert.Equal(3, sales.Rows.Count);
+                sales.Rows[1].Selected = true;   // the clerk picks the second sale: its lines and payments show
+                Assert.Equal("Cafe", Find<DataGridView>(form, "gvSaleDetail").Rows[0].Cells[1].Value);
+                Assert.Equal("T. Debito " + string.Format("${0:f}", 80.0), Find<Label>(form, "lbPayments").Text.Trim());
+
                 Find<TextBox>(form, "tbFolio").Text = sale.SaleId.ToString();
                 Find<Button>(form, "btnSearch").PerformClick();
                 Assert.Equal(sale.SaleId.ToString() + "|Abarrotes Lupita", string.Join(",", sales.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Folio"].Value + "|" + r.Cells["Cliente"].Value)));
-                Assert.Equal("Cafe", Find<DataGridView>(form, "gvSaleDetail").Rows[0].Cells[1].Value);
 
                 Find<TextBox>(form, "tbFolio").Text = "";
                 Find<ComboBox>(form, "ddlClient").Text = "Abarrotes Lupita";
