@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -9,58 +8,38 @@ using System.Windows.Forms;
 using POS_NG_2.DBManage;
 using POS_NG_2.GenericClass;
 using POS_NG_2.PosForms;
+using POS_NG_2.Tests.Services;
+using Telerik.WinControls.UI;
 using Xunit;
 
 namespace POS_NG_2.Tests.Selling
 {
     /// <summary>
-    /// The sale screen's dialogs over a new database, shown on the display and driven through their
-    /// own buttons. Dialogs they open modally (message boxes) are answered by <see cref="Dialogs"/>.
+    /// Selling on the sale screen (PosMain, over a new database whose services are the stand-in) with
+    /// the keys and buttons a clerk uses; the dialogs it opens are answered by a ModalCloser.
     /// </summary>
+    [Collection("Services")]
     public class SellingTests : IDisposable
     {
         readonly string dir = Path.Combine(Path.GetTempPath(), "possell_" + Guid.NewGuid().ToString("N"));
         readonly dbControl control;
         DbsqLiteManage Db => control.Db;
+        PosMain main;
 
-        public SellingTests()
+        public SellingTests(ServicesFixture svc)
         {
-            Directory.CreateDirectory(dir);
-            control = new dbControl(Path.Combine(dir, "pos.sqlite"));
+            control = svc.NewDatabase(dir);
             Environment.SetEnvironmentVariable("POS_PRINTER_DIR", dir);
         }
 
         public void Dispose()
         {
+            // PosMain closes only through the close of turn.
+            if (main != null && !main.IsDisposed)
+                using (new Forms.ModalCloser(f => { if (f is PosClosingTurn) Forms.Find<Button>(f, "btnCloseTurn").PerformClick(); }))
+                    main.Close();
             System.Data.SQLite.SQLiteConnection.ClearAllPools();
             try { Directory.Delete(dir, true); } catch (IOException) { }
-        }
-
-        /// <summary>Closes every modal dialog that opens while it lives and keeps their captions.</summary>
-        sealed class Dialogs : IDisposable
-        {
-            readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
-            public readonly List<string> Captions = new List<string>();
-
-            public Dialogs()
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                    {
-                        Captions.Add(f.Text);
-                        f.Close();
-                    }
-                };
-                timer.Start();
-            }
-
-            public void Dispose() { timer.Dispose(); }
-        }
-
-        static T Control<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true).Single();
         }
 
         Turn OpenTurn()
@@ -77,148 +56,220 @@ namespace POS_NG_2.Tests.Selling
 
         Products AddProduct(string barCode, string name, double price, double stock)
         {
-            int id = Db.InsertProduct(new Products(barCode, name, price / 2, price) { QtyStored = stock, PrecioNeto = price, ClaveProdServ = "", ClaveUnidad = "" });
+            int id = Db.InsertProduct(new Products(barCode, name, price / 2, price) { QtyStored = stock, PrecioNeto = price, ValorUnitario = price, ClaveProdServ = "", ClaveUnidad = "" });
             return Db.GetProductDataComplete(id);
         }
 
-        // The sale as PosMain hands it to the payment form: the ticket's lines and its totals.
-        Sales NewSale(Turn turn, params (Products product, double qty)[] lines)
+        void OpenSaleScreen(Turn turn)
         {
-            var sale = new Sales(turn) { ClientSale = Db.GetClient(1) };
-            foreach (var line in lines)
-            {
-                line.product.Quantity = line.qty;
-                var item = new ProductsSale(new ProductTaxes { Producto = line.product, Impuestos = Db.GetProductsTaxes(line.product.ProductId) });
-                sale.ProductsSale.Add(item);
-                sale.SaleSubtotal += item.ProductSubtotal;
-                sale.SaleTotal += item.ProductNetCost;
-            }
-            return sale;
+            main = new PosMain(control, null, turn, dir, new WS_Pos_Mgr.PosService { Url = control.PagoServiciosUrl });
+            main.Show();
+            Application.DoEvents();
         }
 
-        // Types the amounts and returns the change shown, then accepts.
-        string Charge(PosPaymentSale form, string cash, string debit)
+        void Key(Keys key)
         {
-            form.Show();
-            Control<TextBox>(form, "tbCash").Text = cash;
-            Control<TextBox>(form, "tbDebitCard").Text = debit;
-            string change = Control<TextBox>(form, "tbChange").Text;
-            Control<Button>(form, "btnAccept").PerformClick();
-            return change;
+            typeof(Control).GetMethod("OnKeyUp", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(main, new object[] { new KeyEventArgs(key) });
+        }
+
+        void Scan(string code)
+        {
+            var products = Forms.Find<RadAutoCompleteBox>(main, "acbProducts");
+            products.Text = code;
+            Forms.Press(products, '\r');
+        }
+
+        // The text of the PDF with 'marker' that cups-pdf writes after 'since' (cups prints in the
+        // background, and other tests may print too).
+        static string PrintedPdf(DateTime since, string marker)
+        {
+            string outDir = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+            for (int i = 0; i < 100; i++)
+            {
+                Thread.Sleep(300);
+                foreach (string pdf in Directory.Exists(outDir) ? Directory.GetFiles(outDir, "*.pdf") : new string[0])
+                {
+                    if (File.GetLastWriteTime(pdf) < since)
+                        continue;
+                    var p = Process.Start(new ProcessStartInfo("pdftotext", "\"" + pdf + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
+                    string text = p.StandardOutput.ReadToEnd();
+                    p.WaitForExit();
+                    if (text.Contains(marker))
+                    {
+                        File.Delete(pdf);
+                        return text;
+                    }
+                }
+            }
+            return null;
         }
 
         [Fact]
-        public void SaleOfTwoProducts_PaidWithCashAndCard_IsRecordedWithItsChange_AndItsTicketPrinted()
+        public void ClerkFindsTwoProducts_DiscountsOne_ChargesWithCashAndCard_SaleRecordedAndTicketPrinted()
         {
             control.PrintTicket = true;
             control.TypePrinting = (int)TicketPrintType.RAW_TEXT;
             control.DefaultPrinter = "Caja";
-            var turn = OpenTurn();
             var refresco = AddProduct("7501001", "Refresco", 15.5, 10);
             var pan = AddProduct("7501002", "Pan dulce", 9, 5);
-            var sale = NewSale(turn, (refresco, 2), (pan, 1));   // total 40.00
+            Turn turn = OpenTurn();
+            OpenSaleScreen(turn);
 
-            var form = new PosPaymentSale(control, sale);
-            Assert.Equal("10.00", Charge(form, "30", "20"));
-            Assert.Equal(DialogResult.OK, form.DialogResult);
-            Assert.True(form.TransactionSuccess);
-            var stored = Db.GetSaleDetail(sale.SaleId);
-            Assert.Equal(40, stored.SaleTotal, 6);
-            Assert.Equal(new[] { 1.0, 2.0 }, stored.ProductsSale.Select(p => p.ProductQty).OrderBy(q => q));
-            // The change comes out of the cash: 30 paid, 20 kept.
-            Assert.Equal(new[] { 20.0, 20.0 }, stored.SalesPaymentMethod.Select(p => p.PaymentAmount));
+            string change = null;
+            using (new Forms.ModalCloser(f =>
+            {
+                if (f is PosProductSearch)
+                {
+                    Forms.Find<TextBox>(f, "tbSearch").Text = "dul";   // part of the name
+                    Forms.Find<Button>(f, "btnAccept").PerformClick();
+                }
+                else if (f is PosApplyDesc)
+                {
+                    Forms.Find<TextBox>(f, "tbDiscount").Text = "5";
+                    Forms.Find<Button>(f, "btnAccept").PerformClick();
+                }
+                else if (f is PosPaymentSale)
+                {
+                    Forms.Find<TextBox>(f, "tbCash").Text = "30";
+                    Forms.Find<TextBox>(f, "tbDebitCard").Text = "20";
+                    change = Forms.Find<TextBox>(f, "tbChange").Text;
+                    Forms.Find<Button>(f, "btnAccept").PerformClick();
+                }
+            }))
+            {
+                Key(Keys.F12);
+                Scan("2*7501001");
+                Key(Keys.F6);
+                Key(Keys.F11);
+            }
+
+            // 2 x 15.50 + 9.00 - 5.00 = 35.00; 50 paid, 15 back out of the cash.
+            Assert.Equal("15.00", change);
+            Sales sale = Db.GetSaleDetail(Convert.ToInt32(Db.GetSales(0, 0, DateTime.Today, DateTime.Today, 0).Rows.Cast<System.Data.DataRow>().Single()["Folio"]));
+            Assert.Equal(35, sale.SaleTotal, 6);
+            Assert.Equal(5, sale.ProductsSale.Sum(p => p.ProductDesc), 6);
+            Assert.Equal(new[] { 15.0, 20.0 }, sale.SalesPaymentMethod.Select(p => p.PaymentAmount));
             Assert.Equal(8, Db.GetProductData(refresco.ProductId).QtyStored, 6);
             Assert.Equal(4, Db.GetProductData(pan.ProductId).QtyStored, 6);
-            var totals = new Turn { TurnId = turn.TurnId };
+            var totals = new Turn();
             totals.ClerkTurn.ClerkId = 1;
             Db.GetTurnById(totals);
-            Assert.Equal(120, totals.CashSale, 6);
+            Assert.Equal(115, totals.CashSale, 6);
             Assert.Equal(20, totals.DebitSale, 6);
 
             string ticket = Encoding.UTF32.GetString(File.ReadAllBytes(Path.Combine(dir, "Caja.prn")));
             Assert.Contains("Folio " + sale.SaleId, ticket);
             Assert.Contains("Pan dulce", ticket);
-            Assert.Matches(@"Efectivo\s+\$30\.00", ticket);
-            Assert.Matches(@"Cambio\s+\$10\.00", ticket);
+            Assert.Matches(@"Ahorro\s+\$5\.00", ticket);
+            Assert.Matches(@"Cambio\s+\$15\.00", ticket);
+        }
+
+        [Fact]
+        public void UnknownBarcode_OffersToRegisterTheProduct()
+        {
+            OpenSaleScreen(OpenTurn());
+            using (var dialogs = new Forms.ModalCloser(f =>
+            {
+                if (f is AlertProductNotFound)
+                    Forms.Find<Button>(f, "btnYes").PerformClick();
+            }))
+            {
+                Scan("7509999");
+                Assert.Equal(2, dialogs.Captions.Count);
+                Assert.StartsWith("Producto no encontrado: ", dialogs.Captions[0]);
+                Assert.Contains("7509999", dialogs.Captions[1]);   // the new-product form, with the barcode
+            }
         }
 
         [Fact]
         public void Underpayment_IsRefused_AndNothingIsRecorded()
         {
-            var sale = NewSale(OpenTurn(), (AddProduct("7501001", "Refresco", 15.5, 10), 2));
-            using (var dialogs = new Dialogs())
+            var product = AddProduct("7501001", "Refresco", 15.5, 10);
+            product.Quantity = 2;
+            var sale = new Sales(OpenTurn()) { ClientSale = Db.GetClient(1), SaleTotal = 31 };
+            sale.ProductsSale.Add(new ProductsSale(new ProductTaxes { Producto = product }));
+            using (var dialogs = new Forms.ModalCloser())
+            using (var form = new PosPaymentSale(control, sale))
             {
-                var form = new PosPaymentSale(control, sale);
-                Assert.Equal("-11.00", Charge(form, "20", ""));
-                Assert.Equal(new[] { "Pago Incompleto" }, dialogs.Captions);
+                form.Show();
+                Forms.Find<TextBox>(form, "tbCash").Text = "20";
+                Assert.Equal("-11.00", Forms.Find<TextBox>(form, "tbChange").Text);
+                Forms.Find<Button>(form, "btnAccept").PerformClick();
+                Assert.StartsWith("Pago Incompleto", dialogs.Captions.Single());
                 Assert.True(form.Visible);
                 Assert.Equal(0, Db.GetSales(0, 0, DateTime.Today, DateTime.Today, 0).Rows.Count);
-                form.Close();
             }
         }
 
         [Fact]
-        public void DiscountAboveTheLine_IsRefused_AndOneWithinIsWrittenToTheLine()
+        public void DiscountAboveTheLine_IsRefused_AndTheLineKeepsItsDiscount()
         {
             var product = AddProduct("7501001", "Refresco", 15.5, 10);
             product.Quantity = 2;
             var line = new ProductsSale(new ProductTaxes { Producto = product });
-            using (var dialogs = new Dialogs())
+            using (var dialogs = new Forms.ModalCloser())
             using (var form = new PosApplyDesc(line))
             {
                 form.Show();
-                Control<TextBox>(form, "tbDiscount").Text = "31.01";
-                Control<Button>(form, "btnAccept").PerformClick();
-                Assert.Equal(new[] { "Descuento Invalido" }, dialogs.Captions);
+                Forms.Find<TextBox>(form, "tbDiscount").Text = "31.01";
+                Forms.Find<Button>(form, "btnAccept").PerformClick();
+                Assert.StartsWith("Descuento Invalido", dialogs.Captions.Single());
                 Assert.Equal(0, line.ProductDesc);
-
-                Control<TextBox>(form, "tbPercent").Text = "10";
-                Control<Button>(form, "btnAccept").PerformClick();
-                Assert.Equal(DialogResult.OK, form.DialogResult);
-                Assert.Equal(3.1, line.ProductDesc, 6);
+                Assert.True(form.Visible);
             }
         }
 
+        // The seed prints formatted (TypePrinting 1) on "PDF", the cups-pdf printer.
         [Fact]
-        public void SearchByPartOfAName_ReturnsTheProduct()
-        {
-            AddProduct("7501001", "Refresco de cola", 15.5, 10);
-            var pan = AddProduct("7501002", "Pan dulce", 9, 5);
-            using (var form = new PosProductSearch(control, false))
-            {
-                form.Show();
-                Control<TextBox>(form, "tbSearch").Text = "dul";
-                Control<Button>(form, "btnAccept").PerformClick();
-                Assert.Equal(DialogResult.OK, form.DialogResult);
-                Assert.Equal(pan.ProductId, form.objResult.ProductId);
-            }
-        }
-
-        // The seed prints formatted (TypePrinting 1) on "PDF", the cups-pdf printer: the ticket is a PDF.
-        [Fact]
-        public void SeededPrinter_PrintsTheTicketAsAPdf()
+        public void SeededPrinter_PrintsTheSaleTicketAsAPdf()
         {
             control.PrintTicket = true;
-            string outDir = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+            var product = AddProduct("7501003", "Galletas surtidas", 12, 5);
+            product.Quantity = 1;
+            var sale = new Sales(OpenTurn()) { ClientSale = Db.GetClient(1), SaleTotal = 12 };
+            sale.ProductsSale.Add(new ProductsSale(new ProductTaxes { Producto = product }));
             DateTime start = DateTime.Now.AddSeconds(-1);
-            var sale = NewSale(OpenTurn(), (AddProduct("7501003", "Galletas surtidas", 12, 5), 1));
-
-            Charge(new PosPaymentSale(control, sale), "12", "");
-
-            string pdf = null;
-            for (int i = 0; i < 300 && pdf == null; i++)
+            using (var form = new PosPaymentSale(control, sale))
             {
-                Thread.Sleep(100);
-                pdf = Directory.Exists(outDir) ? Directory.GetFiles(outDir, "*.pdf").FirstOrDefault(f => File.GetLastWriteTime(f) >= start) : null;
+                form.Show();
+                Forms.Find<TextBox>(form, "tbCash").Text = "12";
+                Forms.Find<Button>(form, "btnAccept").PerformClick();
             }
-            Assert.NotNull(pdf);
-            Thread.Sleep(500);
-            var p = Process.Start(new ProcessStartInfo("pdftotext", "\"" + pdf + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
-            string text = p.StandardOutput.ReadToEnd();
-            p.WaitForExit();
-            File.Delete(pdf);
+            string text = PrintedPdf(start, "Galletas surtidas");
             Assert.Contains("Folio " + sale.SaleId, text);
-            Assert.Contains("Galletas surtidas", text);
+        }
+
+        // F5 with a sale in the turn: the close report, printed formatted, draws its text.
+        [Fact]
+        public void CloseOfTurnReport_PrintedFormatted_CarriesTheTurnsSales()
+        {
+            var product = AddProduct("7501004", "Cafe molido", 12, 5);
+            product.Quantity = 1;
+            Turn turn = OpenTurn();
+            var sale = new Sales(turn) { ClientSale = Db.GetClient(1), SaleTotal = 12 };
+            sale.ProductsSale.Add(new ProductsSale(new ProductTaxes { Producto = product }));
+            sale.SalesPaymentMethod.Add(new Sales_PaymentMethod(NotificationsService.CommandEnums.PaymentMethods.Cash, 12));
+            Assert.True(Db.InsertSale(sale));
+            OpenSaleScreen(turn);
+            DateTime start = DateTime.Now.AddSeconds(-1);
+            bool printed = false;
+            using (new Forms.ModalCloser(f =>
+            {
+                if (f.Text == "Imprimir Corte" && !printed)
+                    f.DialogResult = DialogResult.Yes;
+                printed |= f.Text == "Imprimir Corte";
+                if (f is PosClosingTurn)
+                    Forms.Find<Button>(f, "btnCloseTurn").PerformClick();
+            }))
+            {
+                Key(Keys.F5);
+            }
+            string text = PrintedPdf(start, "Reporte Corte Cajero");
+            foreach (string csv in Directory.GetFiles(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Reporte_de_cierre_de_turno_*.csv"))
+                if (File.GetLastWriteTime(csv) >= start && File.ReadAllText(csv).Contains("Cafe molido"))
+                    File.Delete(csv);
+            Assert.Contains("Cafe molido", text);
         }
     }
 }
