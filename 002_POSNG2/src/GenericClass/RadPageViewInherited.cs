@@ -241,7 +241,7 @@ namespace POS_NG_2.GenericClass
         /// <summary>
         /// Same merge rule as the Products overload, but taxes come from the product's tax list.
         /// Transferred ('T') taxes with SAT key "002" are added to IVA and "003" to IEPS. The net
-        /// cost grows by PrecioNeto, and a null PrecioNeto adds 0.
+        /// cost grows by PrecioNeto times the quantity, and a null PrecioNeto adds 0.
         /// </summary>
         public void AddItemToList(ProductTaxes product, double discount)
         {
@@ -260,10 +260,10 @@ namespace POS_NG_2.GenericClass
                         if (product.Producto.IncludeTax)
                         {
                             productsSale.ProductSubtotal = product.Producto.ValorUnitario * productsSale.ProductQty;
-                            // IVA and IEPS accumulate the new line's tax amounts instead of being
+                            // IVA and IEPS accumulate the new quantity's tax amounts instead of being
                             // recomputed from the merged subtotal.
-                            productsSale.ProductIVA += product.Impuestos.Where(imp => imp.Tipo == 'T' && imp.Impuesto.Impuesto.ClaveSAT == "002").Sum(imp=>imp.Importe);
-                            productsSale.ProductIEPS += product.Impuestos.Where(imp => imp.Tipo == 'T' && imp.Impuesto.Impuesto.ClaveSAT == "003").Sum(imp => imp.Importe);
+                            productsSale.ProductIVA += product.Impuestos.Where(imp => imp.Tipo == 'T' && imp.Impuesto.Impuesto.ClaveSAT == "002").Sum(imp=>imp.Importe) * product.Producto.Quantity;
+                            productsSale.ProductIEPS += product.Impuestos.Where(imp => imp.Tipo == 'T' && imp.Impuesto.Impuesto.ClaveSAT == "003").Sum(imp => imp.Importe) * product.Producto.Quantity;
                         }
                         else
                         {
@@ -271,7 +271,7 @@ namespace POS_NG_2.GenericClass
                             productsSale.ProductIVA = 0;
                         }
 
-                        productsSale.ProductNetCost += product.Producto.PrecioNeto??0;
+                        productsSale.ProductNetCost += (product.Producto.PrecioNeto??0) * product.Producto.Quantity;
                         itemsInGrid[productsSale.ItemId] = productsSale;
                         validate = true;
                         break;

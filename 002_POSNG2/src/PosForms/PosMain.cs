@@ -877,8 +877,8 @@ namespace POS_NG_2.PosForms
                         double subtotal = Product.Producto.ValorUnitario * cant;
 
                         page.Subtotal += subtotal;
-                        page.IVA += Product.Impuestos.Where(imp => imp.Tipo == 'T' && imp.Impuesto.Impuesto.ClaveSAT == "002").Sum(imp => imp.Importe);
-                        page.IEPS += Product.Impuestos.Where(imp => imp.Tipo == 'T' && imp.Impuesto.Impuesto.ClaveSAT == "003").Sum(imp => imp.Importe);
+                        page.IVA += Product.Impuestos.Where(imp => imp.Tipo == 'T' && imp.Impuesto.Impuesto.ClaveSAT == "002").Sum(imp => imp.Importe) * cant;
+                        page.IEPS += Product.Impuestos.Where(imp => imp.Tipo == 'T' && imp.Impuesto.Impuesto.ClaveSAT == "003").Sum(imp => imp.Importe) * cant;
                         page.Total += Product.Producto.PrecioNeto.Value * cant;
                     }
                     else

@@ -32,7 +32,7 @@ namespace POS_NG_2.Tests.Start
         }
 
         [Fact]
-        public void BarcodeAndEnter_AddsTheProductToTheTicket_WithItsTotals()
+        public void BarcodeAndEnter_AddsTheProductToTheTicket_WithItsTotalsForEveryUnit()
         {
             // A product sold at 116 with 16 % IVA included, as PosInventarioMain stores it.
             var product = new ProductTaxes { Producto = new Products("7501000000017", "Refresco", 50, 116) { IncludeTax = true, IsInvoiceable = true, QtyStored = 10, ClaveProdServ = "", ClaveUnidad = "" } };
@@ -54,16 +54,24 @@ namespace POS_NG_2.Tests.Start
                 Application.DoEvents();
                 Assert.Equal("Administrador", Find(main, "lbClerkName").Text);
 
+                // The code, then "2*code": the second one joins the line.
                 var box = Find(main, "acbProducts");
-                box.Text = "7501000000017";
-                typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { new KeyPressEventArgs('\r') });
-                Application.DoEvents();
+                foreach (string typed in new[] { "7501000000017", "2*7501000000017" })
+                {
+                    box.Text = typed;
+                    typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { new KeyPressEventArgs('\r') });
+                    Application.DoEvents();
+                }
 
                 var page = (RadPageViewInherited)((global::Telerik.WinControls.UI.RadPageView)Find(main, "PageViewTicketsContainer")).SelectedPage;
-                Assert.Equal(new[] { "Refresco" }, page.ListProduct.Select(p => p.ProductName).ToArray());
-                Assert.Equal(InvoiceTools.FormatoPrecio(100, 2), Find(main, "tbSubtotal").Text);
-                Assert.Equal(InvoiceTools.FormatoPrecio(16, 2), Find(main, "tbIVA").Text);
-                Assert.Equal(InvoiceTools.FormatoPrecio(116, 2), Find(main, "tbTotal").Text);
+                var line = page.ListProduct.Single();
+                Assert.Equal("Refresco", line.ProductName);
+                Assert.Equal(3, line.ProductQty);
+                Assert.Equal(348, line.ProductNetCost, 2);
+                Assert.Equal(48, line.ProductIVA, 2);
+                Assert.Equal(InvoiceTools.FormatoPrecio(300, 2), Find(main, "tbSubtotal").Text);
+                Assert.Equal(InvoiceTools.FormatoPrecio(48, 2), Find(main, "tbIVA").Text);
+                Assert.Equal(InvoiceTools.FormatoPrecio(348, 2), Find(main, "tbTotal").Text);
                 Assert.Equal("", box.Text);
             }
             finally
