@@ -29,6 +29,7 @@ namespace POS_NG_2.PosForms
             this.tbAmount = new Telerik.WinControls.UI.RadTextBox();
             this.tbPercent = new Telerik.WinControls.UI.RadTextBox();
             this.tbDiscount = new Telerik.WinControls.UI.RadTextBox();
+            this.lbMessage = new Telerik.WinControls.UI.RadLabel();
             this.btnAccept = new Telerik.WinControls.UI.RadButton();
             this.btnCancel = new Telerik.WinControls.UI.RadButton();
             ((System.ComponentModel.ISupportInitialize)(this.radTitleBar1)).BeginInit();
@@ -43,6 +44,7 @@ namespace POS_NG_2.PosForms
             ((System.ComponentModel.ISupportInitialize)(this.tbAmount)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.tbPercent)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.tbDiscount)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbMessage)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnAccept)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnCancel)).BeginInit();
             this.SuspendLayout();
@@ -173,9 +175,20 @@ namespace POS_NG_2.PosForms
             this.tbDiscount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbDiscount.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbDiscount_KeyPress);
             // 
+            // lbMessage
+            // 
+            this.lbMessage.Font = new System.Drawing.Font("Segoe UI", 10F);
+            this.lbMessage.ForeColor = System.Drawing.Color.Red;
+            this.lbMessage.Location = new System.Drawing.Point(12, 244);
+            this.lbMessage.Name = "lbMessage";
+            this.lbMessage.Size = new System.Drawing.Size(356, 20);
+            this.lbMessage.TabIndex = 30;
+            this.lbMessage.Text = "El descuento no puede ser mayor al importe del producto.";
+            this.lbMessage.Visible = false;
+            // 
             // btnAccept
             // 
-            this.btnAccept.Location = new System.Drawing.Point(138, 262);
+            this.btnAccept.Location = new System.Drawing.Point(138, 270);
             this.btnAccept.Name = "btnAccept";
             this.btnAccept.Size = new System.Drawing.Size(110, 24);
             this.btnAccept.TabIndex = 3;
@@ -184,7 +197,7 @@ namespace POS_NG_2.PosForms
             // 
             // btnCancel
             // 
-            this.btnCancel.Location = new System.Drawing.Point(254, 262);
+            this.btnCancel.Location = new System.Drawing.Point(254, 270);
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.Size = new System.Drawing.Size(110, 24);
             this.btnCancel.TabIndex = 4;
@@ -196,9 +209,10 @@ namespace POS_NG_2.PosForms
             this.AcceptButton = this.btnAccept;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(380, 298);
+            this.ClientSize = new System.Drawing.Size(380, 306);
             this.Controls.Add(this.btnCancel);
             this.Controls.Add(this.btnAccept);
+            this.Controls.Add(this.lbMessage);
             this.Controls.Add(this.tbDiscount);
             this.Controls.Add(this.tbPercent);
             this.Controls.Add(this.tbAmount);
@@ -230,6 +244,7 @@ namespace POS_NG_2.PosForms
             ((System.ComponentModel.ISupportInitialize)(this.tbAmount)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tbPercent)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tbDiscount)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbMessage)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnAccept)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnCancel)).EndInit();
             this.ResumeLayout(false);
@@ -249,6 +264,7 @@ namespace POS_NG_2.PosForms
         private Telerik.WinControls.UI.RadTextBox tbAmount;
         private Telerik.WinControls.UI.RadTextBox tbPercent;
         private Telerik.WinControls.UI.RadTextBox tbDiscount;
+        private Telerik.WinControls.UI.RadLabel lbMessage;
         private Telerik.WinControls.UI.RadButton btnAccept;
         private Telerik.WinControls.UI.RadButton btnCancel;
     }

@@ -69,7 +69,9 @@ namespace POS_NG_2.PosForms
 
             if (discount > MaxDiscount)
             {
-                MessageBox.Show("     El descuento no puede ser mayor al importe del producto.     ", "Descuento Invalido", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                // Told on the form, as the login does: a message box owned by a dialog that is never
+                // disposed can bring Mono down when both are finalized.
+                lbMessage.Visible = true;
                 tbDiscount.Focus();
                 return;
             }

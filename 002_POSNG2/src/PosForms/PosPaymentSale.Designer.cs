@@ -30,6 +30,7 @@ namespace POS_NG_2.PosForms
             this.tbCreditCard = new Telerik.WinControls.UI.RadTextBox();
             this.tbVoucher = new Telerik.WinControls.UI.RadTextBox();
             this.tbChange = new Telerik.WinControls.UI.RadTextBox();
+            this.lbMessage = new Telerik.WinControls.UI.RadLabel();
             this.btnAccept = new Telerik.WinControls.UI.RadButton();
             this.btnCancel = new Telerik.WinControls.UI.RadButton();
             this.printDialogTicket = new System.Windows.Forms.PrintDialog();
@@ -47,6 +48,7 @@ namespace POS_NG_2.PosForms
             ((System.ComponentModel.ISupportInitialize)(this.tbCreditCard)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.tbVoucher)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.tbChange)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbMessage)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnAccept)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnCancel)).BeginInit();
             this.SuspendLayout();
@@ -191,9 +193,20 @@ namespace POS_NG_2.PosForms
             this.tbChange.Text = "0.00";
             this.tbChange.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
+            // lbMessage
+            // 
+            this.lbMessage.Font = new System.Drawing.Font("Segoe UI", 10F);
+            this.lbMessage.ForeColor = System.Drawing.Color.Red;
+            this.lbMessage.Location = new System.Drawing.Point(12, 274);
+            this.lbMessage.Name = "lbMessage";
+            this.lbMessage.Size = new System.Drawing.Size(405, 20);
+            this.lbMessage.TabIndex = 30;
+            this.lbMessage.Text = "El pago es menor al total de la venta.";
+            this.lbMessage.Visible = false;
+            // 
             // btnAccept
             // 
-            this.btnAccept.Location = new System.Drawing.Point(187, 292);
+            this.btnAccept.Location = new System.Drawing.Point(187, 298);
             this.btnAccept.Name = "btnAccept";
             this.btnAccept.Size = new System.Drawing.Size(110, 24);
             this.btnAccept.TabIndex = 5;
@@ -202,7 +215,7 @@ namespace POS_NG_2.PosForms
             // 
             // btnCancel
             // 
-            this.btnCancel.Location = new System.Drawing.Point(303, 292);
+            this.btnCancel.Location = new System.Drawing.Point(303, 298);
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.Size = new System.Drawing.Size(110, 24);
             this.btnCancel.TabIndex = 6;
@@ -222,9 +235,10 @@ namespace POS_NG_2.PosForms
             this.AcceptButton = this.btnAccept;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(429, 328);
+            this.ClientSize = new System.Drawing.Size(429, 334);
             this.Controls.Add(this.btnCancel);
             this.Controls.Add(this.btnAccept);
+            this.Controls.Add(this.lbMessage);
             this.Controls.Add(this.tbChange);
             this.Controls.Add(this.tbVoucher);
             this.Controls.Add(this.tbCreditCard);
@@ -258,6 +272,7 @@ namespace POS_NG_2.PosForms
             ((System.ComponentModel.ISupportInitialize)(this.tbCreditCard)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tbVoucher)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tbChange)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbMessage)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnAccept)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnCancel)).EndInit();
             this.ResumeLayout(false);
@@ -278,6 +293,7 @@ namespace POS_NG_2.PosForms
         private Telerik.WinControls.UI.RadTextBox tbCreditCard;
         private Telerik.WinControls.UI.RadTextBox tbVoucher;
         private Telerik.WinControls.UI.RadTextBox tbChange;
+        private Telerik.WinControls.UI.RadLabel lbMessage;
         private Telerik.WinControls.UI.RadButton btnAccept;
         private Telerik.WinControls.UI.RadButton btnCancel;
         private System.Windows.Forms.PrintDialog printDialogTicket;

@@ -96,13 +96,17 @@ namespace POS_NG_2.PosForms
         {
             if (!SetPayments())
             {
-                MessageBox.Show("     Importe invalido, favor de verificarlo.     ", "Importe Invalido", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                // Told on the form, as the login does: a message box owned by a dialog that is never
+                // disposed can bring Mono down when both are finalized.
+                lbMessage.Text = "Importe invalido, favor de verificarlo.";
+                lbMessage.Visible = true;
                 return;
             }
             // Amounts are compared to the cent, so 99.999999 paid on 100.00 is not short.
             if (Math.Round(_sale.GetSaleDifference(), 2) < 0)
             {
-                MessageBox.Show("     El pago es menor al total de la venta.     ", "Pago Incompleto", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                lbMessage.Text = "El pago es menor al total de la venta.";
+                lbMessage.Visible = true;
                 tbCash.Focus();
                 return;
             }

@@ -189,14 +189,14 @@ namespace POS_NG_2.Tests.Selling
             product.Quantity = 2;
             var sale = new Sales(OpenTurn()) { ClientSale = Db.GetClient(1), SaleTotal = 31 };
             sale.ProductsSale.Add(new ProductsSale(new ProductTaxes { Producto = product }));
-            using (var dialogs = new Forms.ModalCloser())
             using (var form = new PosPaymentSale(control, sale))
             {
                 form.Show();
                 Forms.Find<TextBox>(form, "tbCash").Text = "20";
                 Assert.Equal("-11.00", Forms.Find<TextBox>(form, "tbChange").Text);
                 Forms.Find<Button>(form, "btnAccept").PerformClick();
-                Assert.StartsWith("Pago Incompleto", dialogs.Captions.Single());
+                Assert.Equal("El pago es menor al total de la venta.", Forms.Find<Label>(form, "lbMessage").Text);
+                Assert.True(Forms.Find<Label>(form, "lbMessage").Visible);
                 Assert.True(form.Visible);
                 Assert.Equal(0, Db.GetSales(0, 0, DateTime.Today, DateTime.Today, 0).Rows.Count);
             }
@@ -208,13 +208,12 @@ namespace POS_NG_2.Tests.Selling
             var product = AddProduct("7501001", "Refresco", 15.5, 10);
             product.Quantity = 2;
             var line = new ProductsSale(new ProductTaxes { Producto = product });
-            using (var dialogs = new Forms.ModalCloser())
             using (var form = new PosApplyDesc(line))
             {
                 form.Show();
                 Forms.Find<TextBox>(form, "tbDiscount").Text = "31.01";
                 Forms.Find<Button>(form, "btnAccept").PerformClick();
-                Assert.StartsWith("Descuento Invalido", dialogs.Captions.Single());
+                Assert.True(Forms.Find<Label>(form, "lbMessage").Visible);
                 Assert.Equal(0, line.ProductDesc);
                 Assert.True(form.Visible);
             }
