@@ -109,13 +109,22 @@ namespace POS_NG_2.Tests.Services
             /// <param name="answer">what the user does in a dialog before it closes</param>
             public ModalCloser(Action<Form> answer = null)
             {
+                var seen = new HashSet<Form>();
                 timer.Tick += (s, e) =>
                 {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && seen.Add(f)).ToList())
                     {
                         Captions.Add(f.Text + ": " + string.Join(" ", All(f).Select(c => c.Text)));
-                        answer?.Invoke(f);
-                        f.Close();
+                        // Answered from the message loop, not inside Tick: a dialog the answer opens
+                        // is answered in its turn.
+                        f.BeginInvoke(new Action(() =>
+                        {
+                            answer?.Invoke(f);
+                            if (!f.IsDisposed && f.Visible)
+                            {
+                                f.Close();
+                            }
+                        }));
                     }
                 };
                 timer.Start();
