@@ -877,8 +877,8 @@ namespace POS_NG_2.PosForms
                         double subtotal = Product.Producto.ValorUnitario * cant;
 
                         page.Subtotal += subtotal;
-                        page.IVA += Product.Impuestos.Where(imp => imp.Tipo == 'T' && imp.Impuesto.Impuesto.ClaveSAT == "002").Sum(imp => imp.Importe);
-                        page.IEPS += Product.Impuestos.Where(imp => imp.Tipo == 'T' && imp.Impuesto.Impuesto.ClaveSAT == "003").Sum(imp => imp.Importe);
+                        page.IVA += Product.Impuestos.Where(imp => imp.Tipo == 'T' && imp.Impuesto.Impuesto.ClaveSAT == "002").Sum(imp => imp.Importe) * cant;
+                        page.IEPS += Product.Impuestos.Where(imp => imp.Tipo == 'T' && imp.Impuesto.Impuesto.ClaveSAT == "003").Sum(imp => imp.Importe) * cant;
                         page.Total += Product.Producto.PrecioNeto.Value * cant;
                     }
                     else
@@ -2168,7 +2168,7 @@ namespace POS_NG_2.PosForms
         private void miChargeFileProducts_Click(object sender, EventArgs e)
         {
             this.timerShowPublicity.Enabled = false;
-            var wfCharge = new PosAddProductsFile(_objDbControl, this._sCurrentDirectory);
+            var wfCharge = new PosLoadProducts(_objDbControl, this._sCurrentDirectory);
             wfCharge.ShowDialog(this);
             this.timerShowPublicity.Enabled = true;
         }
