@@ -83,6 +83,57 @@ namespace POS_NG_2.Tests.Services
     /// <summary>Finds the controls of a form shown in a test and answers the modal dialogs it opens.</summary>
     static class Forms
     {
+        /// <summary>
+        /// The sale screen as Program.Main opens it for the seeded clerk's new turn, once its start-up work against
+        /// the services (catalogue sync, screen savers and publicity) is done.
+        /// </summary>
+        public static PosForms.PosMain OpenSaleScreen(dbControl control, string dir)
+        {
+            var turn = new GenericClass.Turn();
+            turn.ClerkTurn.ClerkUser = "admin";
+            turn.ClerkTurn.ClerkPassword = "admin";
+            Assert.True(control.Db.ClerkLogin(turn));
+            turn.StartClearTurn();
+            turn.CashFund = 100;
+            Assert.True(control.Db.StartTurn(turn, 0));
+            var main = new PosForms.PosMain(control, null, turn, dir, new WS_Pos_Mgr.PosService { Url = control.PagoServiciosUrl });
+            main.Show();
+            foreach (string worker in new[] { "bgwUpdateProducts", "bgwDownloadPublicity" })
+            {
+                var bgw = (System.ComponentModel.BackgroundWorker)Private(main, worker);
+                for (int i = 0; bgw.IsBusy && i < 300; i++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(50);
+                }
+            }
+            return main;
+        }
+
+        /// <summary>PosMain closes only through the close of turn.</summary>
+        public static void CloseSaleScreen(PosForms.PosMain main)
+        {
+            if (main != null && !main.IsDisposed)
+                using (new ModalCloser(f => { if (f is PosForms.PosClosingTurn) Find<Button>(f, "btnCloseTurn").PerformClick(); }))
+                    main.Close();
+        }
+
+        public static object Private(object owner, string field)
+        {
+            return owner.GetType().GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        /// <summary>What a timer's tick or a key runs: the form's own handler.</summary>
+        public static void Run(object owner, string method, params object[] args)
+        {
+            owner.GetType().GetMethod(method, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(owner, args);
+        }
+
+        public static void KeyUp(Control control, Keys key)
+        {
+            Run(control, "OnKeyUp", new KeyEventArgs(key));
+        }
+
         public static T Find<T>(Control form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true).Single();
