@@ -6,7 +6,7 @@ using POS_NG_2.WS_Rendalia;
 namespace POS_NG_2.PosForms
 {
     /// <summary>
-    /// Saldo de la cuenta de productos electrónicos con cada proveedor, como lo informa el servicio.
+    /// Balance of the electronic-products account with each carrier, as the service reports it.
     /// </summary>
     public partial class PosCheckBalances : Telerik.WinControls.UI.ShapedForm
     {
@@ -35,8 +35,8 @@ namespace POS_NG_2.PosForms
         }
 
         /// <summary>
-        /// Consulta los saldos con las credenciales del canal 5, como PosElectProd_1 consulta el
-        /// saldo de un proveedor. Si el servicio falla, la rejilla se vacía y se dice por qué.
+        /// Asks for the balances with the channel 5 credentials, as PosElectProd_1 asks for one
+        /// carrier's. When the service fails the grid is emptied and the label says why.
         /// </summary>
         private void LoadBalances()
         {
@@ -56,7 +56,7 @@ namespace POS_NG_2.PosForms
                 gvBalances.DataSource = balances;
                 if (_loadGrid)
                 {
-                    // Columnas en el orden de AccountBalance: proveedor, saldo, id del proveedor.
+                    // Columns in AccountBalance's order: carrier name, balance, carrier id.
                     gvBalances.Columns[0].HeaderText = "Proveedor";
                     gvBalances.Columns[0].Width = 250;
                     gvBalances.Columns[1].HeaderText = "Saldo ($)";

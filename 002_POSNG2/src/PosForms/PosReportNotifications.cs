@@ -6,8 +6,8 @@ using Telerik.WinControls.UI;
 namespace POS_NG_2.PosForms
 {
     /// <summary>
-    /// Notificaciones recibidas del servidor: la lista, el mensaje de la que se abre, que queda
-    /// marcada como leída.
+    /// Notifications received from the server: the list, and the message of the one opened, which
+    /// is marked as read.
     /// </summary>
     public partial class PosReportNotifications : Telerik.WinControls.UI.ShapedForm
     {
@@ -30,7 +30,7 @@ namespace POS_NG_2.PosForms
             gvNotifications.DataSource = _objDbControl.Db.GetDataTableNotifications();
             if (_loadGrid && gvNotifications.Columns.Count > 6)
             {
-                // Columna 0: id; 6: el mensaje, que se muestra abajo al abrir la notificación.
+                // Column 0 is the id; 6 the message, shown below when the notification is opened.
                 gvNotifications.Columns[0].IsVisible = false;
                 gvNotifications.Columns[1].Width = 130;
                 gvNotifications.Columns[1].FormatString = "{0:dd/MM/yyyy HH:mm}";

@@ -7,8 +7,8 @@ using POS_NG_2.WS_Rendalia;
 namespace POS_NG_2.PosForms
 {
     /// <summary>
-    /// Reporte al proveedor de un depósito o pago (banco, forma de pago, importe, documento y su
-    /// fecha) y estado de los pagos ya reportados.
+    /// Reports a deposit or payment to the provider (bank, payment method, amount, document and its
+    /// date) and lists the status of the payments already reported.
     /// </summary>
     public partial class PosReportPayments : Telerik.WinControls.UI.ShapedForm
     {
@@ -62,7 +62,7 @@ namespace POS_NG_2.PosForms
             }
             try
             {
-                // Los ids son los del canal 5; el importe viaja con punto decimal.
+                // The ids are channel 5's; the amount travels with a decimal point.
                 PayNotificationResult result = objWsTM.SubmitPayNotification(_objDbControl.Chann5ClientId.ToString(), _objDbControl.Chann5StoreId.ToString(),
                     _objDbControl.Chann5ClerkCode, amount.ToString("0.00", CultureInfo.InvariantCulture), ddlBank.Text, txbDocumentNumber.Text.Trim(),
                     dtDocumentDate.Value.ToString("yyyyMMdd"), txbOriginAccount.Text.Trim(), ddlPaymentMethod.Text, ddlCarrier.Text);
@@ -98,7 +98,7 @@ namespace POS_NG_2.PosForms
             gvPayments.DataSource = objWsTM.PaymentsStatus(_objDbControl.Chann5ClientId.ToString(), _objDbControl.Chann5StoreId.ToString(), _objDbControl.Chann5ClerkCode);
             if (_loadGrid)
             {
-                // Columnas en el orden de PaymentsInfo.
+                // Columns in PaymentsInfo's order.
                 string[] headers = { "Banco", "Documento", "Fecha", "Importe ($)", "Cuenta de origen", "Forma de pago", "Proveedor", "Estado" };
                 for (int i = 0; i < headers.Length; i++)
                 {
@@ -119,7 +119,7 @@ namespace POS_NG_2.PosForms
 
         private void txbAmount_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Solo dígitos, separador decimal y teclas de control.
+            // Digits, the decimal separator and control keys only.
             if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && e.KeyChar.ToString() != CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator)
             {
                 e.Handled = true;

@@ -8,8 +8,8 @@ using POS_NG_2.WS_Rendalia;
 namespace POS_NG_2.PosForms
 {
     /// <summary>
-    /// Alta y baja de teléfonos para la mercadotecnia por SMS, y envío de un mensaje a los
-    /// suscriptores que se eligen en la forma Subscriber.
+    /// Registers and unregisters phones for SMS marketing, and sends a message to the subscribers
+    /// picked in the Subscriber form.
     /// </summary>
     public partial class SmsMarketing : Telerik.WinControls.UI.ShapedForm
     {
@@ -103,7 +103,7 @@ namespace POS_NG_2.PosForms
             }
             try
             {
-                // El servicio toma el cliente como usuario y el código del cajero como contraseña.
+                // The service takes the client id as user name and the clerk code as password.
                 Suscriberinfo[] suscribers = _selectedNumbers.Select(n => new Suscriberinfo { PhoneNumber = n }).ToArray();
                 SMS_SendResponse response = objWsTM.SendSMS(_objDbControl.Chann5ClientId.ToString(), _objDbControl.Chann5ClerkCode, suscribers,
                     Convert.ToInt32(_objDbControl.Chann5StoreId), txbMessage.Text, 1);
