@@ -777,7 +777,7 @@ namespace POS_NG_2.DBManage
 
                     if (prod.IsElectronic)
                     {
-                        GetProductSaleId(sale, prod.ProductId);
+                        prod.ProductSaleId = GetProductSaleId(sale, prod.ProductId);
                     }
                     else
                     {
@@ -798,8 +798,9 @@ namespace POS_NG_2.DBManage
             return result;
         }
 
-        private void GetProductSaleId(Sales sale, int productId)
+        private int GetProductSaleId(Sales sale, int productId)
         {
+            int productSaleId = 0;
             SQLiteConnection cnn = new SQLiteConnection();
             try
             {
@@ -823,7 +824,8 @@ namespace POS_NG_2.DBManage
                 SQLiteDataReader rdr = command.ExecuteReader();
                 while (rdr.Read())
                 {
-                    sale.GetElectProduct(productId).ProductSaleId = rdr.GetInt32(0);
+                    productSaleId = rdr.GetInt32(0);
+                    sale.GetElectProduct(productId).ProductSaleId = productSaleId;
                 }
 
             }
@@ -832,6 +834,7 @@ namespace POS_NG_2.DBManage
             {
                 cnn.Close();
             }
+            return productSaleId;
         }
 
         private bool InsertElectronicProducts(Sales sale)

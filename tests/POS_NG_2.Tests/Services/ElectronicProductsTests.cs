@@ -135,8 +135,12 @@ namespace POS_NG_2.Tests.Services
         }
 
         [Fact]
-        public void WrongReference_IsRefusedByTheService_AndTakenOffTheSaleAndTheTurn()
+        public void WrongReference_IsRefusedByTheService_AndTakenOffTheSaleAndTheTurn_AndTheTicketSaysSo()
         {
+            Environment.SetEnvironmentVariable("POS_PRINTER_DIR", dir);
+            control.PrintTicket = true;
+            control.TypePrinting = (int)TicketPrintType.RAW_TEXT;
+            control.DefaultPrinter = "Caja";
             List<string> captions;
             using (var dialogs = new Forms.ModalCloser(f =>
             {
@@ -178,6 +182,7 @@ namespace POS_NG_2.Tests.Services
             totals.ClerkTurn.ClerkId = 1;
             Db.GetTurnById(totals);
             Assert.Equal(100, totals.CashSale, 6);
+            Assert.Contains("TRANSACCCION FALLIDA\n     55-1234567", System.Text.Encoding.UTF32.GetString(File.ReadAllBytes(Path.Combine(dir, "Caja.prn"))));
         }
     }
 }
