@@ -84,12 +84,14 @@ namespace Telerik.WinControls.UI
             set { Select(value); }
         }
 
+        /// <summary>The page shown when the view is ready: set in the designer, it wins over the designer's SelectedPage at EndInit.</summary>
         public RadPageViewPage DefaultPage
         {
             get { return defaultPage; }
-            set { defaultPage = value; Select(value); }
+            set { defaultPage = value; if (!initializing) Select(value); }
         }
         RadPageViewPage defaultPage;
+        bool initializing;
 
         public RadElement GetChildAt(int index) { return stripElement; }
 
@@ -131,7 +133,13 @@ namespace Telerik.WinControls.UI
                 Select(page);
         }
 
-        public void BeginInit() { }
-        public void EndInit() { }
+        public void BeginInit() { initializing = true; }
+
+        public void EndInit()
+        {
+            initializing = false;
+            if (defaultPage != null)
+                Select(defaultPage);
+        }
     }
 }
