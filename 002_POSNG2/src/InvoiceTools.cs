@@ -127,20 +127,7 @@ namespace POS_NG_2
             inv.Client = db.Db.GetClient(venta.ClientSale.ClientId);
             inv.Correo = inv.Client.Email;
             inv.FechaExpedicion = DateTime.Now;
-            inv.InformacionFiscal = new InformacionFiscal
-            {
-                RFC = db.FacturacionRFC,
-                Nombre = db.FacturacionNombre,
-                RegimenFiscal = db.FacturacionRegimenFiscal,
-                CodigoPostal = db.FacturacionCodigoPostal,
-                ArchivoCer = db.FacturacionArchivoCer,
-                ArchivoKey = db.FacturacionArchivoKey,
-                ClaveCSD = db.FacturacionClaveCSD,
-                FacturacionLogo = db.FacturacionLogo,
-                // PosInformacionFiscal uses the RFC as the stamping user.
-                UsuarioTimbrado = db.FacturacionRFC,
-                ClaveTimbrado = db.FacturacionClave
-            };
+            inv.InformacionFiscal = db.Db.GetInformacionFiscal();
 
             foreach (ProductsSale linea in venta.ProductsSale.Where(p => p.IsInvoiceable))
             {

@@ -316,22 +316,30 @@ namespace POS_NG_2.DBManage
                 }
                 GetInvoiceProducts(invoice);
                 GetInvoiceTaxTotals(invoice);
-                invoice.InformacionFiscal = new InformacionFiscal
-                {
-                    RFC = GetInformacionFiscalProperty("FacturacionRFC"),
-                    Nombre = GetInformacionFiscalProperty("FacturacionNombre"),
-                    RegimenFiscal = GetInformacionFiscalProperty("FacturacionRegimenFiscal"),
-                    CodigoPostal = GetInformacionFiscalProperty("FacturacionCodigoPostal"),
-                    ArchivoCer = GetInformacionFiscalProperty("FacturacionArchivoCer"),
-                    ArchivoKey = GetInformacionFiscalProperty("FacturacionArchivoKey"),
-                    ClaveCSD = GetInformacionFiscalProperty("FacturacionClaveCSD"),
-                    FacturacionLogo = GetInformacionFiscalProperty("FacturacionLogo"),
-                    // PosInformacionFiscal uses the RFC as the stamping user.
-                    UsuarioTimbrado = GetInformacionFiscalProperty("FacturacionRFC"),
-                    ClaveTimbrado = GetInformacionFiscalProperty("FacturacionClave")
-                };
+                invoice.InformacionFiscal = GetInformacionFiscal();
             }
             return invoice;
+        }
+
+        /// <summary>
+        /// The issuer's fiscal data as PosInformacionFiscal saved it.
+        /// </summary>
+        public InformacionFiscal GetInformacionFiscal()
+        {
+            return new InformacionFiscal
+            {
+                RFC = GetInformacionFiscalProperty("FacturacionRFC"),
+                Nombre = GetInformacionFiscalProperty("FacturacionNombre"),
+                RegimenFiscal = GetInformacionFiscalProperty("FacturacionRegimenFiscal"),
+                CodigoPostal = GetInformacionFiscalProperty("FacturacionCodigoPostal"),
+                ArchivoCer = GetInformacionFiscalProperty("FacturacionArchivoCer"),
+                ArchivoKey = GetInformacionFiscalProperty("FacturacionArchivoKey"),
+                ClaveCSD = GetInformacionFiscalProperty("FacturacionClaveCSD"),
+                FacturacionLogo = GetInformacionFiscalProperty("FacturacionLogo"),
+                // PosInformacionFiscal uses the RFC as the stamping user.
+                UsuarioTimbrado = GetInformacionFiscalProperty("FacturacionRFC"),
+                ClaveTimbrado = GetInformacionFiscalProperty("FacturacionClave")
+            };
         }
 
         private void GetInvoiceProducts(Invoice invoice)
