@@ -179,9 +179,10 @@ namespace POS_NG_2.DBManage
         }
 
         /// <summary>
-        /// Totals per payment method of every sale made on the day (cash already net of change).
+        /// Totals per payment method of every sale made on the day (cash already net of change), or
+        /// only of those made in the turns of the clerk given.
         /// </summary>
-        public CuttingAmounts MakeCuttingDay(DateTime day)
+        public CuttingAmounts MakeCuttingDay(DateTime day, int clerkId = 0)
         {
             CuttingAmounts amounts = new CuttingAmounts();
             SQLiteConnection cnn = new SQLiteConnection();
@@ -194,9 +195,11 @@ namespace POS_NG_2.DBManage
                     "FROM sales_payments " +
                     "JOIN sales ON sales.SaleId = sales_payments.SaleId " +
                     "WHERE sales.SaleDate >= @DateFrom AND sales.SaleDate < @DateTo " +
+                    "AND (@ClerkId = 0 OR sales.TurnId IN (SELECT TurnId FROM turns WHERE ClerkId = @ClerkId)) " +
                     "GROUP BY sales_payments.PaymentMethodId";
 
                 SQLiteCommand command = new SQLiteCommand(strQuery, cnn);
+                command.Parameters.Add("@ClerkId", DbType.Int32).Value = clerkId;
                 command.Parameters.Add("@DateFrom", DbType.DateTime).Value = day.Date;
                 command.Parameters.Add("@DateTo", DbType.DateTime).Value = day.Date.AddDays(1);
 
