@@ -330,7 +330,7 @@ INSERT OR IGNORE INTO payment_method (PaymentMethodId, PaymentMethodName) VALUES
 INSERT OR IGNORE INTO invoice_series (Serie, CurrentFolio) VALUES ('A', 1);
 INSERT OR IGNORE INTO properties (PropertyName, PropertyValue) VALUES
     ('Comercio_ID', '1'), ('Chann5_ClientId', '1'), ('Chann5_StoreId', '1'), ('Chann5_PosId', '1'),
-    ('Chann5ClerkCode', '1001'), ('Chann5PosTransaction', '1'), ('Chann5_TimeOut', '60'),
+    ('Chann5ClerkCode', '1001'), ('Chann5_TimeOut', '60'),
     ('PagoServicios_ClientId', '1'), ('PagoServicios_StoreId', '1'), ('PagoServicios_PosId', '1'),
     ('PagoServicios_TimeOut', '60'),
     ('Chann5_URL', 'http://127.0.0.1:8085/Service.asmx'),
@@ -339,9 +339,9 @@ INSERT OR IGNORE INTO properties (PropertyName, PropertyValue) VALUES
     ('PublicityUrlFiles', 'http://127.0.0.1:8085/publicity'),
     ('FacturacionCatCFDI', 'http://127.0.0.1:8085/catcfdi?version='),
     ('UrlWebServiceMulti', 'http://127.0.0.1:8085/facturacion'),
-    ('DefaultPrinter', 'PDF'), ('TypePrinting', '1'), ('HeaderLines', '0'), ('FooderLines', '0'),
-    ('Tax', '0.16'), ('MethodSecure', '0'), ('ApplyVersion', '1.0.0.0'), ('PosType', '1'), ('Block_Time', '1'),
-    ('NotifcationServerPort', '1000'), ('ChannDefault', '0'),
+    ('DefaultPrinter', 'PDF'), ('HeaderLines', '0'), ('FooderLines', '0'),
+    ('Tax', '0.16'), ('PosType', '1'), ('Block_Time', '1'),
+    ('ChannDefault', '0'),
     ('Chann0_TimeOutWS', '60'), ('Chann1_TimeOutWS', '60'), ('Chann2_TimeOutWS', '60'), ('Chann3_TimeOutWS', '60'),
     ('minCasoA', '0'), ('minCasoB', '0'), ('minCasoC', '0'), ('recargasB', '0'), ('montoC', '0'),
     ('maxTrxD', '0'), ('maxMontoE', '0'), ('idCiudad', '0'), ('idEstado', '0'), ('idGiro', '0'),
