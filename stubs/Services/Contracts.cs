@@ -24,9 +24,6 @@ namespace Services
         [OperationContract(Action = Ns.Rendalia + "DoTransaction")]
         TransactionResponse DoTransaction(TransactionRequest transactionRequest);
 
-        [OperationContract(Action = Ns.Rendalia + "CheckTransaction")]
-        TransactionResponse CheckTransaction(TransactionRequest transactionRequest);
-
         [OperationContract(Action = Ns.Rendalia + "GetTransactionFromPeriod")]
         TransactionsSales[] GetTransactionFromPeriod(string dtStartyyyyMMdd, string dtEndyyyyMMdd, string clientId, string storeId, string posid, string productcategory);
 

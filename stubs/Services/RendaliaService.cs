@@ -1,7 +1,6 @@
 // Stand-in for the remote services of the point of sale (see README.md, "Stand-ins"): the electronic-products
 // service (Service.asmx). Every answer is computed from the request and the state in Store: credentials other than
-// the configured ones, a reference that breaks its product's rules (missing, too long, not matching the pattern, or
-// holding the product's mask character) and an amount above the carrier's balance are refused with a code and a
+// the configured ones, a reference that breaks its product's rules (missing, too long or not matching the pattern) and an amount above the carrier's balance are refused with a code and a
 // message; an approved transaction gets an id and an authorization and lowers the carrier's balance. The amount a
 // transaction carries is what the client pays: the product's amount plus its extra charge (the commission), as the
 // point of sale prices it; the carrier's balance pays the amount without the commission.
@@ -116,9 +115,9 @@ namespace Services
             lock (_store)
             {
                 string code = Approved, message = "Transacción aprobada";
-                string referenceError = CheckReference(product.Reference1, r.Reference1, product.LenghtRef1, product.RegexRef1, product.ValidateCharRef1)
-                    ?? CheckReference(product.Reference2, r.Reference2, product.LenghtRef2, product.RegexRef2, product.ValidateCharRef2)
-                    ?? CheckReference(product.Reference3, r.Reference3, product.LenghtRef3, product.RegexRef3, product.ValidateCharRef3);
+                string referenceError = CheckReference(product.Reference1, r.Reference1, product.LenghtRef1, product.RegexRef1)
+                    ?? CheckReference(product.Reference2, r.Reference2, product.LenghtRef2, product.RegexRef2)
+                    ?? CheckReference(product.Reference3, r.Reference3, product.LenghtRef3, product.RegexRef3);
                 decimal commission = (decimal)product.ExtraChargeEndClient;
                 decimal amount = r.Amount - commission;
                 if (amount <= 0)
@@ -184,7 +183,7 @@ namespace Services
         }
 
         /// <summary>Null when the reference keeps its product's rules, else the message of the refusal.</summary>
-        static string CheckReference(string label, string value, int length, string pattern, char mask)
+        static string CheckReference(string label, string value, int length, string pattern)
         {
             if (string.IsNullOrEmpty(label))
             {
@@ -195,29 +194,11 @@ namespace Services
                 return $"Falta {label}";
             }
             if ((length > 0 && value.Length > length)
-                || (!string.IsNullOrEmpty(pattern) && !Regex.IsMatch(value, pattern))
-                || (mask != '\0' && value.IndexOf(mask) >= 0))
+                || (!string.IsNullOrEmpty(pattern) && !Regex.IsMatch(value, pattern)))
             {
                 return $"{label} incorrecto";
             }
             return null;
-        }
-
-        /// <summary>The last transaction the POS sent under that POS transaction id.</summary>
-        public TransactionResponse CheckTransaction(TransactionRequest transactionRequest)
-        {
-            TransactionRequest r = transactionRequest;
-            if (r == null || !_store.IsKnown(r.ClientId, r.StoreId, r.PosId, r.ClerkCode))
-            {
-                return new TransactionResponse { ResponseCode = "05", ResponseMessage = "Credenciales no válidas", Status = 0 };
-            }
-            lock (_store)
-            {
-                TransactionsSales sale = _store.State.Transactions.LastOrDefault(t => t.PosTransactionId == r.PosTransactionId && t.PosId == r.PosId);
-                return sale == null
-                    ? new TransactionResponse { ResponseCode = "25", ResponseMessage = "Transacción no encontrada", Status = 0 }
-                    : ResponseOf(sale);
-            }
         }
 
         public TransactionsSales[] GetTransactionFromPeriod(string dtStartyyyyMMdd, string dtEndyyyyMMdd, string clientId, string storeId, string posid, string productcategory)

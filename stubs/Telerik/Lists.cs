@@ -41,7 +41,7 @@ namespace Telerik.WinControls.UI
         {
             PropertyDescriptor display = Member(dataSource, displayMember), value = Member(dataSource, valueMember);
             return Rows(dataSource).Cast<object>()
-                .Select(row => new RadListDataItem(Convert.ToString(Read(display, row)), Read(value, row)) { DataBoundItem = row })
+                .Select(row => new RadListDataItem(Convert.ToString(Read(display, row)), Read(value, row)))
                 .ToList();
         }
     }
@@ -53,7 +53,6 @@ namespace Telerik.WinControls.UI
 
         public string Text { get; set; }
         public object Value { get; set; }
-        public object DataBoundItem { get; internal set; }
 
         public override string ToString() { return Text; }
     }
@@ -280,7 +279,6 @@ namespace Telerik.WinControls.UI
         public new RadListDataItem SelectedItem
         {
             get { return base.SelectedIndex < 0 || base.SelectedIndex >= items.Count ? null : items[base.SelectedIndex]; }
-            set { base.SelectedIndex = value == null ? -1 : items.IndexOf(value); }
         }
 
         public new IReadOnlyCollection<RadListDataItem> SelectedItems

@@ -27,11 +27,7 @@ namespace Telerik.WinControls.UI
         public int ItemSpacing { get; set; }
     }
 
-    public class RadPageViewCancelEventArgs : CancelEventArgs
-    {
-        public RadPageViewCancelEventArgs(RadPageViewPage page) { Page = page; }
-        public RadPageViewPage Page { get; }
-    }
+    public class RadPageViewCancelEventArgs : CancelEventArgs { }
 
     public class RadPageViewPage : TabPage
     {
@@ -51,7 +47,7 @@ namespace Telerik.WinControls.UI
         /// <summary>Raises PageRemoving first; a handler that sets Cancel keeps the page.</summary>
         public void Remove(RadPageViewPage page)
         {
-            var e = new RadPageViewCancelEventArgs(page);
+            var e = new RadPageViewCancelEventArgs();
             owner.OnPageRemoving(e);
             if (!e.Cancel)
                 owner.TabPages.Remove(page);
