@@ -5,7 +5,6 @@ using System.Net;
 using System.Windows.Forms;
 using POS_NG_2.DBManage;
 using POS_NG_2.GenericClass;
-using POS_NG_2.multifacturas;
 using POS_NG_2.PosForms;
 using POS_NG_2.Tests.Services;
 using Telerik.WinControls.UI;
@@ -15,17 +14,11 @@ using static POS_NG_2.NotificationsService.CommandEnums;
 namespace POS_NG_2.Tests.Invoicing
 {
     /// <summary>
-    /// The program keeps one database (InvoiceTools.DbControl), one SAT catalogue and one invoice folder
-    /// beside itself, so these tests run on their own, with the services stand-in.
+    /// A sale of a product with IVA on a new database with the issuer's fiscal data, invoiced in
+    /// PosInvoice. The program keeps one database (InvoiceTools.DbControl) and one SAT catalogue
+    /// beside itself, so these tests run one at a time with the services stand-in.
     /// </summary>
-    [CollectionDefinition("Facturacion", DisableParallelization = true)]
-    public class FacturacionCollection : ICollectionFixture<ServicesFixture> { }
-
-    /// <summary>
-    /// A sale of a product with IVA on a new database with the issuer's fiscal data, invoiced the way
-    /// PosInvoice does it.
-    /// </summary>
-    [Collection("Facturacion")]
+    [Collection("Services")]
     public class InvoicingTests : IDisposable
     {
         readonly string dir = Path.Combine(Path.GetTempPath(), "posfact_" + Guid.NewGuid().ToString("N"));
@@ -90,25 +83,6 @@ namespace POS_NG_2.Tests.Invoicing
             return data.Length > 0;
         }
 
-        static T Ctl<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true).Single();
-        }
-
-        /// <summary>What PosInvoice's Facturar sets and stores before it stamps.</summary>
-        Invoice Guardada(Sales venta)
-        {
-            Invoice inv = InvoiceTools.VentaAFactura(venta, control);
-            InvoiceSerie serie = Db.GetInvoiceSeries().Single();
-            inv.Serie = serie.Serie;
-            inv.Folio = serie.CurrentFolio;
-            inv.UsoCFDI = new UsoCFDI { ClaveSAT = "G03", Descripcion = "Gastos en general" };
-            inv.FormaPago = new FormaPago { ClaveSAT = "01", Descripcion = "Efectivo" };
-            inv.MetodoPago = new MetodoPago { ClaveSAT = "PUE", Descripcion = "Pago en una sola exhibición" };
-            Assert.True(Db.InsertInvoice(inv));
-            return inv;
-        }
-
         [Fact]
         public void VentaAFactura_SaleBecomesInvoiceWithItsConceptosAndTaxes()
         {
@@ -126,29 +100,37 @@ namespace POS_NG_2.Tests.Invoicing
             Assert.Equal(new[] { 200, 32, 232.0 }, new[] { inv.SubTotal, inv.TotalTraslados, inv.Total });
         }
 
-        [Fact]
-        public void Stamping_StoresTheInvoiceAsTimbradaWithUuidDateAndXml()
+        /// <summary>PosInvoice on the sale, as the sales report opens it: the clerk picks use, form and method of payment, types the mail and presses Facturar.</summary>
+        Invoice Facturar(Sales venta)
         {
-            Sales venta = Venta();
-            Invoice inv = Guardada(venta);
+            using (var form = new PosInvoice(control, venta))
+            using (new Forms.ModalCloser())
+            {
+                form.Show();
+                Forms.Find<RadDropDownList>(form, "rddlUsoCFDI").Text = "Gastos en general";
+                Forms.Find<RadDropDownList>(form, "rddlFormaPago").Text = "Efectivo";
+                Forms.Find<RadDropDownList>(form, "rddlMetodoPago").Text = "Pago en una sola exhibición";
+                Forms.Find<RadTextBox>(form, "rtbCorreo").Text = "cliente@example.com";
+                Forms.Find<RadButton>(form, "rbtnFacturar").PerformClick();
+            }
+            return Db.GetInvoiceFromSaleId(venta.SaleId);
+        }
 
-            RespuestaWS respuesta = InvoiceTools.InvoiceToCFDI(inv, Path.Combine(dir, "factura"));
-            Assert.Equal(0, respuesta.codigo_mf_numero);
-            inv.Status = InvoiceStatus.Timbrada;
-            inv.UUID = respuesta.uuid.ToUpper();
-            inv.FechaTimbrado = InvoiceTools.GetFechaTimbrado(respuesta.cfdi);
-            inv.XML = InvoiceTools.InvoicePath(inv) + string.Format("{0}-{1}.xml", inv.Serie, inv.Folio);
-            File.WriteAllText(inv.XML, respuesta.cfdi);
-            inv.Correo = "cliente@example.com";
-            InvoiceTools.SendInvoice(inv);
-            Assert.True(Db.SetInvoiceToSinged(inv));
+        [Fact]
+        public void Facturar_StampsTheSale_KeepsXmlAndPdf_MailsThem_AndTheHistoryListsIt()
+        {
+            DescargaCatalogo();
+            Invoice stored = Facturar(Venta());
 
-            Invoice stored = Db.GetInvoiceFromSaleId(venta.SaleId);
             Assert.Equal(InvoiceStatus.Timbrada, stored.Status);
             Assert.Matches("^[0-9A-F-]{36}$", stored.UUID);
             Assert.InRange(stored.FechaTimbrado, DateTime.Now.AddMinutes(-1), DateTime.Now);
-            Assert.Contains("UUID=\"" + stored.UUID + "\"", File.ReadAllText(stored.XML));
             Assert.Equal(2, Db.GetInvoiceSeries().Single().CurrentFolio);
+            string xml = File.ReadAllText(stored.XML);
+            Assert.Contains("UUID=\"" + stored.UUID + "\"", xml);
+            Assert.Contains("UsoCFDI=\"G03\"", xml);
+            Assert.Contains("ClaveProdServ=\"50201706\" NoIdentificacion=\"7501000000017\" Cantidad=\"2.000000\"", xml);
+            Assert.Contains("Base=\"200.000000\" Impuesto=\"002\" TipoFactor=\"Tasa\" TasaOCuota=\"0.160000\" Importe=\"32.000000\"", xml);
             Assert.StartsWith("%PDF", File.ReadAllText(stored.PDF));
             string correo = File.ReadAllText(Path.Combine(Path.GetTempPath(), "pos-services", "correos", stored.UUID + ".eml"));
             Assert.Contains("To: cliente@example.com", correo);
@@ -157,7 +139,7 @@ namespace POS_NG_2.Tests.Invoicing
             using (var historial = new POSHistorialTimbrado(control))
             {
                 historial.Show();
-                var row = Ctl<RadGridView>(historial, "gvHistorial").Rows.Single();
+                var row = Forms.Find<RadGridView>(historial, "gvHistorial").Rows.Single();
                 Assert.Equal("A-1 " + stored.UUID + " Timbrada", row.Cells["Serie-Folio"].Value + " " + row.Cells["UUID"].Value + " " + row.Cells["Estatus"].Value);
             }
         }
@@ -165,35 +147,32 @@ namespace POS_NG_2.Tests.Invoicing
         [Fact]
         public void InvoiceReport_ListsTheInvoicesOfTheChosenStatus()
         {
-            Guardada(Venta());
+            DescargaCatalogo();
+            control.FacturacionRegimenFiscal = "";   // the stamp is refused: the invoice stays Sin Timbrar
+            Facturar(Venta());
             using (var report = new POSInvoiceReport(control))
             {
                 report.Show();
-                var grid = Ctl<RadGridView>(report, "gvInvoices");
-                var status = Ctl<RadDropDownList>(report, "rddlStatus");
+                var grid = Forms.Find<RadGridView>(report, "gvInvoices");
+                var status = Forms.Find<RadDropDownList>(report, "rddlStatus");
                 status.Text = "Timbrada";
-                Ctl<RadButton>(report, "btnGenerateReport").PerformClick();
+                Forms.Find<RadButton>(report, "btnGenerateReport").PerformClick();
                 Assert.Equal(0, grid.RowCount);
 
                 status.Text = "Sin Timbrar";
-                Ctl<RadButton>(report, "btnGenerateReport").PerformClick();
+                Forms.Find<RadButton>(report, "btnGenerateReport").PerformClick();
                 Assert.Equal("A-1 Publico en general $232.00", string.Join(" ", new[] { "Serie-Folio", "Cliente", "Total" }.Select(c => grid.Rows.Single().Cells[c].Value)));
 
-                // The invoice opens in PosInvoice (a dialog: a timer reads it and closes it).
-                DescargaCatalogo();
+                // The invoice opens in PosInvoice, a dialog.
                 string mostrada = null;
-                var timer = new Timer { Interval = 100 };
-                timer.Tick += (s, e) =>
+                using (new Forms.ModalCloser(f =>
                 {
-                    PosInvoice factura = Application.OpenForms.OfType<PosInvoice>().FirstOrDefault();
-                    if (factura == null)
-                        return;
-                    timer.Stop();
-                    mostrada = Ctl<RadTextBox>(factura, "rtbFolio").Text + " " + Ctl<RadTextBox>(factura, "rtbStatusFactura").Text;
-                    factura.Close();
-                };
-                timer.Start();
-                Ctl<RadButton>(report, "btnVerFactura").PerformClick();
+                    if (f is PosInvoice)
+                        mostrada = Forms.Find<RadTextBox>(f, "rtbFolio").Text + " " + Forms.Find<RadTextBox>(f, "rtbStatusFactura").Text;
+                }))
+                {
+                    Forms.Find<RadButton>(report, "btnVerFactura").PerformClick();
+                }
                 Assert.Equal("1 Sin Timbrar", mostrada);
             }
         }
@@ -223,16 +202,16 @@ namespace POS_NG_2.Tests.Invoicing
             using (var form = new PosInformacionFiscal(control))
             {
                 form.Show();
-                Ctl<RadTextBox>(form, "rtbRfc").Text = "EKU9003173C9";
-                Ctl<RadTextBox>(form, "rtbNombreFiscal").Text = "Abarrotes La Esperanza";
-                Ctl<RadDropDownList>(form, "rddlTipoPersona").SelectedIndex = 1;
-                Ctl<RadDropDownList>(form, "rddlRegimenFiscal").Text = "General de Ley Personas Morales";
-                Ctl<RadTextBox>(form, "rtbCer").Text = cer;
-                Ctl<RadTextBox>(form, "rtbKey").Text = key;
-                Ctl<RadTextBox>(form, "rtbPassCSD").Text = "12345678a";
-                Ctl<RadTextBox>(form, "rtbClaveTimbrado").Text = "timbrado";
-                Ctl<RadTextBox>(form, "rtbLogo").Text = logo;
-                Ctl<RadButton>(form, "rbAceptar").PerformClick();
+                Forms.Find<RadTextBox>(form, "rtbRfc").Text = "EKU9003173C9";
+                Forms.Find<RadTextBox>(form, "rtbNombreFiscal").Text = "Abarrotes La Esperanza";
+                Forms.Find<RadDropDownList>(form, "rddlTipoPersona").SelectedIndex = 1;
+                Forms.Find<RadDropDownList>(form, "rddlRegimenFiscal").Text = "General de Ley Personas Morales";
+                Forms.Find<RadTextBox>(form, "rtbCer").Text = cer;
+                Forms.Find<RadTextBox>(form, "rtbKey").Text = key;
+                Forms.Find<RadTextBox>(form, "rtbPassCSD").Text = "12345678a";
+                Forms.Find<RadTextBox>(form, "rtbClaveTimbrado").Text = "timbrado";
+                Forms.Find<RadTextBox>(form, "rtbLogo").Text = logo;
+                Forms.Find<RadButton>(form, "rbAceptar").PerformClick();
                 Assert.Equal(DialogResult.OK, form.DialogResult);
             }
             Assert.Equal("EKU9003173C9 601 M 12345678a timbrado", string.Join(" ", control.FacturacionRFC, control.FacturacionRegimenFiscal, control.FacturacionTipoPersona, control.FacturacionClaveCSD, control.FacturacionClave));
@@ -247,38 +226,42 @@ namespace POS_NG_2.Tests.Invoicing
             using (var form = new PosSeries(control))
             {
                 form.Show();
-                Ctl<RadButton>(form, "btnNuevaSerie").PerformClick();
-                Ctl<RadTextBox>(form, "tbSerie").Text = "b";
-                Ctl<RadSpinEditor>(form, "seFolio").Value = 10;
-                Ctl<RadButton>(form, "btnGuardarSerie").PerformClick();
+                Forms.Find<RadButton>(form, "btnNuevaSerie").PerformClick();
+                Forms.Find<RadTextBox>(form, "tbSerie").Text = "b";
+                Forms.Find<RadSpinEditor>(form, "seFolio").Value = 10;
+                Forms.Find<RadButton>(form, "btnGuardarSerie").PerformClick();
 
-                Ctl<RadGridView>(form, "gvSeries").Rows[0].IsSelected = true;
-                Ctl<RadButton>(form, "btnEditarSerie").PerformClick();
-                Ctl<RadSpinEditor>(form, "seFolio").Value = 5;
-                Ctl<RadButton>(form, "btnGuardarSerie").PerformClick();
+                Forms.Find<RadGridView>(form, "gvSeries").Rows[0].IsSelected = true;
+                Forms.Find<RadButton>(form, "btnEditarSerie").PerformClick();
+                Forms.Find<RadSpinEditor>(form, "seFolio").Value = 5;
+                Forms.Find<RadButton>(form, "btnGuardarSerie").PerformClick();
 
-                Assert.Equal(2, Ctl<RadGridView>(form, "gvSeries").RowCount);
+                Assert.Equal(2, Forms.Find<RadGridView>(form, "gvSeries").RowCount);
             }
             Assert.Equal("A5 B10", string.Join(" ", Db.GetInvoiceSeries().Select(s => s.Serie + s.CurrentFolio)));
         }
 
         [Fact]
-        public void NonZeroReply_LeavesItSinTimbrar_AndTheIniCarriesReceptorAndConceptos()
+        public void RefusedStamp_LeavesItSinTimbrar_AndReopenedItIsStampedOnceTheFiscalDataIsComplete()
         {
-            Invoice inv = Guardada(Venta());
-            inv.UsoCFDI = null;
-            string carpeta = Path.Combine(dir, "factura");
+            DescargaCatalogo();
+            control.FacturacionRegimenFiscal = "";
+            Invoice stored = Facturar(Venta());
+            Assert.Equal(InvoiceStatus.SinTimbrar, stored.Status);
+            Assert.Null(stored.UUID);
 
-            RespuestaWS respuesta = InvoiceTools.InvoiceToCFDI(inv, carpeta);
-            Assert.NotEqual(0, respuesta.codigo_mf_numero);
-            Assert.Contains("UsoCFDI", respuesta.codigo_mf_texto);
-            Assert.True(Db.SetStatusToInvoice(inv));
-            Assert.Equal(InvoiceStatus.SinTimbrar, Db.GetInvoiceById(inv.InvoiceId).Status);
-
-            string ini = File.ReadAllText(Path.Combine(carpeta, "A-1.ini"));
-            Assert.Contains("[receptor]\r\nRfc=XAXX010101000", ini);
-            Assert.Contains("[conceptos.0]\r\nClaveProdServ=50201706\r\nNoIdentificacion=7501000000017\r\nCantidad=2.000000", ini);
-            Assert.Contains("[conceptos.0.impuestos.traslados.0]\r\nBase=200.000000\r\nImpuesto=002\r\nTipoFactor=Tasa\r\nTasaOCuota=0.160000\r\nImporte=32.000000", ini);
+            // Opened again from the invoice report, as stored, and stamped.
+            control.FacturacionRegimenFiscal = "601";
+            using (var form = new PosInvoice(control, stored.InvoiceId))
+            using (new Forms.ModalCloser())
+            {
+                form.Show();
+                Forms.Find<RadButton>(form, "rbtnFacturar").PerformClick();
+            }
+            Invoice timbrada = Db.GetInvoiceById(stored.InvoiceId);
+            Assert.Equal(InvoiceStatus.Timbrada, timbrada.Status);
+            Assert.Contains("ClaveProdServ=\"50201706\" NoIdentificacion=\"7501000000017\" Cantidad=\"2.000000\"", File.ReadAllText(timbrada.XML));
+            Assert.Equal(2, Db.GetInvoiceSeries().Single().CurrentFolio);
         }
     }
 }

@@ -77,7 +77,10 @@ namespace POS_NG_2.Tests.Services
         [Fact]
         public void Notifications_ReachTheMenu_AndTheReportOpensOneAndMarksItRead()
         {
+            // Fetched twice, as the timer does each minute: the service's notification is stored once.
             Forms.Run(main, "timerGetNotifications_Tick", main, EventArgs.Empty);
+            Forms.Run(main, "timerGetNotifications_Tick", main, EventArgs.Empty);
+            Assert.Single(control.Db.GetNotifications(new List<Notification>()), n => n.NotTitle == "Aviso");
             Forms.Run(main, "timerNotifications_Tick", main, EventArgs.Empty);
             var news = (ToolStripMenuItem)Forms.Private(main, "miNews");
             Assert.Contains(news.DropDownItems.Cast<ToolStripItem>(), i => i.Text == "Aviso");
