@@ -47,12 +47,7 @@ namespace POS_NG_2.Tests.Invoicing
         /// <summary>Two units at 116 with IVA included (100 + 16 each), sold to client 1, as read back for the sales report.</summary>
         Sales Venta()
         {
-            var turn = new Turn();
-            turn.ClerkTurn.ClerkUser = "admin";
-            turn.ClerkTurn.ClerkPassword = "admin";
-            Assert.True(Db.ClerkLogin(turn));
-            turn.StartClearTurn();
-            Assert.True(Db.StartTurn(turn, 0));
+            Turn turn = Forms.OpenTurn(control);
 
             int id = Db.InsertProduct(new Products("7501000000017", "Cafe molido", 50, 116) { QtyStored = 10, IsInvoiceable = true, ClaveProdServ = "50201706", ClaveUnidad = "H87", ValorUnitario = 100, PrecioNeto = 116 });
             var taxes = new ProductTaxes { Producto = Db.GetProductDataComplete(id) };

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using POS_NG_2.DBManage;
 using POS_NG_2.GenericClass;
 using POS_NG_2.PosForms;
+using POS_NG_2.Tests.Services;
 using Xunit;
 using static POS_NG_2.NotificationsService.CommandEnums;
 
@@ -31,29 +32,6 @@ namespace POS_NG_2.Tests.Reports
             try { Directory.Delete(dir, true); } catch (IOException) { }
         }
 
-        static T Find<T>(Control form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true).Single();
-        }
-
-        Turn OpenTurn(string user, string password)
-        {
-            var turn = new Turn();
-            turn.ClerkTurn.ClerkUser = user;
-            turn.ClerkTurn.ClerkPassword = password;
-            Assert.True(db.Db.ClerkLogin(turn));
-            turn.StartClearTurn();
-            turn.CashFund = 100;
-            Assert.True(db.Db.StartTurn(turn, 0));
-            return turn;
-        }
-
-        Products AddProduct(string barCode, string name, double price, double stock)
-        {
-            int id = db.Db.InsertProduct(new Products(barCode, name, price / 2, price) { QtyStored = stock, PrecioNeto = price, ClaveProdServ = "", ClaveUnidad = "" });
-            return db.Db.GetProductDataComplete(id);
-        }
-
         Sales Sell(Turn turn, Products product, int clientId, params Sales_PaymentMethod[] payments)
         {
             product.Quantity = 1;
@@ -73,10 +51,10 @@ namespace POS_NG_2.Tests.Reports
         [Fact]
         public void DailyCutAndClerksCut_AddUpTheDaysPaymentsPerMethod()
         {
-            var admin = OpenTurn("admin", "admin");
+            var admin = Forms.OpenTurn(db);
             Assert.True(db.Db.InsertClerk(new Clerks(0, "cajero", "Cajero Dos", "cajero")));
-            var other = OpenTurn("cajero", "cajero");
-            var product = AddProduct("7501", "Refresco", 150, 10);
+            var other = Forms.OpenTurn(db, "cajero", "cajero");
+            var product = Forms.AddProduct(db, "7501", "Refresco", 150, 10);
             // admin: cash 100 (paid 120, 20 of change) and debit 50; then credit 90 and vouchers 60.
             Sell(admin, product, 1, new Sales_PaymentMethod(PaymentMethods.Cash, 120), new Sales_PaymentMethod(PaymentMethods.DebitCard, 50));
             Sell(admin, product, 1, new Sales_PaymentMethod(PaymentMethods.CreditCard, 90), new Sales_PaymentMethod(PaymentMethods.Voucher, 60));
@@ -86,23 +64,23 @@ namespace POS_NG_2.Tests.Reports
             {
                 daily.Show();
                 Assert.Equal(new[] { Money(250), Money(50), Money(90), Money(60), Money(450) },
-                    new[] { "tbCash", "tbDebitCard", "tbCreditCard", "tbVoucher", "tbTotalSales" }.Select(n => Find<TextBox>(daily, n).Text));
+                    new[] { "tbCash", "tbDebitCard", "tbCreditCard", "tbVoucher", "tbTotalSales" }.Select(n => Forms.Find<TextBox>(daily, n).Text));
             }
             using (var clerk = new PosCuttingClerck(db))
             {
                 clerk.Show();
-                Assert.Equal("Administrador", Find<ComboBox>(clerk, "ddlClerk").Text);
+                Assert.Equal("Administrador", Forms.Find<ComboBox>(clerk, "ddlClerk").Text);
                 Assert.Equal(new[] { "Abierto", Money(100), Money(100), Money(50), Money(90), Money(60), Money(300) },
-                    new[] { "tbTurnStatus", "tbCashBox", "tbCash", "tbDebitCard", "tbCreditCard", "tbVoucher", "tbTotalSales" }.Select(n => Find<TextBox>(clerk, n).Text));
+                    new[] { "tbTurnStatus", "tbCashBox", "tbCash", "tbDebitCard", "tbCreditCard", "tbVoucher", "tbTotalSales" }.Select(n => Forms.Find<TextBox>(clerk, n).Text));
             }
         }
 
         [Fact]
         public void SalesReport_FindsARecordedSaleByFolioAndByClient()
         {
-            var turn = OpenTurn("admin", "admin");
+            var turn = Forms.OpenTurn(db);
             Assert.True(db.Db.InsertClient(new Clients { ClientName = "Abarrotes Lupita", RFC = "" }));
-            var product = AddProduct("7504", "Cafe", 80, 10);
+            var product = Forms.AddProduct(db, "7504", "Cafe", 80, 10);
             Sell(turn, product, 1, new Sales_PaymentMethod(PaymentMethods.Cash, 80));
             var sale = Sell(turn, product, 2, new Sales_PaymentMethod(PaymentMethods.DebitCard, 80));
             Sell(turn, product, 1, new Sales_PaymentMethod(PaymentMethods.Cash, 80));
@@ -110,19 +88,19 @@ namespace POS_NG_2.Tests.Reports
             using (var form = new PosSalesReport(db, turn.ClerkTurn))
             {
                 form.Show();
-                var sales = Find<DataGridView>(form, "gvSales");
+                var sales = Forms.Find<DataGridView>(form, "gvSales");
                 Assert.Equal(3, sales.Rows.Count);
                 sales.Rows[1].Selected = true;   // the clerk picks the second sale: its lines and payments show
-                Assert.Equal("Cafe", Find<DataGridView>(form, "gvSaleDetail").Rows[0].Cells[1].Value);
-                Assert.Equal("T. Debito " + string.Format("${0:f}", 80.0), Find<Label>(form, "lbPayments").Text.Trim());
+                Assert.Equal("Cafe", Forms.Find<DataGridView>(form, "gvSaleDetail").Rows[0].Cells[1].Value);
+                Assert.Equal("T. Debito " + string.Format("${0:f}", 80.0), Forms.Find<Label>(form, "lbPayments").Text.Trim());
 
-                Find<TextBox>(form, "tbFolio").Text = sale.SaleId.ToString();
-                Find<Button>(form, "btnSearch").PerformClick();
+                Forms.Find<TextBox>(form, "tbFolio").Text = sale.SaleId.ToString();
+                Forms.Find<Button>(form, "btnSearch").PerformClick();
                 Assert.Equal(sale.SaleId.ToString() + "|Abarrotes Lupita", string.Join(",", sales.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Folio"].Value + "|" + r.Cells["Cliente"].Value)));
 
-                Find<TextBox>(form, "tbFolio").Text = "";
-                Find<ComboBox>(form, "ddlClient").Text = "Abarrotes Lupita";
-                Find<Button>(form, "btnSearch").PerformClick();
+                Forms.Find<TextBox>(form, "tbFolio").Text = "";
+                Forms.Find<ComboBox>(form, "ddlClient").Text = "Abarrotes Lupita";
+                Forms.Find<Button>(form, "btnSearch").PerformClick();
                 Assert.Equal(new[] { sale.SaleId.ToString() }, sales.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Folio"].Value.ToString()));
             }
         }
@@ -130,32 +108,30 @@ namespace POS_NG_2.Tests.Reports
         [Fact]
         public void StockEntry_RaisesTheStock_AndShowsInTheEntriesReport()
         {
-            var turn = OpenTurn("admin", "admin");
-            var product = AddProduct("7502", "Leche", 20, 10);
+            var turn = Forms.OpenTurn(db);
+            var product = Forms.AddProduct(db, "7502", "Leche", 20, 10);
             using (var inventario = new PosInventarioMain(db, dir, turn))
             {
                 inventario.Show();
-                var pages = Find<TabControl>(inventario, "pvProducts");
-                pages.SelectedTab = Find<TabPage>(inventario, "pvpProductList");
+                var pages = Forms.Find<TabControl>(inventario, "pvProducts");
+                pages.SelectedTab = Forms.Find<TabPage>(inventario, "pvpProductList");
                 // The entry dialog is modal: it is filled in once it shows, as the clerk would.
-                EventHandler enter = null;
-                enter = (s, e) =>
+                using (new Forms.ModalCloser(f =>
                 {
-                    var entry = Application.OpenForms.OfType<PosInnInventario>().FirstOrDefault();
-                    if (entry == null || !entry.Visible)
-                        return;
-                    Application.Idle -= enter;
-                    Find<TextBox>(entry, "tbQty").Text = "5";
-                    Find<Button>(entry, "btnAceptar").PerformClick();
-                };
-                Application.Idle += enter;
-                Find<Button>(inventario, "rbInventarioInn").PerformClick();
-                Application.Idle -= enter;
+                    if (f is PosInnInventario)
+                    {
+                        Forms.Find<TextBox>(f, "tbQty").Text = "5";
+                        Forms.Find<Button>(f, "btnAceptar").PerformClick();
+                    }
+                }))
+                {
+                    Forms.Find<Button>(inventario, "rbInventarioInn").PerformClick();
+                }
                 Assert.Equal(15, db.Db.GetProductData(product.ProductId).QtyStored, 6);
 
-                pages.SelectedTab = Find<TabPage>(inventario, "pvpInvMovReport");
-                Find<Button>(inventario, "btnGenReportInvMov").PerformClick();
-                var report = Find<DataGridView>(inventario, "gvInvReport");
+                pages.SelectedTab = Forms.Find<TabPage>(inventario, "pvpInvMovReport");
+                Forms.Find<Button>(inventario, "btnGenReportInvMov").PerformClick();
+                var report = Forms.Find<DataGridView>(inventario, "gvInvReport");
                 Assert.Equal("Leche|Administrador|5|10|15", string.Join(",", report.Rows.Cast<DataGridViewRow>().Select(r => string.Join("|", r.Cells[1].Value, r.Cells[3].Value, r.Cells[4].Value, r.Cells[5].Value, r.Cells[6].Value))));
             }
         }
@@ -163,15 +139,15 @@ namespace POS_NG_2.Tests.Reports
         [Fact]
         public void InventoryReport_SavesTheAlertLevelsEdited()
         {
-            AddProduct("7503", "Galletas", 16, 3);
+            Forms.AddProduct(db, "7503", "Galletas", 16, 3);
             using (var form = new PosInventoryReport(db))
             {
                 form.Show();
                 Application.DoEvents();
-                var grid = Find<DataGridView>(form, "gvInventoryReport");
+                var grid = Forms.Find<DataGridView>(form, "gvInventoryReport");
                 grid.Rows[0].Cells["ReorderAlert"].Value = true;
                 grid.Rows[0].Cells["ProductQtyAlert"].Value = "5";
-                Find<Button>(form, "btnOk").PerformClick();
+                Forms.Find<Button>(form, "btnOk").PerformClick();
             }
 
             var stored = db.Db.GetListProductsInventoryReport("Galletas", true).Rows[0];

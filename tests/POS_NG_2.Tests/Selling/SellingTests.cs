@@ -34,43 +34,9 @@ namespace POS_NG_2.Tests.Selling
 
         public void Dispose()
         {
-            // PosMain closes only through the close of turn.
-            if (main != null && !main.IsDisposed)
-                using (new Forms.ModalCloser(f => { if (f is PosClosingTurn) Forms.Find<Button>(f, "btnCloseTurn").PerformClick(); }))
-                    main.Close();
+            Forms.CloseSaleScreen(main);
             System.Data.SQLite.SQLiteConnection.ClearAllPools();
             try { Directory.Delete(dir, true); } catch (IOException) { }
-        }
-
-        Turn OpenTurn()
-        {
-            var turn = new Turn();
-            turn.ClerkTurn.ClerkUser = "admin";
-            turn.ClerkTurn.ClerkPassword = "admin";
-            Assert.True(Db.ClerkLogin(turn));
-            turn.StartClearTurn();
-            turn.CashFund = 100;
-            Assert.True(Db.StartTurn(turn, 0));
-            return turn;
-        }
-
-        Products AddProduct(string barCode, string name, double price, double stock)
-        {
-            int id = Db.InsertProduct(new Products(barCode, name, price / 2, price) { QtyStored = stock, PrecioNeto = price, ValorUnitario = price, ClaveProdServ = "", ClaveUnidad = "" });
-            return Db.GetProductDataComplete(id);
-        }
-
-        void OpenSaleScreen(Turn turn)
-        {
-            main = new PosMain(control, null, turn, dir, new WS_Pos_Mgr.PosService { Url = control.PagoServiciosUrl });
-            main.Show();
-            Application.DoEvents();
-        }
-
-        void Key(Keys key)
-        {
-            typeof(Control).GetMethod("OnKeyUp", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                .Invoke(main, new object[] { new KeyEventArgs(key) });
         }
 
         void Scan(string code)
@@ -111,10 +77,9 @@ namespace POS_NG_2.Tests.Selling
             control.PrintTicket = true;
             control.TypePrinting = (int)TicketPrintType.RAW_TEXT;
             control.DefaultPrinter = "Caja";
-            var refresco = AddProduct("7501001", "Refresco", 15.5, 10);
-            var pan = AddProduct("7501002", "Pan dulce", 9, 5);
-            Turn turn = OpenTurn();
-            OpenSaleScreen(turn);
+            var refresco = Forms.AddProduct(control, "7501001", "Refresco", 15.5, 10);
+            var pan = Forms.AddProduct(control, "7501002", "Pan dulce", 9, 5);
+            main = Forms.OpenSaleScreen(control, dir);
 
             string change = null;
             using (new Forms.ModalCloser(f =>
@@ -138,10 +103,10 @@ namespace POS_NG_2.Tests.Selling
                 }
             }))
             {
-                Key(Keys.F12);
+                Forms.KeyUp(main, Keys.F12);
                 Scan("2*7501001");
-                Key(Keys.F6);
-                Key(Keys.F11);
+                Forms.KeyUp(main, Keys.F6);
+                Forms.KeyUp(main, Keys.F11);
             }
 
             // 2 x 15.50 + 9.00 - 5.00 = 35.00; 50 paid, 15 back out of the cash.
@@ -168,7 +133,7 @@ namespace POS_NG_2.Tests.Selling
         [Fact]
         public void UnknownBarcode_OffersToRegisterTheProduct()
         {
-            OpenSaleScreen(OpenTurn());
+            main = Forms.OpenSaleScreen(control, dir);
             using (var dialogs = new Forms.ModalCloser(f =>
             {
                 if (f is AlertProductNotFound)
@@ -185,9 +150,9 @@ namespace POS_NG_2.Tests.Selling
         [Fact]
         public void Underpayment_IsRefused_AndNothingIsRecorded()
         {
-            var product = AddProduct("7501001", "Refresco", 15.5, 10);
+            var product = Forms.AddProduct(control, "7501001", "Refresco", 15.5, 10);
             product.Quantity = 2;
-            var sale = new Sales(OpenTurn()) { ClientSale = Db.GetClient(1), SaleTotal = 31 };
+            var sale = new Sales(Forms.OpenTurn(control)) { ClientSale = Db.GetClient(1), SaleTotal = 31 };
             sale.ProductsSale.Add(new ProductsSale(new ProductTaxes { Producto = product }));
             using (var form = new PosPaymentSale(control, sale))
             {
@@ -205,7 +170,7 @@ namespace POS_NG_2.Tests.Selling
         [Fact]
         public void DiscountAboveTheLine_IsRefused_AndTheLineKeepsItsDiscount()
         {
-            var product = AddProduct("7501001", "Refresco", 15.5, 10);
+            var product = Forms.AddProduct(control, "7501001", "Refresco", 15.5, 10);
             product.Quantity = 2;
             var line = new ProductsSale(new ProductTaxes { Producto = product });
             using (var form = new PosApplyDesc(line))
@@ -224,9 +189,9 @@ namespace POS_NG_2.Tests.Selling
         public void SeededPrinter_PrintsTheSaleTicketAsAPdf()
         {
             control.PrintTicket = true;
-            var product = AddProduct("7501003", "Galletas surtidas", 12, 5);
+            var product = Forms.AddProduct(control, "7501003", "Galletas surtidas", 12, 5);
             product.Quantity = 1;
-            var sale = new Sales(OpenTurn()) { ClientSale = Db.GetClient(1), SaleTotal = 12 };
+            var sale = new Sales(Forms.OpenTurn(control)) { ClientSale = Db.GetClient(1), SaleTotal = 12 };
             sale.ProductsSale.Add(new ProductsSale(new ProductTaxes { Producto = product }));
             DateTime start = DateTime.Now.AddSeconds(-1);
             using (var form = new PosPaymentSale(control, sale))
@@ -243,14 +208,14 @@ namespace POS_NG_2.Tests.Selling
         [Fact]
         public void CloseOfTurnReport_PrintedFormatted_CarriesTheTurnsSales()
         {
-            var product = AddProduct("7501004", "Cafe molido", 12, 5);
+            var product = Forms.AddProduct(control, "7501004", "Cafe molido", 12, 5);
             product.Quantity = 1;
-            Turn turn = OpenTurn();
+            Turn turn = Forms.OpenTurn(control);
             var sale = new Sales(turn) { ClientSale = Db.GetClient(1), SaleTotal = 12 };
             sale.ProductsSale.Add(new ProductsSale(new ProductTaxes { Producto = product }));
             sale.SalesPaymentMethod.Add(new Sales_PaymentMethod(NotificationsService.CommandEnums.PaymentMethods.Cash, 12));
             Assert.True(Db.InsertSale(sale));
-            OpenSaleScreen(turn);
+            main = Forms.OpenSaleScreen(control, dir, turn);
             DateTime start = DateTime.Now.AddSeconds(-1);
             bool printed = false;
             using (new Forms.ModalCloser(f =>
@@ -262,7 +227,7 @@ namespace POS_NG_2.Tests.Selling
                     Forms.Find<Button>(f, "btnCloseTurn").PerformClick();
             }))
             {
-                Key(Keys.F5);
+                Forms.KeyUp(main, Keys.F5);
             }
             string text = PrintedPdf(start, "Reporte Corte Cajero");
             foreach (string csv in Directory.GetFiles(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Reporte_de_cierre_de_turno_*.csv"))

@@ -80,22 +80,40 @@ namespace POS_NG_2.Tests.Services
         }
     }
 
-    /// <summary>Finds the controls of a form shown in a test and answers the modal dialogs it opens.</summary>
+    /// <summary>
+    /// Opens a clerk's turn and the sale screen, stores products, finds the controls of a form shown in a test and
+    /// answers the modal dialogs it opens.
+    /// </summary>
     static class Forms
     {
-        /// <summary>
-        /// The sale screen as Program.Main opens it for the seeded clerk's new turn, once its start-up work against
-        /// the services (catalogue sync, screen savers and publicity) is done.
-        /// </summary>
-        public static PosForms.PosMain OpenSaleScreen(dbControl control, string dir)
+        /// <summary>The clerk logs in and opens a turn with a cash fund of 100.</summary>
+        public static GenericClass.Turn OpenTurn(dbControl control, string user = "admin", string password = "admin")
         {
             var turn = new GenericClass.Turn();
-            turn.ClerkTurn.ClerkUser = "admin";
-            turn.ClerkTurn.ClerkPassword = "admin";
+            turn.ClerkTurn.ClerkUser = user;
+            turn.ClerkTurn.ClerkPassword = password;
             Assert.True(control.Db.ClerkLogin(turn));
             turn.StartClearTurn();
             turn.CashFund = 100;
             Assert.True(control.Db.StartTurn(turn, 0));
+            return turn;
+        }
+
+        /// <summary>A product with its price, as a products file loads it (PosLoadProducts).</summary>
+        public static GenericClass.Products AddProduct(dbControl control, string barCode, string name, double price, double stock)
+        {
+            int id = control.Db.InsertProduct(new GenericClass.Products(barCode, name, price / 2, price) { QtyStored = stock, PrecioNeto = price, ValorUnitario = price, ClaveProdServ = "", ClaveUnidad = "" });
+            Assert.True(id > 0);
+            return control.Db.GetProductDataComplete(id);
+        }
+
+        /// <summary>
+        /// The sale screen as Program.Main opens it for the clerk's turn (the seeded clerk's new one when none is
+        /// given), once its start-up work against the services (catalogue sync, screen savers and publicity) is done.
+        /// </summary>
+        public static PosForms.PosMain OpenSaleScreen(dbControl control, string dir, GenericClass.Turn turn = null)
+        {
+            turn = turn ?? OpenTurn(control);
             var main = new PosForms.PosMain(control, null, turn, dir, new WS_Pos_Mgr.PosService { Url = control.PagoServiciosUrl });
             main.Show();
             foreach (string worker in new[] { "bgwUpdateProducts", "bgwDownloadPublicity" })

@@ -1,12 +1,10 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
-using log4net;
 using POS_NG_2.DBManage;
 using POS_NG_2.GenericClass;
-using POS_NG_2.PosForms;
+using POS_NG_2.Tests.Services;
 using Xunit;
 
 namespace POS_NG_2.Tests.Start
@@ -14,15 +12,15 @@ namespace POS_NG_2.Tests.Start
     /// <summary>
     /// The sale screen as Program.Main opens it: the seeded clerk's open turn, a product typed by barcode.
     /// </summary>
+    [Collection("Services")]
     public class PosMainStartTests : IDisposable
     {
         readonly string dir = Path.Combine(Path.GetTempPath(), "posmain_" + Guid.NewGuid().ToString("N"));
         readonly dbControl db;
 
-        public PosMainStartTests()
+        public PosMainStartTests(ServicesFixture svc)
         {
-            Directory.CreateDirectory(dir);
-            db = new dbControl(Path.Combine(dir, "POS_NG_2.sqlite"));
+            db = svc.NewDatabase(dir);
         }
 
         public void Dispose()
@@ -40,49 +38,35 @@ namespace POS_NG_2.Tests.Start
             product.Producto.ProductId = db.Db.InsertProduct(product.Producto);
             Assert.True(db.Db.InsertImpuestosProducto(product));
 
-            var turn = new Turn();
-            turn.ClerkTurn.ClerkUser = "admin";
-            turn.ClerkTurn.ClerkPassword = "admin";
-            Assert.True(db.Db.ClerkLogin(turn));
-            turn.StartClearTurn();
-            Assert.True(db.Db.StartTurn(turn, 0));
-
-            var main = new PosMain(db, LogManager.GetLogger(typeof(PosMainStartTests)), turn, dir, new WS_Pos_Mgr.PosService());
+            var main = Forms.OpenSaleScreen(db, dir);
             try
             {
-                main.Show();
-                Application.DoEvents();
-                Assert.Equal("Administrador", Find(main, "lbClerkName").Text);
+                Assert.Equal("Administrador", Forms.Find<Control>(main, "lbClerkName").Text);
 
                 // The code, then "2*code": the second one joins the line.
-                var box = Find(main, "acbProducts");
+                var box = Forms.Find<Control>(main, "acbProducts");
                 foreach (string typed in new[] { "7501000000017", "2*7501000000017" })
                 {
                     box.Text = typed;
-                    typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { new KeyPressEventArgs('\r') });
+                    Forms.Press(box, '\r');
                     Application.DoEvents();
                 }
 
-                var page = (RadPageViewInherited)((global::Telerik.WinControls.UI.RadPageView)Find(main, "PageViewTicketsContainer")).SelectedPage;
+                var page = (RadPageViewInherited)Forms.Find<global::Telerik.WinControls.UI.RadPageView>(main, "PageViewTicketsContainer").SelectedPage;
                 var line = page.ListProduct.Single();
                 Assert.Equal("Refresco", line.ProductName);
                 Assert.Equal(3, line.ProductQty);
                 Assert.Equal(348, line.ProductNetCost, 2);
                 Assert.Equal(48, line.ProductIVA, 2);
-                Assert.Equal(InvoiceTools.FormatoPrecio(300, 2), Find(main, "tbSubtotal").Text);
-                Assert.Equal(InvoiceTools.FormatoPrecio(48, 2), Find(main, "tbIVA").Text);
-                Assert.Equal(InvoiceTools.FormatoPrecio(348, 2), Find(main, "tbTotal").Text);
+                Assert.Equal(InvoiceTools.FormatoPrecio(300, 2), Forms.Find<Control>(main, "tbSubtotal").Text);
+                Assert.Equal(InvoiceTools.FormatoPrecio(48, 2), Forms.Find<Control>(main, "tbIVA").Text);
+                Assert.Equal(InvoiceTools.FormatoPrecio(348, 2), Forms.Find<Control>(main, "tbTotal").Text);
                 Assert.Equal("", box.Text);
             }
             finally
             {
-                main.Dispose();
+                Forms.CloseSaleScreen(main);
             }
-        }
-
-        static Control Find(Form form, string name)
-        {
-            return form.Controls.Find(name, true).Single();
         }
     }
 }

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using POS_NG_2.DBManage;
 using POS_NG_2.GenericClass;
 using POS_NG_2.PosForms;
+using POS_NG_2.Tests.Services;
 using Xunit;
 
 namespace POS_NG_2.Tests.Start
@@ -29,19 +30,14 @@ namespace POS_NG_2.Tests.Start
             try { Directory.Delete(dir, true); } catch (IOException) { }
         }
 
-        static T Find<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true).Single();
-        }
-
         Turn Login(string user, string password, out PosLogin login)
         {
             login = new PosLogin(db);
             login.Show();
             Application.DoEvents();
-            Find<TextBox>(login, "tbUser").Text = user;
-            Find<TextBox>(login, "tbPassword").Text = password;
-            Find<Button>(login, "btnAceptar").PerformClick();
+            Forms.Find<TextBox>(login, "tbUser").Text = user;
+            Forms.Find<TextBox>(login, "tbPassword").Text = password;
+            Forms.Find<Button>(login, "btnAceptar").PerformClick();
             return login.LoginTurn;
         }
 
@@ -58,8 +54,8 @@ namespace POS_NG_2.Tests.Start
             {
                 opening.Show();
                 Application.DoEvents();
-                Find<TextBox>(opening, "tbCashFund").Text = "250.50";
-                Find<Button>(opening, "btnOpenTurn").PerformClick();
+                Forms.Find<TextBox>(opening, "tbCashFund").Text = "250.50";
+                Forms.Find<Button>(opening, "btnOpenTurn").PerformClick();
                 Assert.Equal(DialogResult.OK, opening.DialogResult);
             }
             Assert.True(turn.TurnId > 0);
@@ -81,7 +77,7 @@ namespace POS_NG_2.Tests.Start
             {
                 Assert.True(login.Visible);
                 Assert.Equal(DialogResult.None, login.DialogResult);
-                Assert.True(Find<Label>(login, "lbMessage").Visible);
+                Assert.True(Forms.Find<Label>(login, "lbMessage").Visible);
             }
         }
     }
