@@ -52,11 +52,13 @@ namespace POS_NG_2.GenericClass
         }
 
         /// <summary>
-        /// The new tax at once changes ValorUnitario, every Importe and PrecioNeto.
+        /// The new tax at once changes ValorUnitario, every Importe and PrecioNeto, on the price
+        /// basis incTaxes gives (whether the sale price includes the taxes).
         /// </summary>
         public void AddTax(ImpuestoProducto tax, bool incTaxes)
         {
             Impuestos.Add(tax);
+            Producto.IncludeTax = incTaxes;
 
             RecalcTaxes();
         }

@@ -348,11 +348,11 @@ namespace POS_NG_2.GenericClass
                 if (item.ProductIVA > 0)
                 {
                     item.ProductIVA = (item.ProductSubtotal - item.ProductDesc) * _tax;
-                    item.ProductNetCost = item.ProductSubtotal - item.ProductDesc + item.ProductIVA;
+                    item.ProductNetCost = item.ProductSubtotal - item.ProductDesc + item.ProductIVA + item.ProductIEPS;
                 }
                 else
                 {
-                    item.ProductNetCost = item.ProductSubtotal - item.ProductDesc;
+                    item.ProductNetCost = item.ProductSubtotal - item.ProductDesc + item.ProductIEPS;
                 }
 
                 itemsInGrid[item.ItemId] = item;

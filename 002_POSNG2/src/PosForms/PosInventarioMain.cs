@@ -80,6 +80,15 @@ namespace POS_NG_2.PosForms
                 // The fields are cleared before the barcode is written. Reversing these steps
                 // would wipe the barcode that was passed in.
                 this.ClearProductFields();
+                // As btnNewProduct_Click: an empty tax set bound to the new product, and the price
+                // taken as tax-included by default.
+                this.impuestosProducto = new ProductTaxes
+                {
+                    Producto = this.Product
+                };
+                this.blockSalePrice = true;
+                this.rcbIvaIncl.Checked = true;
+                this.blockSalePrice = false;
 
                 this.pvProducts.SelectedPage = this.pvpProductUpdate;
                 this.pvpProductUpdate.Enabled = true;

@@ -36,7 +36,7 @@ namespace POS_NG_2.Tests.Data
             return Db.GetProductDataComplete(id);
         }
 
-        static ImpuestoProducto Tax(char tipo, string clave, string nombre, double tasa, double importe)
+        internal static ImpuestoProducto Tax(char tipo, string clave, string nombre, double tasa, double importe)
         {
             return new ImpuestoProducto
             {

@@ -131,20 +131,61 @@ namespace POS_NG_2.Tests.Selling
         }
 
         [Fact]
-        public void UnknownBarcode_OffersToRegisterTheProduct()
+        public void UnknownBarcode_OffersToRegisterTheProduct_SavedWithItsPrice()
         {
             main = Forms.OpenSaleScreen(control, dir);
             using (var dialogs = new Forms.ModalCloser(f =>
             {
                 if (f is AlertProductNotFound)
                     Forms.Find<Button>(f, "btnYes").PerformClick();
+                else if (f is PosInventarioMain)
+                {
+                    Forms.Find<TextBox>(f, "tbProductName").Text = "Chicles";
+                    Forms.Find<TextBox>(f, "tbQtyStored").Text = "5";
+                    Forms.Find<TextBox>(f, "tbPurchasePrice").Text = "10";
+                    Forms.Find<TextBox>(f, "tbSalePrice").Text = "14.50";
+                    Forms.Find<Button>(f, "btnInventarioAceptar").PerformClick();
+                }
             }))
             {
                 Scan("7509999");
-                Assert.Equal(2, dialogs.Captions.Count);
                 Assert.StartsWith("Producto no encontrado: ", dialogs.Captions[0]);
                 Assert.Contains("7509999", dialogs.Captions[1]);   // the new-product form, with the barcode
             }
+            Products saved = Db.GetProductDataComplete("7509999");
+            Assert.Equal((14.5, 14.5), (saved.ValorUnitario, saved.PrecioNeto.Value));
+        }
+
+        // "Incluye Impuestos" ticked: the IVA added is taken out of the price. A discount on a line
+        // with IEPS leaves its IEPS in the line's amount and the ticket's total.
+        [Fact]
+        public void TaxIncludedPrice_IsSplit_AndADiscountedLineKeepsItsIeps()
+        {
+            var included = new ProductTaxes { Producto = new Products { SalePrice = 17.40 } };
+            included.AddTax(Data.DataLayerTests.Tax('T', "002", "IVA", 0.16, 0), true);
+            Assert.Equal(15, included.Producto.ValorUnitario, 5);
+            Assert.Equal(2.4, included.Impuestos[0].Importe, 5);
+            Assert.Equal(17.4, included.Producto.PrecioNeto.Value, 5);
+
+            var botana = new ProductTaxes { Producto = new Products("7501005", "Botana", 10, 20) { QtyStored = 5, IsInvoiceable = true, ClaveProdServ = "", ClaveUnidad = "" } };
+            botana.AddTax(Data.DataLayerTests.Tax('T', "003", "IEPS", 0.08, 0), false);
+            botana.Producto.ProductId = Db.InsertProduct(botana.Producto);
+            Assert.True(Db.InsertImpuestosProducto(botana));
+            main = Forms.OpenSaleScreen(control, dir);
+            using (new Forms.ModalCloser(f =>
+            {
+                if (f is PosApplyDesc)
+                {
+                    Forms.Find<TextBox>(f, "tbDiscount").Text = "2";
+                    Forms.Find<Button>(f, "btnAccept").PerformClick();
+                }
+            }))
+            {
+                Scan("7501005");
+                Assert.Equal("$21.60", Forms.Find<TextBox>(main, "tbTotal").Text);
+                Forms.KeyUp(main, Keys.F6);
+            }
+            Assert.Equal("$19.60", Forms.Find<TextBox>(main, "tbTotal").Text);
         }
 
         [Fact]
