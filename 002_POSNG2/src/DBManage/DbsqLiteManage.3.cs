@@ -100,9 +100,9 @@ namespace POS_NG_2.DBManage
         }
         /// <summary>
         /// Syncs the daily catalogue into the local store. A product whose VirtualProductsId is not
-        /// stored yet is inserted. A stored product is rewritten only when its ElectProdDisable
-        /// flag is set, which re-enables it. Stored products that are still enabled are left as
-        /// they are. Errors for one product are swallowed, and the loop moves on to the next.
+        /// stored yet is inserted. A stored product is rewritten when the catalogue's date is newer
+        /// than its own, which also re-enables a disabled one. Errors for one product are swallowed,
+        /// and the loop moves on to the next.
         /// </summary>
         public void UpdateDailyProduct(List<Products> lstProd, string imageProductsPath)
         {
@@ -157,9 +157,8 @@ namespace POS_NG_2.DBManage
                         conn.Close();
                     }
                    
-                    // Both flags must hold. An existing row with ElectProdDisable = 0 skips this
-                    // block entirely, so neither its data nor its image is refreshed here.
-                    if (lExist & lDisableProduct)
+                    // An existing row, disabled or not, is refreshed with its image.
+                    if (lExist)
                     {
                         try
                         {

@@ -61,6 +61,12 @@ namespace POS_NG_2.Tests.Services
             Assert.Equal(("Número de servicio", 12, "^[0-9]{12}$", 8.0), (luz.Ref1, luz.Length1, luz.RegexRef1, luz.ExtraChargeClient));
             Assert.True(File.Exists(Path.Combine(dir, "Images", "Categories", "2.png")));
             Assert.True(File.Exists(Path.Combine(dir, "Images", "Products", "pe301.png")));
+
+            // The service's price changes (a newer date): the next sync refreshes the enabled product.
+            luz.SalePrice = 99;
+            luz.LastUpdatedDate = DateTime.Now.AddDays(1);
+            Db.UpdateDailyProduct(new List<Products> { luz }, Path.Combine(dir, "Images", "Products"));
+            Assert.Equal(99, Db.GetProductDataComplete(luz.ProductId).SalePrice);
         }
 
         [Fact]
