@@ -1814,6 +1814,11 @@ namespace POS_NG_2.PosForms
             {
                 try
                 {
+                    // The electronic-products carousel moves the same index over its own images.
+                    if (this._imgIndex >= this._imageCarouselPublicity.Length)
+                    {
+                        this._imgIndex = 0;
+                    }
                     var screenSaver = this._imageCarouselPublicity[this._imgIndex];
 
                     if (SecondToBlock >= _objDbControl.BlockTime * 12)
@@ -2040,7 +2045,7 @@ namespace POS_NG_2.PosForms
                 else
                 {
                     nextUpdate = DateTime.Parse(lstUpd);
-                    if (nextUpdate.AddDays(-7) >= DateTime.Now.Date)
+                    if (nextUpdate.AddDays(7) <= DateTime.Now.Date)
                     {
                         DownLoadPublicityFiles();
                         _objDbControl.LastUpdateDatePublicity = DateTime.Now.ToString("yyyy-MM-dd");

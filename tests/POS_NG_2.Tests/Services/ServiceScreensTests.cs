@@ -74,6 +74,23 @@ namespace POS_NG_2.Tests.Services
             Assert.Contains(Pixel(main, "gbSS").ToArgb(), new[] { Color.LightSteelBlue.ToArgb(), Color.PaleGreen.ToArgb() });
         }
 
+        // The start's publicity download runs again once a week has passed since the last one.
+        [Fact]
+        public void PublicityFiles_AreFetchedAgainAWeekAfterTheLastDownload()
+        {
+            string banners = Path.Combine(dir, "Images", "Banner");
+            foreach (int daysBack in new[] { 6, 7 })
+            {
+                foreach (string file in Directory.GetFiles(banners))
+                    File.Delete(file);
+                string last = DateTime.Today.AddDays(-daysBack).ToString("yyyy-MM-dd");
+                control.LastUpdateDatePublicity = last;
+                Forms.Run(main, "bgwDownloadPublicity_DoWork", main, new System.ComponentModel.DoWorkEventArgs(null));
+                Assert.Equal(daysBack == 7, Directory.GetFiles(banners).Length > 0);
+                Assert.Equal(daysBack == 7 ? DateTime.Today.ToString("yyyy-MM-dd") : last, control.LastUpdateDatePublicity);
+            }
+        }
+
         [Fact]
         public void Notifications_ReachTheMenu_AndTheReportOpensOneAndMarksItRead()
         {
