@@ -319,6 +319,7 @@ namespace POS_NG_2.PosForms
             {
                 MessageBox.Show(this, "Debe seleccionar una serie para la factura", Application.ProductName, MessageBoxButtons.OK,
                     MessageBoxIcon.Exclamation);
+                rddlSerie.ReadOnly = false;
                 rddlSerie.Focus();
                 return;
             }
