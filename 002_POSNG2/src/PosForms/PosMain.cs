@@ -698,6 +698,9 @@ namespace POS_NG_2.PosForms
                     else
                     {
                         product.Quantity = 0;
+                        // Mono's ShowDialog keeps the result of the previous showing (OK, the pick); .NET's
+                        // starts at None, so that closing the list without a pick answers Cancel.
+                        wfPosVirtualProducts.DialogResult = DialogResult.None;
                         wfPosVirtualProducts.ShowDialog();
                         if (wfPosVirtualProducts.DialogResult == DialogResult.OK)
                             AddProductToTicket(wfPosVirtualProducts, 1);

@@ -140,6 +140,47 @@ namespace POS_NG_2.Tests.Services
             }
         }
 
+        // F2, a product, Cancelar, then the product list closed: back on the sale screen with the ticket as it was.
+        [Fact]
+        public void F2_CancelledProduct_ThenTheListClosed_LeavesTheTicketAsItWas()
+        {
+            Forms.AddProduct(control, "7501001", "Refresco", 15.5, 10);
+            var scan = Forms.Find<global::Telerik.WinControls.UI.RadAutoCompleteBox>(main, "acbProducts");
+            scan.Text = "7501001";
+            Forms.Press(scan, '\r');
+            int productForms = 0;
+            using (new Forms.ModalCloser(f =>
+            {
+                switch (f)
+                {
+                    case PosVirtualProductsCategories categories when productForms == 0:
+                        Forms.Find<Button>(categories, "1").PerformClick();
+                        break;
+                    case PosVirtualProducts products when productForms == 0:
+                        var list = Forms.Find<ListBox>(products, "lstCtrlProducts");
+                        list.SelectedIndex = list.Items.Cast<object>().Select(i => i.ToString()).ToList().IndexOf("Móvil Azul $50");
+                        Forms.Press(list, '\r');
+                        break;
+                    case PosElectProd_1 references:
+                        if (productForms++ == 0)
+                        {
+                            Forms.Find<Button>(references, "btnCancelar").PerformClick();
+                            break;
+                        }
+                        // Shown again: accepted, as the clerk at last does.
+                        Forms.Find<TextBox>(references, "txbReference1").Text = "5512345678";
+                        Forms.Find<TextBox>(references, "txbReference1Validate").Text = "5512345678";
+                        Forms.Find<Button>(references, "btnAceptar").PerformClick();
+                        break;
+                }
+            }))
+            {
+                Forms.KeyUp(main, Keys.F2);
+            }
+            Assert.Equal(1, productForms);
+            Assert.Equal("$15.50", Forms.Find<TextBox>(main, "tbTotal").Text);
+        }
+
         [Fact]
         public void WrongReference_IsRefusedByTheService_AndTakenOffTheSaleAndTheTurn_AndTheTicketSaysSo()
         {

@@ -181,6 +181,7 @@ namespace POS_NG_2.Tests.Services
                 var seen = new HashSet<Form>();
                 timer.Tick += (s, e) =>
                 {
+                    seen.RemoveWhere(f => !f.Visible);   // a dialog shown again is answered again
                     foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && seen.Add(f)).ToList())
                     {
                         Captions.Add(f.Text + ": " + string.Join(" ", All(f).Select(c => c.Text)));
