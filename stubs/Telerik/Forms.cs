@@ -13,6 +13,12 @@ namespace Telerik.WinControls.UI
         public ShapedForm()
         {
             FormBorderStyle = FormBorderStyle.None;
+            // Most dialogs are shown with ShowDialog(owner) and never disposed. Under Mono the finalizer
+            // then runs Form.Dispose(false) off the UI thread, which takes the form off its owner and lays
+            // the owner out; GDI+ fails there (InvalidParameter) and the unhandled exception ends the
+            // program. .NET's finalizer does no such work, so these forms are not finalized: the GC frees
+            // them, and Dispose() still tears one down on the UI thread.
+            GC.SuppressFinalize(this);
         }
 
         public ElementShape Shape { get; set; }
@@ -20,6 +26,11 @@ namespace Telerik.WinControls.UI
 
     public class RadForm : Form, ISupportInitialize
     {
+        public RadForm()
+        {
+            GC.SuppressFinalize(this);   // as ShapedForm: under Mono a form's finalizer can end the program
+        }
+
         public RootRadElement RootElement { get; } = new RootRadElement();
         public void BeginInit() { }
         public void EndInit() { }
