@@ -334,7 +334,6 @@ INSERT OR IGNORE INTO properties (PropertyName, PropertyValue) VALUES
     ('PagoServicios_ClientId', '1'), ('PagoServicios_StoreId', '1'), ('PagoServicios_PosId', '1'),
     ('PagoServicios_TimeOut', '60'),
     ('Chann5_URL', 'http://127.0.0.1:8085/Service.asmx'),
-    ('PagoServicios_URL', 'http://127.0.0.1:8085/PosService.asmx'),
     ('NotificationServerURL', 'http://127.0.0.1:8085/notifications'),
     ('PublicityUrlFiles', 'http://127.0.0.1:8085/publicity'),
     ('FacturacionCatCFDI', 'http://127.0.0.1:8085/catcfdi?version='),
