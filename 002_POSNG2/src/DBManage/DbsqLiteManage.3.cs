@@ -109,7 +109,6 @@ namespace POS_NG_2.DBManage
             var conn = new SQLiteConnection();
             var elementsProduct = string.Empty;
             var lExist = false;
-            var lDisableProduct = false;
             // The directory must exist before any DownloadFile call writes into it.
             if (!System.IO.Directory.Exists(imageProductsPath))
             {
@@ -120,7 +119,6 @@ namespace POS_NG_2.DBManage
                 try
                 {
                     lExist = false;
-                    lDisableProduct = false;
                     try
                     {
                         // The same connection object is reused for every product. Closing it in
@@ -136,11 +134,6 @@ namespace POS_NG_2.DBManage
                             try
                             {
                                 lExist = true;
-                                // Column 4 is ElectProdDisable, following the order of the SELECT
-                                // list. If the columns are reordered, this index must change with
-                                // them.
-                                if (rdr.GetBoolean(4) == true)
-                                    lDisableProduct = true;
                             }
                             catch (Exception ex)
                             {

@@ -74,29 +74,13 @@ namespace POS_NG_2.PosForms
             this.isDirect = isDirect;
             if (isDirect)
             {
-                this.editProducts = true;
-                this.newProduct = true;
-                this.Product = new Products();
-                // The fields are cleared before the barcode is written. Reversing these steps
-                // would wipe the barcode that was passed in.
-                this.ClearProductFields();
-                // As btnNewProduct_Click: an empty tax set bound to the new product, and the price
-                // taken as tax-included by default.
-                this.impuestosProducto = new ProductTaxes
-                {
-                    Producto = this.Product
-                };
-                this.blockSalePrice = true;
-                this.rcbIvaIncl.Checked = true;
-                this.blockSalePrice = false;
-
-                this.pvProducts.SelectedPage = this.pvpProductUpdate;
-                this.pvpProductUpdate.Enabled = true;
+                // The product starts as Productos → Nuevo starts it (its tax set, the tax-included
+                // default). The fields are cleared there before the barcode is written. Reversing
+                // these steps would wipe the barcode that was passed in.
+                this.btnNewProduct_Click(this, EventArgs.Empty);
                 // The list and report pages are disabled so the user cannot leave the new-product
                 // page without saving or cancelling.
-                this.pvpProductList.Enabled = false;
                 this.pvpInvMovReport.Enabled = false;
-                this.tbProductName.Focus();
                 this.tbBarCode.Text = barCode;
             }
             this.dtpDStartInv.Value = DateTime.Now.Date;
