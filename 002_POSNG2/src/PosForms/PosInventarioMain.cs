@@ -1388,7 +1388,7 @@ namespace POS_NG_2.PosForms
             this.dgvImpuestos.DataSource = data;
             // The delete button column is added after binding, so it lands at index 5, the index
             // the cell click handler checks.
-            this.dgvImpuestos.Columns.Add(new DataGridViewButtonColumn { HeaderText = "Eliminar", UseColumnTextForButtonValue = true, Text = "Eliminar", Name = "coleliminar" });
+            this.dgvImpuestos.Columns.Add(new DataGridViewButtonColumn { HeaderText = "Eliminar", UseColumnTextForButtonValue = true, Text = "Eliminar", Name = "colEliminar" });
             this.rtbVUnit.Text = "$" + this.Product.ValorUnitario;
             if (this.Product.IncludeTax)
             {

@@ -216,6 +216,31 @@ namespace POS_NG_2.Tests.Invoicing
         }
 
         [Fact]
+        public void NewProduct_EliminarRemovesItsTax_AfterThePriceRedrawsTheTaxGrid()
+        {
+            DescargaCatalogo();
+            using (var form = new PosInventarioMain(control, dir, Forms.OpenTurn(control)))
+            using (new Forms.ModalCloser())
+            {
+                form.Show();
+                Forms.Find<RadButton>(form, "btnNewProduct").PerformClick();
+                Forms.Find<RadCheckBox>(form, "rcbIsInvoiceable").Checked = true;
+                Forms.Find<RadDropDownList>(form, "rddlTipoImpuesto").SelectedIndex = 0;
+                Forms.Find<RadDropDownList>(form, "rddlImpuesto").Text = "IVA";
+                Forms.Find<RadDropDownList>(form, "rddlFactor").Text = "Tasa";
+                Forms.Find<RadDropDownList>(form, "rddlTasaCuota").Text = "0.160000";
+                Forms.Find<RadButton>(form, "rbtnAgregarImpuesto").PerformClick();
+                Forms.Find<TextBox>(form, "tbSalePrice").Text = "116";
+
+                var grid = Forms.Find<DataGridView>(form, "dgvImpuestos");
+                Assert.Equal(5, grid.Columns.OfType<DataGridViewButtonColumn>().Single().Index);
+                Forms.Run(grid, "OnCellClick", new DataGridViewCellEventArgs(5, 0));
+                Assert.Empty(((ProductTaxes)Forms.Private(form, "impuestosProducto")).Impuestos);
+                Assert.Equal(0, grid.RowCount);
+            }
+        }
+
+        [Fact]
         public void Series_AddsASerieAndMovesTheNextFolioOfAnother()
         {
             using (var form = new PosSeries(control))
