@@ -68,6 +68,7 @@ namespace POS_NG_2.GenericClass
             var tax = Impuestos[index];
 
             Impuestos.RemoveAt(index);
+            RecalcTaxes();
         }
 
         /// <summary>

@@ -237,6 +237,7 @@ namespace POS_NG_2.Tests.Invoicing
                 Forms.Run(grid, "OnCellClick", new DataGridViewCellEventArgs(5, 0));
                 Assert.Empty(((ProductTaxes)Forms.Private(form, "impuestosProducto")).Impuestos);
                 Assert.Equal(0, grid.RowCount);
+                Assert.Equal("$116", Forms.Find<RadTextBox>(form, "rtbVUnit").Text);
             }
         }
 
