@@ -96,11 +96,12 @@ namespace FacturacionSDK
 
         /// <summary>
         /// Writes the header and attributes of the given node, then recurses into its children. The
-        /// full dotted path is passed down at each level.
+        /// full dotted path is passed down at each level. Each call starts the node's text afresh,
+        /// so writing the same node again gives the same text.
         /// </summary>
         protected string ToIniSubNodos(string apartados, MFObject subnodo)
         {
-            lineas += "\r\n";
+            lineas = "\r\n";
             this.lineas += "[" + apartados + "]";
 
             foreach(KeyValuePair<string,string> atts in subnodo.Atributos)

@@ -171,20 +171,23 @@ namespace FacturacionSDK
         /// </summary>
         private void EjecutaSDK(string ini, string ruta_sdk)
         {
-            Process proc = new Process();
-            proc.StartInfo.FileName = ruta_sdk;
-            proc.StartInfo.Arguments = "\""+ ini + "\"";
-            proc.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
-            proc.Start();
-            proc.WaitForExit();
+            using (Process proc = new Process())
+            {
+                proc.StartInfo.FileName = ruta_sdk;
+                proc.StartInfo.Arguments = "\""+ ini + "\"";
+                proc.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
+                proc.Start();
+                proc.WaitForExit();
+            }
         }
 
         /// <summary>
         /// Writes top-level key=value lines, each ending in CRLF, then the ordered sections
-        /// separated by CRLF, with none after the last section.
+        /// separated by CRLF, with none after the last section. Each call starts the text afresh.
         /// </summary>
         public string GeneraINI()
         {
+            this.ini = string.Empty;
             foreach(KeyValuePair<string, string> conf in this.iniciales)
             {
                 this.ini += conf.Key + "=" + conf.Value;

@@ -12,7 +12,7 @@ namespace FacturacionSDK
         private string respuesta_original;
         private Dictionary<string, string> campos;
         /// <summary>
-        /// Internal, so instances come only from MFSDK.Timbrar. Every non-empty segment must
+        /// Internal, so instances come only from MFSDK.Timbrar. Every segment with text must
         /// contain '=', and keys must be unique, otherwise Substring or Dictionary.Add throws.
         /// </summary>
         internal SDKRespuesta(string sdkRespuesta)
@@ -20,8 +20,8 @@ namespace FacturacionSDK
             this.campos = new Dictionary<string, string>();
             this.respuesta_original = sdkRespuesta;
 
-            // Empty segments are dropped, so leading, trailing or doubled separators do not
-            // produce empty fields.
+            // Empty segments, and those left empty once line breaks are removed, are dropped, so
+            // leading, trailing or doubled separators do not produce empty fields.
             string[] campos = sdkRespuesta.Split(new string[] { "**********" }, StringSplitOptions.RemoveEmptyEntries);
 
             for(int i=0; i < campos.Length; i++)
@@ -30,6 +30,10 @@ namespace FacturacionSDK
                 // Multi-line values come back joined into one line.
                 campos[i] = campos[i].Replace("\r", string.Empty);
                 campos[i] = campos[i].Replace("\n", string.Empty);
+                // A segment of line breaks alone, such as one after a final separator, holds no
+                // field.
+                if (campos[i].Length == 0)
+                    continue;
                 // The split happens at the first '=', so values may themselves contain '='. For
                 // example, "sello=ab=c" gives key "sello" and value "ab=c".
                 string campo = campos[i].Substring(0, campos[i].IndexOf('='));

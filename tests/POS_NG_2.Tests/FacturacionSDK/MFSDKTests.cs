@@ -56,8 +56,10 @@ namespace POS_NG_2.Tests.FacturacionSDKTests
             sdk.AgregaObjeto(conceptos);
             sdk.AgregaObjeto(Seccion("PAC", "usuario", "u"));
 
-            Assert.Equal("version=3.3\r\n[PAC]\r\nusuario=u\r\n[receptor]\r\nRfc=XAXX010101000\r\n[conceptos]\r\n[conceptos.0]\r\nImporte=5\r\n[conceptos.0.impuestos]\r\nx=y\r\n[otro]\r\na=1",
-                sdk.GeneraINI());
+            string ini = "version=3.3\r\n[PAC]\r\nusuario=u\r\n[receptor]\r\nRfc=XAXX010101000\r\n[conceptos]\r\n[conceptos.0]\r\nImporte=5\r\n[conceptos.0.impuestos]\r\nx=y\r\n[otro]\r\na=1";
+            Assert.Equal(ini, sdk.GeneraINI());
+            // A second INI of the same invoice (a second Timbrar) is the same text.
+            Assert.Equal(ini, sdk.GeneraINI());
         }
 
         [Fact]
@@ -93,7 +95,7 @@ namespace POS_NG_2.Tests.FacturacionSDKTests
         [Fact]
         public void SDKRespuesta_KeepsValuesWithEqualsAndReadsAbsentFieldsAsEmpty()
         {
-            var r = new SDKRespuesta("codigo_mf_numero=0\r\n**********\r\ncfdi=<a b=\"1\"\r\n/>**********representacion_impresa_sello=ab=c");
+            var r = new SDKRespuesta("codigo_mf_numero=0\r\n**********\r\ncfdi=<a b=\"1\"\r\n/>**********representacion_impresa_sello=ab=c**********\r\n");
 
             Assert.Equal("0", r.Codigo_MF_Numero);
             Assert.Equal("<a b=\"1\"/>", r.CFDI);
