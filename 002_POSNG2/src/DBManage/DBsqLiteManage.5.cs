@@ -43,7 +43,7 @@ namespace POS_NG_2.DBManage
 
                 sqLcmd.Parameters.Add("@SaleSubtotal", DbType.String).Value = prodSale.ProductSubtotal;
                 sqLcmd.Parameters.Add("@SaleTax", DbType.String).Value = prodSale.ProductIVA;
-                sqLcmd.Parameters.Add("@SaleDesc", DbType.Int32).Value = prodSale.ProductDesc;
+                sqLcmd.Parameters.Add("@SaleDesc", DbType.Double).Value = prodSale.ProductDesc;
                 sqLcmd.Parameters.Add("@SaleTotal", DbType.Double).Value = prodSale.ProductNetCost;
                 sqLcmd.Parameters.Add("@SaleId", DbType.String).Value = saleId;
 
@@ -349,9 +349,9 @@ namespace POS_NG_2.DBManage
 
                 while (dbSqLiteReader.Read())
                 {
-                    // A null in any read column below, for example a sale with no client on the
-                    // LEFT JOIN, throws. The rest of the row is then skipped, including the
-                    // product and payment loading.
+                    // A sale with no client on the LEFT JOIN gets client 0 with no name. A null in
+                    // any other read column below throws, and the rest of the row is then skipped,
+                    // including the product and payment loading.
                     try
                     {
                         sale.SaleId = dbSqLiteReader.GetInt32(0);
@@ -375,8 +375,8 @@ namespace POS_NG_2.DBManage
 
                         #region Client
 
-                        var client = new Clients {ClientId = dbSqLiteReader.GetInt32(10)};
-                        client.ClientName = dbSqLiteReader.GetString(11);
+                        var client = new Clients {ClientId = dbSqLiteReader.IsDBNull(10) ? 0 : dbSqLiteReader.GetInt32(10)};
+                        client.ClientName = dbSqLiteReader.IsDBNull(11) ? string.Empty : dbSqLiteReader.GetString(11);
                         sale.ClientSale = client;
 
                         #endregion
@@ -758,9 +758,9 @@ namespace POS_NG_2.DBManage
         public Hashtable GetPermissionsAvailableUser(int clerkId)
         {
             var permissions = new Hashtable();
+            var dbSqLiteConn = new SQLiteConnection();
             try
             {
-                var dbSqLiteConn = new SQLiteConnection();
                 dbSqLiteConn.ConnectionString = _sConnectionString;
                 dbSqLiteConn.Open();
 
@@ -789,6 +789,10 @@ namespace POS_NG_2.DBManage
             catch(Exception)
             {
             }
+            finally
+            {
+                dbSqLiteConn.Close();
+            }
 
             return permissions;
         }
@@ -800,9 +804,9 @@ namespace POS_NG_2.DBManage
         public Hashtable GetPermissionsRelUser(int clerkId)
         {
             var permissions = new Hashtable();
+            var dbSqLiteConn = new SQLiteConnection();
             try
             {
-                var dbSqLiteConn = new SQLiteConnection();
                 dbSqLiteConn.ConnectionString = _sConnectionString;
                 dbSqLiteConn.Open();
 
@@ -828,6 +832,10 @@ namespace POS_NG_2.DBManage
             }
             catch (Exception)
             {
+            }
+            finally
+            {
+                dbSqLiteConn.Close();
             }
 
             return permissions;

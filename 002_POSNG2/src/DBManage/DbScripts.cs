@@ -314,7 +314,8 @@ CREATE TABLE IF NOT EXISTS subscribers (
 
         /// <summary>
         /// Datos iniciales de una base nueva: permisos (los ids que revisa PosMain), el cajero
-        /// admin/admin con todos ellos, el cliente 1, las formas de pago del enum PaymentMethods,
+        /// admin/admin (su contraseña guardada como EncryptionTools.HashPassword("admin")) con todos
+        /// ellos, el cliente 1, las formas de pago del enum PaymentMethods,
         /// la serie de facturas A y los valores de configuración que el programa convierte a
         /// número, con los servicios externos en esta máquina.
         /// </summary>
@@ -322,7 +323,7 @@ CREATE TABLE IF NOT EXISTS subscribers (
 INSERT OR IGNORE INTO permissions (PermissionsId, PermissionsName) VALUES
     (1, 'Descuentos'), (2, 'Configuración general'), (3, 'Productos electrónicos'), (4, 'Notificaciones'),
     (5, 'Clientes'), (6, 'Corte general'), (7, 'Reporte de pagos');
-INSERT OR IGNORE INTO clerks (ClerkId, ClerkUser, ClerkName, ClerkPassword) VALUES (1, 'admin', 'Administrador', 'admin');
+INSERT OR IGNORE INTO clerks (ClerkId, ClerkUser, ClerkName, ClerkPassword) VALUES (1, 'admin', 'Administrador', 'PX6vYdk/FZl+fsyvjin2cotOB13PZIN0DkR0aujEXhA=');
 INSERT INTO clerk_permissions (ClerkId, PermissionsId) SELECT 1, PermissionsId FROM permissions;
 INSERT OR IGNORE INTO clients (ClientId, ClientName, RFC, Email) VALUES (1, 'Publico en general', 'XAXX010101000', '');
 INSERT OR IGNORE INTO payment_method (PaymentMethodId, PaymentMethodName) VALUES

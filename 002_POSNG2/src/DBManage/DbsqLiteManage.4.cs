@@ -5,6 +5,7 @@ using System.Data.SQLite;
 using System.Data;
 using System.ComponentModel;
 using POS_NG_2.GenericClass;
+using POS_NG_2.Security;
 
 namespace POS_NG_2.DBManage
 {
@@ -335,7 +336,8 @@ namespace POS_NG_2.DBManage
             }
             catch (Exception)
             {
-
+                // The clerk was not updated, so neither are its permissions.
+                return false;
             }
             finally
             {
@@ -517,7 +519,7 @@ namespace POS_NG_2.DBManage
                 command.Connection = cnn;
 
                 command.Parameters.Add("@ClerkUser", DbType.String).Value = turn.ClerkTurn.ClerkUser;
-                command.Parameters.Add("@ClerkPassword", DbType.String).Value = turn.ClerkTurn.ClerkPassword;
+                command.Parameters.Add("@ClerkPassword", DbType.String).Value = EncryptionTools.HashPassword(turn.ClerkTurn.ClerkPassword);
 
                 SQLiteDataReader rdr = command.ExecuteReader();
                 while (rdr.Read())
@@ -707,7 +709,9 @@ namespace POS_NG_2.DBManage
             }
             catch (Exception)
             {
-                result = false;
+                // Without its own row the sale has no id, so its lines are not stored under the
+                // previous sale's.
+                return false;
             }
             finally
             {
@@ -787,7 +791,8 @@ namespace POS_NG_2.DBManage
                 }
                 catch (Exception)
                 {
-                    result = false;
+                    // A line that is not stored fails the whole sale, whatever the later lines do.
+                    return false;
                 }
                 finally
                 {
@@ -870,7 +875,8 @@ namespace POS_NG_2.DBManage
                 }
                 catch (Exception)
                 {
-                    result = false;
+                    // One electronic product not stored fails the sale, whatever the later ones do.
+                    return false;
                 }
                 finally
                 {

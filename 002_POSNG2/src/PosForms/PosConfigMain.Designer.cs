@@ -964,7 +964,7 @@ namespace POS_NG_2.PosForms
             // openFileDialog1
             // 
             this.openFileDialog1.DefaultExt = "jpg";
-            this.openFileDialog1.Filter = "\"Image files (*.jpg)|*.jpg|Image files (*.png)|*.png\"";
+            this.openFileDialog1.Filter = "Image files (*.jpg)|*.jpg|Image files (*.png)|*.png";
             // 
             // PosConfigMain
             // 

@@ -5,6 +5,7 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using POS_NG_2.DBManage;
 using POS_NG_2.GenericClass;
+using POS_NG_2.Security;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 
@@ -82,10 +83,12 @@ namespace POS_NG_2.PosForms
             if (editClerks)
             {
                 // A false result means a required clerk field failed validation. The message and
-                // focus were already set inside SaveClerks.
+                // focus were already set inside SaveClerks, and the edit stays open for the next
+                // accept.
                 if (!SaveClerks())
                     resultado = false;
-                editClerks = false;
+                else
+                    editClerks = false;
             }
             #endregion
             ConfigTicket();
@@ -126,9 +129,12 @@ namespace POS_NG_2.PosForms
                 Image newImage = null;
                 try
                 {
-                    // Image.FromFile keeps the file open for as long as the image lives.
+                    // Image.FromFile keeps the file open for as long as the image lives, so the
+                    // image it replaces is disposed.
                     newImage = Image.FromFile(openFileDialog1.FileName);
+                    Image anterior = pImaLogo.BackgroundImage;
                     pImaLogo.BackgroundImage = newImage;
+                    anterior?.Dispose();
                     tbImaLogoPath.Text = openFileDialog1.FileName;
                 }
                 catch (Exception ex)
@@ -229,8 +235,8 @@ namespace POS_NG_2.PosForms
 
         private void btnSaveClerks_Click(object sender, EventArgs e)
         {
-            SaveClerks();
-            editClerks = false;
+            if (SaveClerks())
+                editClerks = false;
         }
 
         private void btnCancelClerks_Click(object sender, EventArgs e)
@@ -247,6 +253,7 @@ namespace POS_NG_2.PosForms
         /// The checks run in this order: user, name, then password and confirmation. The first
         /// failure shows a message, focuses that field and returns false, leaving the edit page
         /// open with the other fields intact. A mismatched password clears both password boxes.
+        /// A clerk the database does not store also gives a message and false.
         /// </summary>
         private bool SaveClerks()
         {
@@ -276,7 +283,10 @@ namespace POS_NG_2.PosForms
             {
                 if (tbClerkPass.Text.Equals(tbClerkPassConfirm.Text))
                 {
-                    clerk.ClerkPassword = tbClerkPassConfirm.Text;
+                    // Only the hash is stored. An edited clerk's boxes hold the stored hash, which
+                    // is kept as it is when the password was not retyped.
+                    if (tbClerkPassConfirm.Text != clerk.ClerkPassword)
+                        clerk.ClerkPassword = EncryptionTools.HashPassword(tbClerkPassConfirm.Text);
                 }
                 else
                 {
@@ -314,6 +324,11 @@ namespace POS_NG_2.PosForms
                     MessageBox.Show(@"Cajero insertado correctamente.");
                     newClerk = true;
                 }
+                else
+                {
+                    MessageBox.Show(@"No fue posible guardar el cajero.");
+                    return false;
+                }
             }
             else
             {
@@ -321,6 +336,11 @@ namespace POS_NG_2.PosForms
                 {
                     MessageBox.Show(@"Cajero guardado correctamente.");
                     newClerk = true;
+                }
+                else
+                {
+                    MessageBox.Show(@"No fue posible guardar el cajero.");
+                    return false;
                 }
             }
 
@@ -397,8 +417,8 @@ namespace POS_NG_2.PosForms
                 clerk = new Clerks(int.Parse(row.Cells[0].Value.ToString()), row.Cells[1].Value.ToString(), row.Cells[2].Value.ToString(), row.Cells[3].Value.ToString());
                 tbClerkUser.Text = clerk.ClerkUser;
                 tbClerkName.Text = clerk.ClerkName;
-                // Both password boxes are filled with the stored value, so saving without retyping
-                // passes the match check.
+                // Both password boxes are filled with the stored hash, so saving without retyping
+                // passes the match check and keeps the password.
                 tbClerkPass.Text = clerk.ClerkPassword;
                 tbClerkPassConfirm.Text = clerk.ClerkPassword;
                 _userPermisAvailable = _objDbControl.Db.GetPermissionsAvailableUser(clerk.ClerkId);

@@ -62,6 +62,18 @@ namespace POS_NG_2.Security
             }
         }
 
+        /// <summary>
+        /// Hash PBKDF2 (10000 vueltas) de la contraseña de un cajero, en Base64: la tabla clerks
+        /// guarda este valor y ClerkLogin compara con él, así la contraseña no queda en claro.
+        /// </summary>
+        public static string HashPassword(string password)
+        {
+            using (var pbkdf2 = new Rfc2898DeriveBytes(password ?? string.Empty, Encoding.UTF8.GetBytes(FRASE), 10000))
+            {
+                return Convert.ToBase64String(pbkdf2.GetBytes(32));
+            }
+        }
+
         [DllImport("kernel32.dll", CharSet = CharSet.Auto, SetLastError = true)]
         private static extern bool GetVolumeInformation(string rootPathName, StringBuilder volumeNameBuffer, int volumeNameSize,
             out uint volumeSerialNumber, out uint maximumComponentLength, out uint fileSystemFlags,

@@ -68,6 +68,46 @@ namespace POS_NG_2.Tests.Start
             Assert.Equal(250.50, again.CashFund);
         }
 
+        // F8's clerks page: a clerk saved on a second Aceptar, once the missing name is typed, is stored
+        // with its password hashed, logs in, and keeps its password when edited without retyping it.
+        [Fact]
+        public void NewClerk_SavedOnceItsNameIsTyped_IsStoredHashed_LogsIn_AndKeepsItsPasswordWhenEdited()
+        {
+            Action<Form> clerksPage = config => Forms.Find<global::Telerik.WinControls.UI.RadPageView>(config, "pvConfiguration").SelectedPage =
+                Forms.Find<global::Telerik.WinControls.UI.RadPageViewPage>(config, "pvpClerks");
+            using (var config = new PosConfigMain(db, dir))
+            using (new Forms.ModalCloser())
+            {
+                config.Show();
+                clerksPage(config);
+                Forms.Find<Button>(config, "btnNewClerk").PerformClick();
+                Forms.Find<TextBox>(config, "tbClerkUser").Text = "cajero";
+                Forms.Find<TextBox>(config, "tbClerkPass").Text = "clave";
+                Forms.Find<TextBox>(config, "tbClerkPassConfirm").Text = "clave";
+                Forms.Find<Button>(config, "btnAceptar").PerformClick();
+                Assert.True(config.Visible);
+                Forms.Find<TextBox>(config, "tbClerkName").Text = "Cajero Dos";
+                Forms.Find<Button>(config, "btnAceptar").PerformClick();
+                Assert.Equal(DialogResult.OK, config.DialogResult);
+            }
+            var stored = db.Db.GetClerks().Rows.Cast<System.Data.DataRow>().Single(r => (string)r["Usuario"] == "cajero");
+            Assert.NotEqual("clave", stored["Contraseña"]);
+            PosLogin login;
+            Assert.Equal("Cajero Dos", Login("cajero", "clave", out login).ClerkTurn.ClerkName);
+
+            using (var config = new PosConfigMain(db, dir))
+            using (new Forms.ModalCloser())
+            {
+                config.Show();
+                clerksPage(config);
+                Forms.Find<global::Telerik.WinControls.UI.RadGridView>(config, "gvClerks").Rows.Single(r => (string)r.Cells[1].Value == "cajero").IsSelected = true;
+                Forms.Find<Button>(config, "btnEditClerk").PerformClick();
+                Forms.Find<TextBox>(config, "tbClerkName").Text = "Cajero Tres";
+                Forms.Find<Button>(config, "btnAceptar").PerformClick();
+            }
+            Assert.Equal("Cajero Tres", Login("cajero", "clave", out login).ClerkTurn.ClerkName);
+        }
+
         [Fact]
         public void WrongPassword_IsRefused_AndTheLoginStaysOpen()
         {
