@@ -252,13 +252,12 @@ namespace POS_NG_2.DBManage
             {
                 connection.ConnectionString = _sConnectionString;
                 connection.Open();
-                // Ranks a category's products by COUNT of sale lines times ProductQty, highest
-                // first, and keeps at most 8. ProductQty is not aggregated, so SQLite takes it
-                // from one of the grouped rows. For example, 3 sale lines where the chosen row has
-                // qty 2 gives 6. Products with no sales never appear, because the query starts
-                // from sale_products.
+                // Ranks a category's products by the quantity sold over all their sale lines,
+                // highest first, and keeps at most 8. For example, lines of qty 2, 1 and 3 give 6.
+                // Products with no sales never appear, because the query starts from
+                // sale_products.
                 SQLiteCommand command = new SQLiteCommand(
-                    "SELECT\tsale_products.ProductId, products.ProductName, products.BarCode, COUNT(sale_products.ProductId) * ProductQty AS 'Quantity' " +
+                    "SELECT\tsale_products.ProductId, products.ProductName, products.BarCode, SUM(sale_products.ProductQty) AS 'Quantity' " +
                     "FROM\t\tsale_products " +
                     "LEFT JOIN\tproducts ON sale_products.ProductId = products.ProductId " +
                     "WHERE     products.CategoryId = @CategoryId " +
@@ -350,9 +349,8 @@ namespace POS_NG_2.DBManage
                 command.Parameters.Add("@BarCode", DbType.String).Value = prod.BarCode;
                 command.Parameters.Add("@PurchasePrice", DbType.Double).Value = prod.PurchasePrice;
                 command.Parameters.Add("@SalePrice", DbType.Double).Value = prod.SalePrice;
-                // QtyStored is bound as Int32. The value is passed as set on Products and is not
-                // converted here.
-                command.Parameters.Add("@QtyStored", DbType.Int32).Value = prod.QtyStored;
+                // QtyStored is bound as a double, so a fractional stock is kept as it is.
+                command.Parameters.Add("@QtyStored", DbType.Double).Value = prod.QtyStored;
                 command.Parameters.Add("@ReorderAlert", DbType.Boolean).Value = prod.ReorderAlert;
                 command.Parameters.Add("@ProductQtyAlert", DbType.Double).Value = prod.ProductQtyAlert;
                 command.Parameters.Add("@IncludeTax", DbType.Boolean).Value = prod.IncludeTax;

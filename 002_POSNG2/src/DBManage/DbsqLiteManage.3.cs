@@ -156,8 +156,9 @@ namespace POS_NG_2.DBManage
                         try
                         {
                             // The UPDATE only matches while the stored LastUpdatedDate is older
-                            // than the catalogue date. If it does not match, nothing changes, but
-                            // the image below is still deleted and downloaded again.
+                            // than the catalogue date, or the row is disabled. If it does not
+                            // match, nothing changes, but the image below is still deleted and
+                            // downloaded again.
                             UpdateProductComplete(prod);
                             var saveLocation = System.IO.Path.Combine(imageProductsPath, "pe" + prod.VirtualProductsId + ".png");
                             if (System.IO.File.Exists(saveLocation))
@@ -263,10 +264,11 @@ namespace POS_NG_2.DBManage
                 conn.Open();
 
                 // The WHERE clause makes this update one-way in time. A row is overwritten only if
-                // its stored date is older than the incoming prod.LastUpdatedDate. The update also
-                // clears ElectProdDisable and stamps LastUpdatedDate with the local clock, not
-                // with the catalogue date.
-                var sql = "UPDATE products SET  ProductName = @ProductName, BarCode = @BarCode, PurchasePrice = @PurchasePrice, SalePrice = @SalePrice, QtyStored = @QtyStored, ReorderAlert = @ReorderAlert, ProductQtyAlert = @ProductQtyAlert, IncludeTax = @IncludeTax, ReprintTicket = @ReprintTicket, Ref1 = @Ref1, Ref2 = @Ref2, Ref3 = @Ref3, Length1 = @Length1, Length2 = @Length2, Length3 = @Length3, RefValida1 = @RefValida1, RefValida2 = @RefValida2, RefValida3 = @RefValida3, ExtraInfoLabel1 = @ExtraInfoLabel1, ExtraInfoLabel2 = @ExtraInfoLabel2, ExtraInfoLabel3 = @ExtraInfoLabel3, ExtraInfoLabel4 = @ExtraInfoLabel4, ExtraInfoLabel5 = @ExtraInfoLabel5, ExtraInfoContent1 = @ExtraInfoContent1, ExtraInfoContent2 = @ExtraInfoContent2, ExtraInfoContent3 = @ExtraInfoContent3, ExtraInfoContent4 = @ExtraInfoContent4, ExtraInfoContent5 = @ExtraInfoContent5, FixedAmount = @FixedAmount, RefValideChar1 = @RefValideChar1, RefValideChar2 = @RefValideChar2, RefValideChar3 = @RefValideChar3, ExtraChangeClient = @ExtraChangeClient, TotalPaymentVisible = @TotalPaymentVisible, ProductInfo = @ProductInfo, ProductUrlImage = @ProductUrlImage, RegexRef1 = @RegexRef1, RegexRef2 = @RegexRef2, RegexRef3 = @RegexRef3, CategoryId = @CategoryId, LastUpdatedDate = @LastUpdatedDate, CarrierId = @CarrierId , ElectProdDisable =  @ElectProdDisable WHERE LastUpdatedDate < @UpdatedDate AND   VirtualProductsId = @VirtualProductsId; ";
+                // its stored date is older than the incoming prod.LastUpdatedDate, or if it was
+                // disabled, so a product back in the catalogue is enabled again whatever its date.
+                // The update also clears ElectProdDisable and stamps LastUpdatedDate with the local
+                // clock, not with the catalogue date.
+                var sql = "UPDATE products SET  ProductName = @ProductName, BarCode = @BarCode, PurchasePrice = @PurchasePrice, SalePrice = @SalePrice, QtyStored = @QtyStored, ReorderAlert = @ReorderAlert, ProductQtyAlert = @ProductQtyAlert, IncludeTax = @IncludeTax, ReprintTicket = @ReprintTicket, Ref1 = @Ref1, Ref2 = @Ref2, Ref3 = @Ref3, Length1 = @Length1, Length2 = @Length2, Length3 = @Length3, RefValida1 = @RefValida1, RefValida2 = @RefValida2, RefValida3 = @RefValida3, ExtraInfoLabel1 = @ExtraInfoLabel1, ExtraInfoLabel2 = @ExtraInfoLabel2, ExtraInfoLabel3 = @ExtraInfoLabel3, ExtraInfoLabel4 = @ExtraInfoLabel4, ExtraInfoLabel5 = @ExtraInfoLabel5, ExtraInfoContent1 = @ExtraInfoContent1, ExtraInfoContent2 = @ExtraInfoContent2, ExtraInfoContent3 = @ExtraInfoContent3, ExtraInfoContent4 = @ExtraInfoContent4, ExtraInfoContent5 = @ExtraInfoContent5, FixedAmount = @FixedAmount, RefValideChar1 = @RefValideChar1, RefValideChar2 = @RefValideChar2, RefValideChar3 = @RefValideChar3, ExtraChangeClient = @ExtraChangeClient, TotalPaymentVisible = @TotalPaymentVisible, ProductInfo = @ProductInfo, ProductUrlImage = @ProductUrlImage, RegexRef1 = @RegexRef1, RegexRef2 = @RegexRef2, RegexRef3 = @RegexRef3, CategoryId = @CategoryId, LastUpdatedDate = @LastUpdatedDate, CarrierId = @CarrierId , ElectProdDisable =  @ElectProdDisable WHERE (LastUpdatedDate < @UpdatedDate OR ElectProdDisable = 1) AND   VirtualProductsId = @VirtualProductsId; ";
                 var cmd = new SQLiteCommand { CommandText = sql, Connection = conn };
                 cmd.Parameters.Add("@ProductName", DbType.String).Value = prod.ProductName;
                 cmd.Parameters.Add("@BarCode", DbType.String).Value = prod.BarCode;
@@ -348,7 +350,7 @@ namespace POS_NG_2.DBManage
                 cmd.Parameters.Add("@BarCode", DbType.String).Value = prod.BarCode;
                 cmd.Parameters.Add("@PurchasePrice", DbType.Double).Value = prod.PurchasePrice;
                 cmd.Parameters.Add("@SalePrice", DbType.Double).Value = prod.SalePrice;
-                cmd.Parameters.Add("@QtyStored", DbType.Int32).Value = prod.QtyStored;
+                cmd.Parameters.Add("@QtyStored", DbType.Double).Value = prod.QtyStored;
                 cmd.Parameters.Add("@ReorderAlert", DbType.Boolean).Value = prod.ReorderAlert;
                 cmd.Parameters.Add("@ProductQtyAlert", DbType.Double).Value = prod.ProductQtyAlert;
                 cmd.Parameters.Add("@IncludeTax", DbType.Boolean).Value = prod.IncludeTax;

@@ -52,6 +52,7 @@ namespace POS_NG_2.GenericClass
             // No matching entries gives 0.
             ProductIVA = product.Impuestos.Where(imp=> imp.Tipo == 'T' && imp.Impuesto.Impuesto.ClaveSAT == "002").Select(imp=> imp.Importe).Sum() * product.Producto.Quantity;
             ProductIEPS = product.Impuestos.Where(imp => imp.Tipo == 'T' && imp.Impuesto.Impuesto.ClaveSAT == "003").Select(imp => imp.Importe).Sum() * product.Producto.Quantity;
+            HasIVA = ProductIVA > 0;
             IsInvoiceable = product.Producto.IsInvoiceable;
             // The subtotal uses ValorUnitario, not SalePrice, so it can differ from
             // ProductSalePrice × quantity.
@@ -110,5 +111,9 @@ namespace POS_NG_2.GenericClass
         public int VirtualProductsId { get; set; }
 
         public bool IsInvoiceable { get; set; }
+        /// <summary>
+        /// Whether the line was sold with IVA, kept when a full discount takes its IVA to zero.
+        /// </summary>
+        public bool HasIVA { get; set; }
     }
 }

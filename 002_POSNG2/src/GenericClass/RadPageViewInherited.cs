@@ -304,7 +304,7 @@ namespace POS_NG_2.GenericClass
         /// </summary>
         public void DeleteItemToList()
         {
-            if (gridView.RowCount > 0)
+            if (gridView.RowCount > 0 && gridView.SelectedRows.Count > 0)
             {
                 ProductsSale item = (ProductsSale)itemsInGrid[gridView.SelectedRows[0].Cells["ItemId"].Value];
 
@@ -343,9 +343,9 @@ namespace POS_NG_2.GenericClass
 
             if (item.ProductPriceOutTax * item.ProductQty >= item.ProductDesc)
             {
-                // Only rows that already carry IVA get it recomputed on the discounted base, so
-                // tax-free rows stay tax-free.
-                if (item.ProductIVA > 0)
+                // Only rows that carry IVA, or carried it before a full discount took it to zero,
+                // get it recomputed on the discounted base, so tax-free rows stay tax-free.
+                if (item.ProductIVA > 0 || item.HasIVA)
                 {
                     item.ProductIVA = (item.ProductSubtotal - item.ProductDesc) * _tax;
                     item.ProductNetCost = item.ProductSubtotal - item.ProductDesc + item.ProductIVA + item.ProductIEPS;

@@ -91,7 +91,8 @@ namespace POS_NG_2.PosForms
 
         /// <summary>
         /// Accept saves first when a product is being edited. The form closes only if that save
-        /// succeeds. The edit flag is cleared even when validation fails.
+        /// succeeds. The edit flag stays set when validation fails, so the next accept saves the
+        /// corrected product.
         /// </summary>
         private void btnAceptar_Click(object sender, EventArgs e)
         {
@@ -102,7 +103,10 @@ namespace POS_NG_2.PosForms
                 {
                     entro = false;
                 }
-                this.editProducts = false;
+                else
+                {
+                    this.editProducts = false;
+                }
             }
             if (entro)
             {
@@ -252,6 +256,7 @@ namespace POS_NG_2.PosForms
                 this.Product.ReorderAlert = Convert.ToBoolean(selectedRow.Cells[6].Value.ToString());
                 this.Product.VirtualProductsId = Convert.ToInt32(selectedRow.Cells[7].Value.ToString());
                 this.Product.IncludeTax = Convert.ToBoolean(selectedRow.Cells[8].Value.ToString());    //8
+                this.Product.ReprintTicket = Convert.ToBoolean(selectedRow.Cells[9].Value.ToString());
                 this.tbSalePriceTaxes.Text = this.Product.PrecioNeto.ToString();
                 // Products stored without included tax show the net price fields, so the price
                 // with taxes is visible next to the base price.
@@ -419,8 +424,10 @@ namespace POS_NG_2.PosForms
         private void btnSaveProduct_Click(object sender, EventArgs e)
         {
             this.Product.IncludeTax = this.rcbIvaIncl.Checked;
-            this.SaveProduct();
-            this.editProducts = false;
+            if (this.SaveProduct())
+            {
+                this.editProducts = false;
+            }
         }
 
         /// <summary>
@@ -563,6 +570,12 @@ namespace POS_NG_2.PosForms
                     MessageBox.Show("Producto insertado correctamente.");
                     newProduct = true;
                 }
+                else
+                {
+                    // Nothing was stored, so the editor stays open with its values and taxes.
+                    MessageBox.Show("No fue posible guardar el producto.");
+                    return false;
+                }
             }
             else
             {
@@ -570,6 +583,11 @@ namespace POS_NG_2.PosForms
                 {
                     MessageBox.Show("Producto guardado correctamente.");
                     newProduct = true;
+                }
+                else
+                {
+                    MessageBox.Show("No fue posible guardar el producto.");
+                    return false;
                 }
             }
             // The photo is written only after the product has an id, because the file name depends
@@ -1090,7 +1108,7 @@ namespace POS_NG_2.PosForms
             }
             else
             {
-                this.Product.PrecioNeto = InvoiceTools.Truncar(this.Product.SalePrice, 6);
+                this.Product.ValorUnitario = InvoiceTools.Truncar(this.Product.SalePrice, 6);
             }
 
 
@@ -1223,14 +1241,15 @@ namespace POS_NG_2.PosForms
         }
 
         /// <summary>
-        /// Recalculates taxes whenever the sale price is typed. An empty box counts as 0. This is
-        /// skipped while blockSalePrice is set.
+        /// Recalculates taxes whenever the sale price is typed. An empty box, or text that is not
+        /// yet a number such as a lone dot, counts as 0. This is skipped while blockSalePrice is set.
         /// </summary>
         private void tbSalePrice_TextChanged(object sender, EventArgs e)
         {
             if (this.Product != null && this.blockSalePrice == false)
             {
-                double douVal = (this.tbSalePrice.Text != "" ? Convert.ToDouble(this.tbSalePrice.Text) : 0);
+                double douVal;
+                double.TryParse(this.tbSalePrice.Text, out douVal);
                 this.Product.SalePrice = Convert.ToDouble(douVal);
                 if (this.impuestosProducto != null)
                 {
@@ -1273,9 +1292,11 @@ namespace POS_NG_2.PosForms
 
         private void tbQtyAlert_TextChanged(object sender, EventArgs e)
         {
-            if (this.Product != null && !string.IsNullOrEmpty(this.tbQtyAlert.Text))
+            // Text that is not yet a number, such as a lone dot, leaves the value as it was.
+            double cantidad;
+            if (this.Product != null && double.TryParse(this.tbQtyAlert.Text, out cantidad))
             {
-                this.Product.ProductQtyAlert = Convert.ToDouble(this.tbQtyAlert.Text);
+                this.Product.ProductQtyAlert = cantidad;
             }
         }
 
@@ -1283,7 +1304,10 @@ namespace POS_NG_2.PosForms
         {
             if (this.Product != null)
             {
-                this.Product.PurchasePrice = Convert.ToDouble(this.tbPurchasePrice.Text.Trim() != "" ? this.tbPurchasePrice.Text : "0");
+                // An empty box, or a lone dot, counts as 0.
+                double precio;
+                double.TryParse(this.tbPurchasePrice.Text, out precio);
+                this.Product.PurchasePrice = precio;
             }
         }
 

@@ -821,6 +821,7 @@ namespace POS_NG_2.PosForms
 
             if (Product.Producto.ElectronicProduct == true)
             {
+                double aceptados = 0;
                 for (int i = 0; i < cant; i++)
                 {
                     PosElectProd_1 wfElectProd = new PosElectProd_1(this._objDbControl, this._pathImagesProducts);
@@ -832,12 +833,16 @@ namespace POS_NG_2.PosForms
                         Product.Producto.Quantity = 1;
                         page.AddItemToList(Product, 0);
                         this.btnApplyDesc.Enabled = !page.SelectProduct.IsElectronic;
+                        aceptados++;
                     }
                     else
                     {
                         Product.Producto.Quantity = 0;
                     }
                 }
+                // The totals below count the units accepted, whichever dialog came last.
+                cant = aceptados;
+                Product.Producto.Quantity = aceptados;
             }
             else
             {
@@ -1074,7 +1079,8 @@ namespace POS_NG_2.PosForms
 
         private void bgwShowImage_DoWork(object sender, DoWorkEventArgs e)
         {
-            this.ShowSelectProductImage();
+            // The controls are read and changed on the thread that owns them.
+            this.Invoke(new MethodInvoker(this.ShowSelectProductImage));
         }
 
         internal static void ShowImage()
@@ -1664,8 +1670,10 @@ namespace POS_NG_2.PosForms
             // The close report text ToPrint built, drawn as the daily cut draws its ticket.
             RectangleF drawRect = new RectangleF(5, 5, 250, 800);
             SolidBrush drawBrush = new SolidBrush(Color.Black);
-            Font printFont = new Font("Arial Narrow", 9.75f, FontStyle.Regular, GraphicsUnit.Point);
-            e.Graphics.DrawString(_closeReportText, printFont, drawBrush, drawRect);
+            using (Font printFont = new Font("Arial Narrow", 9.75f, FontStyle.Regular, GraphicsUnit.Point))
+            {
+                e.Graphics.DrawString(_closeReportText, printFont, drawBrush, drawRect);
+            }
             drawBrush.Dispose();
         }
 
@@ -1972,7 +1980,7 @@ namespace POS_NG_2.PosForms
                     product.ExtraInfoContent5 = prod.ExtraInfoContent5;
                     product.FixedAmount = prod.FixAmount;
                     product.RefValideChar1 = prod.ValidateCharRef1.ToString();
-                    product.RefValideChar3 = prod.ValidateCharRef2.ToString();
+                    product.RefValideChar2 = prod.ValidateCharRef2.ToString();
                     product.RefValideChar3 = prod.ValidateCharRef3.ToString();
                     product.ExtraChargeClient = prod.ExtraChargeEndClient;
                     product.TotalPaymentVisible = prod.TotalPaymentVisible;
@@ -2277,10 +2285,15 @@ namespace POS_NG_2.PosForms
             }
         }
 
+        /// <summary>
+        /// One generator for every name, so names asked for within the same clock tick differ.
+        /// </summary>
+        private static readonly Random _random = new Random();
+
         private string GetRandomString(int length)
         {
             string strRandom = string.Empty;
-            Random objRandom = new Random();
+            Random objRandom = _random;
 
             for (int i = 0; i < length; i++)
             {

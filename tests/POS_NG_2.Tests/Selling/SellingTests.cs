@@ -157,9 +157,10 @@ namespace POS_NG_2.Tests.Selling
         }
 
         // "Incluye Impuestos" ticked: the IVA added is taken out of the price. A discount on a line
-        // with IEPS leaves its IEPS in the line's amount and the ticket's total.
+        // with IEPS leaves its IEPS in the line's amount and the ticket's total. A line with IVA
+        // discounted in full, then less, is charged IVA again on what is left.
         [Fact]
-        public void TaxIncludedPrice_IsSplit_AndADiscountedLineKeepsItsIeps()
+        public void TaxIncludedPrice_IsSplit_AndADiscountedLineKeepsItsIeps_AndItsIva()
         {
             var included = new ProductTaxes { Producto = new Products { SalePrice = 17.40 } };
             included.AddTax(Data.DataLayerTests.Tax('T', "002", "IVA", 0.16, 0), true);
@@ -171,12 +172,17 @@ namespace POS_NG_2.Tests.Selling
             botana.AddTax(Data.DataLayerTests.Tax('T', "003", "IEPS", 0.08, 0), false);
             botana.Producto.ProductId = Db.InsertProduct(botana.Producto);
             Assert.True(Db.InsertImpuestosProducto(botana));
+            var jugo = new ProductTaxes { Producto = new Products("7501006", "Jugo", 5, 10) { QtyStored = 5, IsInvoiceable = true, ClaveProdServ = "", ClaveUnidad = "" } };
+            jugo.AddTax(Data.DataLayerTests.Tax('T', "002", "IVA", 0.16, 0), false);
+            jugo.Producto.ProductId = Db.InsertProduct(jugo.Producto);
+            Assert.True(Db.InsertImpuestosProducto(jugo));
             main = Forms.OpenSaleScreen(control, dir);
+            var discounts = new System.Collections.Generic.Queue<string>(new[] { "2", "10", "4" });
             using (new Forms.ModalCloser(f =>
             {
                 if (f is PosApplyDesc)
                 {
-                    Forms.Find<TextBox>(f, "tbDiscount").Text = "2";
+                    Forms.Find<TextBox>(f, "tbDiscount").Text = discounts.Dequeue();
                     Forms.Find<Button>(f, "btnAccept").PerformClick();
                 }
             }))
@@ -184,8 +190,16 @@ namespace POS_NG_2.Tests.Selling
                 Scan("7501005");
                 Assert.Equal("$21.60", Forms.Find<TextBox>(main, "tbTotal").Text);
                 Forms.KeyUp(main, Keys.F6);
+                Assert.Equal("$19.60", Forms.Find<TextBox>(main, "tbTotal").Text);
+
+                Forms.KeyUp(main, Keys.F4);
+                Scan("7501006");
+                Assert.Equal("$11.60", Forms.Find<TextBox>(main, "tbTotal").Text);
+                Forms.KeyUp(main, Keys.F6);
+                Assert.Equal("$0.00", Forms.Find<TextBox>(main, "tbTotal").Text);
+                Forms.KeyUp(main, Keys.F6);
             }
-            Assert.Equal("$19.60", Forms.Find<TextBox>(main, "tbTotal").Text);
+            Assert.Equal(("$0.96", "$6.96"), (Forms.Find<TextBox>(main, "tbIVA").Text, Forms.Find<TextBox>(main, "tbTotal").Text));
         }
 
         [Fact]

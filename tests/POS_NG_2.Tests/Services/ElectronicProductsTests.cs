@@ -59,6 +59,8 @@ namespace POS_NG_2.Tests.Services
             Assert.Equal(new[] { "Tiempo aire", "Pago de servicios", "SMS Marketing" }, Db.GetElProdCategories().Select(c => c.CategoryName));
             Products luz = Db.GetProductDataComplete(Db.GetElectronicProducts(2, "luz").Single().ProductId);
             Assert.Equal(("Número de servicio", 12, "^[0-9]{12}$", 8.0), (luz.Ref1, luz.Length1, luz.RegexRef1, luz.ExtraChargeClient));
+            Products gas = Db.GetProductDataComplete(Db.GetElectronicProducts(2, "gas").Single().ProductId);
+            Assert.Equal(("Código postal", "#"), (gas.Ref2, gas.RefValideChar2));
             Assert.True(File.Exists(Path.Combine(dir, "Images", "Categories", "2.png")));
             Assert.True(File.Exists(Path.Combine(dir, "Images", "Products", "pe301.png")));
 
@@ -67,6 +69,16 @@ namespace POS_NG_2.Tests.Services
             luz.LastUpdatedDate = DateTime.Now.AddDays(1);
             Db.UpdateDailyProduct(new List<Products> { luz }, Path.Combine(dir, "Images", "Products"));
             Assert.Equal(99, Db.GetProductDataComplete(luz.ProductId).SalePrice);
+
+            // Left out of a catalogue, a product is disabled; back in one, with its own date or an
+            // older one than the local time of its last refresh, it is enabled again.
+            Assert.Empty(Db.GetElectronicProducts(2, "gas"));
+            Db.UpdateDailyProduct(new List<Products> { gas }, Path.Combine(dir, "Images", "Products"));
+            Assert.Single(Db.GetElectronicProducts(2, "gas"));
+            Assert.Empty(Db.GetElectronicProducts(2, "luz"));
+            luz.LastUpdatedDate = new DateTime(2024, 1, 1);
+            Db.UpdateDailyProduct(new List<Products> { luz }, Path.Combine(dir, "Images", "Products"));
+            Assert.Single(Db.GetElectronicProducts(2, "luz"));
         }
 
         [Fact]
@@ -179,6 +191,40 @@ namespace POS_NG_2.Tests.Services
             }
             Assert.Equal(1, productForms);
             Assert.Equal("$15.50", Forms.Find<TextBox>(main, "tbTotal").Text);
+        }
+
+        // A quantity of 2 typed before F12 and an electronic product picked: one unit accepted, the
+        // other cancelled; the ticket's totals count the one on it.
+        [Fact]
+        public void F12_TwoUnitsOfAnElectronicProduct_OneCancelled_TheTotalsCountTheOneAccepted()
+        {
+            int referenceForms = 0;
+            using (new Forms.ModalCloser(f =>
+            {
+                switch (f)
+                {
+                    case PosProductSearch search:
+                        Forms.Find<TextBox>(search, "tbSearch").Text = "Azul $50";
+                        Forms.Find<Button>(search, "btnAccept").PerformClick();
+                        break;
+                    case PosElectProd_1 references:
+                        if (referenceForms++ == 0)
+                        {
+                            Forms.Find<TextBox>(references, "txbReference1").Text = "5512345678";
+                            Forms.Find<TextBox>(references, "txbReference1Validate").Text = "5512345678";
+                            Forms.Find<Button>(references, "btnAceptar").PerformClick();
+                        }
+                        else
+                            Forms.Find<Button>(references, "btnCancelar").PerformClick();
+                        break;
+                }
+            }))
+            {
+                Forms.Find<global::Telerik.WinControls.UI.RadAutoCompleteBox>(main, "acbProducts").Text = "2*";
+                Forms.KeyUp(main, Keys.F12);
+            }
+            Assert.Equal(2, referenceForms);
+            Assert.Equal("$50.00", Forms.Find<TextBox>(main, "tbTotal").Text);
         }
 
         [Fact]
