@@ -199,14 +199,16 @@ namespace POS_NG_2.DBManage
                         PersonaMoral = r.GetBoolean(3)
                     };
                 }
-                // The connection is closed here only on success. If the query throws, it is left
-                // to the connection object.
-                conn.Close();
                 return usoCFDI;
             }
             catch (Exception ex)
             {
                 Program.WriteMessageToLog(ex);
+            }
+            finally
+            {
+                // Closed whether the query succeeds or throws.
+                conn.Close();
             }
 
             return usoCFDI;
@@ -504,12 +506,14 @@ namespace POS_NG_2.DBManage
                 {
                     sFechaVersion = r.GetString(0);
                 }
-
-                conn.Close();
             }
             catch (Exception ex)
             {
                 Program.WriteMessageToLog(ex);
+            }
+            finally
+            {
+                conn.Close();
             }
 
             return sFechaVersion;

@@ -349,10 +349,12 @@ namespace POS_NG_2.DBManage
                 if(!Db.ExistProperty("minCasoA")) {
                     Db.InsertProperty("minCasoA", string.Empty);
                 }
-                // This getter has no fallback. The entry it creates holds an empty string, so a
-                // first read reaches Convert.ToInt32 with empty text and any conversion failure
-                // reaches the caller.
-                return Convert.ToInt32(Db.GetProperty("minCasoA"));
+
+                int x = 0;
+                try {
+                    x = Convert.ToInt32(Db.GetProperty("minCasoA"));
+                }catch(Exception){}
+                return x;
             }
             set
             {

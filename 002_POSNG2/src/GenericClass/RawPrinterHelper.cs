@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using System.IO;
+using System.Text;
 
 namespace POS_NG_2.GenericClass
 {
@@ -149,6 +150,7 @@ namespace POS_NG_2.GenericClass
             {
                 dwError = Marshal.GetLastWin32Error();
             }
+            Marshal.FreeCoTaskMem(pOut);
             return bSuccess;
         }
         #endregion
@@ -188,8 +190,8 @@ namespace POS_NG_2.GenericClass
         /// </summary>
         public static bool SendFileToPrinter(string szPrinterName, string szFileName)
         {
-            // Open the file.
-            var fs = new FileStream(szFileName, FileMode.Open);
+            // Open the file; it is only read.
+            var fs = new FileStream(szFileName, FileMode.Open, FileAccess.Read);
 
             // Create a BinaryReader on the file.
             var br = new BinaryReader(fs);
@@ -220,7 +222,7 @@ namespace POS_NG_2.GenericClass
         #region MyRegion
         /// <summary>
         /// Six line feeds are appended so the printed text runs past the printer's tear-off point.
-        /// It always returns true whatever the spooler reports.
+        /// It returns whether the spooler took the text.
         /// </summary>
         public static bool SendStringToPrinter(string szPrinterName, string szString, string sFileName)
         {
@@ -233,17 +235,18 @@ namespace POS_NG_2.GenericClass
             IntPtr pBytes;
             Int32 dwCount;
 
-            // How many characters are in the string?
-            dwCount = szString.Length;
+            // How many bytes does the string take as ANSI text? A multibyte code page gives
+            // more bytes than characters.
+            dwCount = Encoding.Default.GetByteCount(szString);
             // Assume that the printer is expecting ANSI text, and then convert
             // the string to ANSI text.
             pBytes = Marshal.StringToCoTaskMemAnsi(szString);
 
             // Send the converted ANSI string to the printer.
-            SendBytesToPrinter(szPrinterName, pBytes, dwCount, sFileName);
+            bool success = SendBytesToPrinter(szPrinterName, pBytes, dwCount, sFileName);
 
             Marshal.FreeCoTaskMem(pBytes);
-            return true;
+            return success;
         }
         #endregion
     }

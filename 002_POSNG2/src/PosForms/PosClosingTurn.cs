@@ -78,7 +78,10 @@ namespace POS_NG_2.PosForms
             CalculateDifference();
         }
 
-        private void CalculateDifference()
+        /// <summary>
+        /// Returns false, with a beep, when the counted cash cannot be read.
+        /// </summary>
+        private bool CalculateDifference()
         {
             try
             {
@@ -99,18 +102,25 @@ namespace POS_NG_2.PosForms
                     lbDiffernce.ForeColor = Color.Red;
                     panelDiffernece.BackColor = Color.LightCoral;
                 }
+                return true;
             }
             catch (Exception)
             {
-                // Text that cannot be parsed, such as an empty box, beeps and keeps the previous
-                // difference.
+                // Text that cannot be parsed, such as an empty box, beeps.
                 Console.Beep();
+                return false;
             }
         }
 
         private void btnCloseTurn_Click(object sender, EventArgs e)
         {
-            // If the close fails, the form stays open.
+            // The difference is taken from the count in the box. If it cannot be read, or the
+            // close fails, the form stays open.
+            if (!CalculateDifference())
+            {
+                tbCashBox.Focus();
+                return;
+            }
             if (_objDbControl.Db.CloseTurn(_turn.TurnId, difference))
             {
                 DialogResult = DialogResult.OK;

@@ -174,7 +174,7 @@ namespace POS_NG_2.PosForms
 
         /// <summary>
         /// Loads the selected row into the edit page and switches to it. Nothing happens when no
-        /// row is selected.
+        /// row is selected. The page is cleared first, so no box keeps an earlier client's value.
         /// </summary>
         private void EditClients()
         {
@@ -184,6 +184,7 @@ namespace POS_NG_2.PosForms
                 _editClient = true;
                 var row = (GridViewDataRowInfo)gvClients.SelectedRows[0];
 
+                ClearClientsFields();
                 client = new Clients();
 
                 try
@@ -198,6 +199,8 @@ namespace POS_NG_2.PosForms
                 tbPhone.Text = client.Phone = row.Cells[3].Value.ToString();
                 tbCell.Text = client.CellPhone = row.Cells[4].Value.ToString();
                 rtbCorreo.Text = client.Email = row.Cells["Email"].Value.ToString();
+                client.Valance = Convert.ToDouble(row.Cells["Valance"].Value);
+                client.LoyaltyId = Convert.ToInt32(row.Cells["LoyaltyId"].Value);
 
                 try
                 {
@@ -340,9 +343,13 @@ namespace POS_NG_2.PosForms
                 client.ClientName = tbCteName.Text;
                 client.Phone = tbPhone.Text;
                 client.CellPhone = tbCell.Text;
-                // These two values are set to 0 on every save, updates included.
-                client.Valance = 0;
-                client.LoyaltyId = 0;
+                // A new client starts with these two values at 0. An edited one keeps those it
+                // was loaded with.
+                if (_newClient)
+                {
+                    client.Valance = 0;
+                    client.LoyaltyId = 0;
+                }
                 client.Email = rtbCorreo.Text;
 
                 if (cbFact.Checked)
@@ -405,6 +412,11 @@ namespace POS_NG_2.PosForms
                         }
                         
                     }                    
+                }
+                else
+                {
+                    // An empty tax ID is what makes a client not invoiceable.
+                    client.RFC = string.Empty;
                 }
                 // _newClient picks insert or update. After an update it is set back to true, so
                 // the next save inserts unless an edit sets it to false again.

@@ -166,8 +166,10 @@ namespace POS_NG_2.PosForms
         {
             RectangleF drawRect = new RectangleF(5, 5, 250, 800);
             SolidBrush drawBrush = new SolidBrush(Color.Black);
-            Font printFont = new Font("Arial Narrow", 9.75f, FontStyle.Regular, GraphicsUnit.Point);
-            e.Graphics.DrawString(CreateTicketBody(), printFont, drawBrush, drawRect);
+            using (Font printFont = new Font("Arial Narrow", 9.75f, FontStyle.Regular, GraphicsUnit.Point))
+            {
+                e.Graphics.DrawString(CreateTicketBody(), printFont, drawBrush, drawRect);
+            }
             drawBrush.Dispose();
         }
 

@@ -19,6 +19,7 @@ namespace POS_NG_2.PosForms
     {
         private readonly dbControl _objDbControl;
         private CuttingAmounts _cuttingAmounts;
+        private DateTime _cuttingDay;
         private PrintDialog printDialog;
         private IContainer components;
         private RadTitleBar radTitleBar1;
@@ -63,9 +64,10 @@ namespace POS_NG_2.PosForms
         {
             try
             {
-                // Printing reads these cached amounts, so a ticket reflects the last day loaded,
-                // not necessarily the date now shown in the picker.
+                // Printing reads these cached amounts and their day, so a ticket reflects the last
+                // day loaded, not necessarily the date now shown in the picker.
                 _cuttingAmounts = _objDbControl.Db.MakeCuttingDay(day);
+                _cuttingDay = day;
                 // The total is the sum of the four payment types; the ticket recomputes it the
                 // same way, so both must change together.
                 var total = _cuttingAmounts.CashAmount + _cuttingAmounts.DebitAmount + _cuttingAmounts.CreditAmount + _cuttingAmounts.VoucherAmount;
@@ -76,8 +78,10 @@ namespace POS_NG_2.PosForms
                 tbVoucher.Text = $"{_cuttingAmounts.VoucherAmount:f}";
                 tbTotal.Text = $"{total:f}";
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Program.WriteMessageToLog(ex);
+                MessageBox.Show("No fue posible obtener el corte del día.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 
@@ -88,7 +92,11 @@ namespace POS_NG_2.PosForms
 
         private void btnPrint_Click(object sender, EventArgs e)
         {
-            ToPrint();
+            // Nothing is printed until a day's amounts have been loaded.
+            if (_cuttingAmounts != null)
+            {
+                ToPrint();
+            }
         }
 
         private void ToPrint()
@@ -144,9 +152,9 @@ namespace POS_NG_2.PosForms
                 comandaTicket = comandaTicket + "\n";
             }
 
-            // The heading date comes from the picker's current value, which can differ from the
-            // day whose amounts are cached if Generar was not pressed after changing it.
-            comandaTicket = comandaTicket + "Corte del dia " + dtpCuttingDay.Value.ToString("dd/MM/yyyy");
+            // The heading date is the day whose amounts are cached, which can differ from the
+            // picker's value if Generar was not pressed after changing it.
+            comandaTicket = comandaTicket + "Corte del dia " + _cuttingDay.ToString("dd/MM/yyyy");
             comandaTicket = comandaTicket + "\n";
             comandaTicket = comandaTicket + "\n";
 
@@ -180,8 +188,10 @@ namespace POS_NG_2.PosForms
             // past that height is not drawn.
             RectangleF drawRect = new RectangleF(5, 5, 250, 800); 
             SolidBrush drawBrush = new SolidBrush(Color.Black);
-            Font printFont = new Font("Arial Narrow", 9.75f, FontStyle.Regular, GraphicsUnit.Point);
-            e.Graphics.DrawString(CreateTicketBody(), printFont, drawBrush, drawRect);
+            using (Font printFont = new Font("Arial Narrow", 9.75f, FontStyle.Regular, GraphicsUnit.Point))
+            {
+                e.Graphics.DrawString(CreateTicketBody(), printFont, drawBrush, drawRect);
+            }
             drawBrush.Dispose();
         }
 

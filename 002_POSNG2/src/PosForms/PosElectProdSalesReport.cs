@@ -55,7 +55,7 @@ namespace POS_NG_2.PosForms
 
                 // Column settings are applied by position, so they assume the service result keeps
                 // the same field order with at least 21 columns (indexes 0 to 20). A shorter
-                // result makes the indexer throw, and the catch below swallows it, so the grid
+                // result makes the indexer throw, and the catch below tells the user, so the grid
                 // shows data without headings and the export button stays hidden.
                 if (_loadGrid)
                 {
@@ -145,9 +145,9 @@ namespace POS_NG_2.PosForms
             }
             catch (Exception ex)
             {
-                // Every failure, including a timeout after 30 seconds, is swallowed here with no
-                // message shown, and the grid keeps its previous contents.
-                var err = ex.Message;
+                // Every failure, including a timeout after 30 seconds, is told here, and the grid
+                // keeps its previous contents.
+                MessageBox.Show("No fue posible obtener el reporte: " + ex.Message);
             }           
         }
         
@@ -168,6 +168,7 @@ namespace POS_NG_2.PosForms
 
         private void btnExport_Click(object sender, EventArgs e)
         {
+            bool exportado = false;
             try
             {
                 // Unicode (UTF-16) encoding keeps accented Spanish headings such as "Transacción"
@@ -182,22 +183,30 @@ namespace POS_NG_2.PosForms
                 var filename = "\\Reporte_de_Ventas_Prod_Electronicos_del_ " + Convert.ToDateTime(dtInitialDate.Value).ToString("dd_MM_yyyy") + "_al_" + Convert.ToDateTime(dtFinalDate.Value).ToString("dd_MM_yyyy") + ".csv";
 
                 exportCsv.RunExport(pathReportes + filename);
+                exportado = true;
                 MessageBox.Show("El archivo fue exportado exitosamente!");
 
                 // Ejecutar proceso para abrir el archivo exportado
-                var process = new System.Diagnostics.Process();
-                var path = pathReportes;
-                process.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Maximized;
-                process.StartInfo.WorkingDirectory = path;
-                // Starting the .csv file path opens it in whatever program the shell associates
-                // with that extension. If no program is associated, the error is swallowed below
-                // after the success message has already been shown.
-                process.StartInfo.FileName = pathReportes + filename;
-                process.Start();
+                using (var process = new System.Diagnostics.Process())
+                {
+                    var path = pathReportes;
+                    process.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Maximized;
+                    process.StartInfo.WorkingDirectory = path;
+                    // Starting the .csv file path opens it in whatever program the shell associates
+                    // with that extension. If no program is associated, the error is not told below,
+                    // since the success message has already been shown.
+                    process.StartInfo.FileName = pathReportes + filename;
+                    process.Start();
+                }
             }
             catch (Exception ex)
             {
-                var err = ex.Message;
+                // A failed export is told. Opening the written file is left to the shell, and a
+                // failure there, after the success message, is not.
+                if (!exportado)
+                {
+                    MessageBox.Show("No fue posible exportar el archivo: " + ex.Message);
+                }
             }       
         }
 

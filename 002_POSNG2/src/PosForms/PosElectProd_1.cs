@@ -299,8 +299,8 @@ namespace POS_NG_2.PosForms
                 //Change Size by rows
                 formSizeWithOImage.Height = MinHeightForm + factorYincrease * (iCountLabelsAndText - 1);
                 Size = formSizeWithOImage;
-                MaximumSize = formSizeWithImage;
-                MinimumSize = formSizeWithImage;
+                MaximumSize = formSizeWithOImage;
+                MinimumSize = formSizeWithOImage;
             }
 
             // Any failure in the balance query leaves 0, so the form still opens with a balance of
@@ -388,11 +388,11 @@ namespace POS_NG_2.PosForms
 
         private void txbReference1_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Enter moves focus forward from the named control. SelectNextControl with tabStopOnly
-            // only lands on visible, enabled tab stops, so hidden rows are skipped.
+            // Enter moves focus forward from this box to the next tab stop. SelectNextControl
+            // with tabStopOnly only lands on visible, enabled tab stops, so hidden rows are skipped.
             if (e.KeyChar == Convert.ToChar(Keys.Return))
             {
-                SelectNextControl(txbReference2, true, true, true, true);
+                SelectNextControl(txbReference1, true, true, true, true);
             }
         }
 
@@ -400,7 +400,7 @@ namespace POS_NG_2.PosForms
         {
             if (e.KeyChar == Convert.ToChar(Keys.Return))
             {
-                SelectNextControl(txbReference3, true, true, true, true);
+                SelectNextControl(txbReference2, true, true, true, true);
             }
         }
 
@@ -408,7 +408,7 @@ namespace POS_NG_2.PosForms
         {
             if (e.KeyChar == Convert.ToChar(Keys.Return))
             {
-                SelectNextControl(txbReference1Validate, true, true, true, true);
+                SelectNextControl(txbReference3, true, true, true, true);
             }
         }
 
@@ -416,7 +416,7 @@ namespace POS_NG_2.PosForms
         {
             if (e.KeyChar == Convert.ToChar(Keys.Return))
             {
-                SelectNextControl(txbReference2Validate, true, true, true, true);
+                SelectNextControl(txbReference1Validate, true, true, true, true);
             }
         }
 
@@ -424,7 +424,7 @@ namespace POS_NG_2.PosForms
         {
             if (e.KeyChar == Convert.ToChar(Keys.Return))
             {
-                SelectNextControl(txbReference3Validate, true, true, true, true);
+                SelectNextControl(txbReference2Validate, true, true, true, true);
             }
         }
 
@@ -432,7 +432,7 @@ namespace POS_NG_2.PosForms
         {
             if (e.KeyChar == Convert.ToChar(Keys.Return))
             {
-                SelectNextControl(txbAmount , true, true, true, true);
+                SelectNextControl(txbReference3Validate, true, true, true, true);
             }
         }
 
@@ -596,8 +596,8 @@ namespace POS_NG_2.PosForms
         }
 
         /// <summary>
-        /// Here the pattern is tested on txbReference2, then the two entries must be identical.
-        /// When there is no pattern, the two entries are not compared.
+        /// As for Ref1, the pattern is tested on the confirmation, then the two entries must be
+        /// identical. When there is no pattern, the two entries are not compared.
         /// </summary>
         private bool  ValidatetxbReference2Validate()
         {
@@ -606,7 +606,7 @@ namespace POS_NG_2.PosForms
             {
                 if (!string.IsNullOrEmpty(Product.RegexRef2))
                 {
-                    if (!Regex.IsMatch(txbReference2.Text, Product.RegexRef2))
+                    if (!Regex.IsMatch(txbReference2Validate.Text, Product.RegexRef2))
                     {
                         errorProvider5.SetError(txbReference2Validate, Product.Ref2 + " incorrecto");
                     }
@@ -630,7 +630,7 @@ namespace POS_NG_2.PosForms
         }
 
         /// <summary>
-        /// Works the same way for Ref3: the pattern is tested on txbReference3, then the entries
+        /// Works the same way for Ref3: the pattern is tested on the confirmation, then the entries
         /// must be equal.
         /// </summary>
         private bool  ValidatetxbReference3Validate()
@@ -640,7 +640,7 @@ namespace POS_NG_2.PosForms
             {
                 if (!string.IsNullOrEmpty(Product.RegexRef3))
                 {
-                    if (!Regex.IsMatch(txbReference3.Text, Product.RegexRef3))
+                    if (!Regex.IsMatch(txbReference3Validate.Text, Product.RegexRef3))
                     {
                         errorProvider6.SetError(txbReference3Validate, Product.Ref3 + " incorrecto");
                     }

@@ -184,23 +184,32 @@ namespace POS_NG_2.PosForms
                 string archivoLogoFinal = new FileInfo(rtbLogo.Text).Name;
                 string srcLogoFile = InvoiceTools._satFolder + @"\" + archivoLogoFinal;
 
-                if (File.Exists(_objDbControl.FacturacionRutaLogo))
+                // A logo picked from the SAT folder is already in place and is not copied onto
+                // itself. A failed copy stops the save, keeping the previous logo and its path.
+                try
+                {
+                    if (new FileInfo(rtbLogo.Text).DirectoryName != InvoiceTools._satFolder)
+                    {
+                        if (File.Exists(srcLogoFile))
+                        {
+                            File.Delete(srcLogoFile);
+                        }
+                        File.Copy(rtbLogo.Text, srcLogoFile);
+                    }
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(this, "No se pudo copiar el logo: " + ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+
+                // The previous logo file is removed once the new one is in place, and the new path
+                // is recorded.
+                if (File.Exists(_objDbControl.FacturacionRutaLogo) && _objDbControl.FacturacionRutaLogo != srcLogoFile)
                 {
                     File.Delete(_objDbControl.FacturacionRutaLogo);
                 }
-                // The previous logo file is removed and the new path is recorded before the copy.
-                // A failed copy is swallowed and does not stop the save.
                 _objDbControl.FacturacionRutaLogo = srcLogoFile;
-
-                try
-                {
-                    if (File.Exists(srcLogoFile))
-                    {
-                        File.Delete(srcLogoFile);
-                    }
-                    File.Copy(rtbLogo.Text, srcLogoFile);
-                }
-                catch (Exception) { }
 
                 // Encodes the file the user picked, not the copy, and stores the link returned by
                 // the upload in FacturacionLogo.

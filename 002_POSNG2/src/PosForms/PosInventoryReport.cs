@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using POS_NG_2.DBManage;
 using POS_NG_2.GenericClass;
@@ -13,7 +14,7 @@ namespace POS_NG_2.PosForms
 {
     /// <summary>
     /// Inventory grid with a search box. Only the alert columns are editable, and Aceptar writes
-    /// the rows currently shown back.
+    /// the loaded rows back.
     /// </summary>
     public class PosInventoryReport : Telerik.WinControls.UI.ShapedForm
     {
@@ -77,10 +78,13 @@ namespace POS_NG_2.PosForms
         /// </summary>
         private void tbReportFilter_TextChanged(object sender, EventArgs e)
         {
-            // Every keystroke queries the database again and binds a fresh list, so grid edits
-            // made before the filter changes are dropped and never saved.
-            gvInventoryReport.DataSource =
-                _objDbControl.Db.GetListProductsInventoryReport(tbReportFilter.Text, true);
+            // Every keystroke filters the rows loaded at start by name or barcode, as the query
+            // does, so grid edits made before the filter changes are kept for Aceptar. Brackets,
+            // wildcards and quotes in the text are matched as they are.
+            var productos = (DataTable)gvInventoryReport.DataSource;
+            string texto = Regex.Replace(tbReportFilter.Text, @"[\[\]*%]", "[$0]").Replace("'", "''");
+            productos.DefaultView.RowFilter = string.Format("ProductName LIKE '%{0}%' OR BarCode LIKE '%{0}%'", texto);
+            gvInventoryReport.DataSource = productos;
         }
 
         /// <summary>
@@ -104,13 +108,16 @@ namespace POS_NG_2.PosForms
             try
             {
                 // The grid is bound to GetListProductsInventoryReport's DataTable; each row becomes
-                // the Products the save reads. Only rows matching the current filter are saved, and
-                // the form closes even if saving throws.
+                // the Products the save reads. Every loaded row is saved, shown by the current
+                // filter or not. If saving throws, the user is told and the form stays open with
+                // the edits.
                 var listProd = ((DataTable)gvInventoryReport.DataSource).Rows.Cast<DataRow>().Select(r => new Products { BarCode = r["BarCode"].ToString(), ReorderAlert = Convert.ToBoolean(r["ReorderAlert"]), ProductQtyAlert = Convert.ToDouble(r["ProductQtyAlert"]) }).ToList();
                 _objDbControl.Db.UpdateInventoryAlarm(listProd);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show("No fue posible guardar las alertas: " + ex.Message);
+                return;
             }
 
             Close();

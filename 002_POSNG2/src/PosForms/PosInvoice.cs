@@ -310,7 +310,7 @@ namespace POS_NG_2.PosForms
             rddlFormaPago.ReadOnly = true;
             rdtpFecha.ReadOnly = true;
             rtpHora.ReadOnly = true;
-            rddlCliente.ReadOnly = false;
+            rddlCliente.ReadOnly = true;
             rddlUsoCFDI.ReadOnly = true;
             // This check fails only when nothing is selected and the text is blank.
             if (rddlSerie.SelectedIndex < 0
@@ -356,6 +356,7 @@ namespace POS_NG_2.PosForms
             {
                 MessageBox.Show(this, "El cliente que seleccionó no tiene RFC", Application.ProductName, MessageBoxButtons.OK,
                     MessageBoxIcon.Exclamation);
+                rddlCliente.ReadOnly = false;
                 rtbRfc.Focus();
                 return;
             }
@@ -363,6 +364,7 @@ namespace POS_NG_2.PosForms
             {
                 MessageBox.Show(this, "Ingrese el nombre del cliente", Application.ProductName, MessageBoxButtons.OK,
                     MessageBoxIcon.Exclamation);
+                rddlCliente.ReadOnly = false;
                 rddlCliente.Focus();
                 return;
             }
@@ -437,7 +439,11 @@ namespace POS_NG_2.PosForms
                         }
                         catch (Exception ex)
                         {
+                            // The invoice is stamped, but this file is the only copy of its CFDI:
+                            // the user is told, with the UUID to recover it by.
                             Program.WriteMessageToLog(ex);
+                            MessageBox.Show(this, string.Format("La factura se timbró (UUID {0}) pero no se pudo guardar su XML: {1}", _invoice.UUID, ex.Message),
+                                Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         }
                         InvoiceTools.SendInvoice(_invoice);
                         _dbControl.Db.SetInvoiceToSinged(_invoice);

@@ -181,8 +181,10 @@ namespace POS_NG_2.PosForms
         {
             // Every close, including after a pick, reopens the category dialog modally with images
             // under the working directory; its result is not read here.
-            var frmCategory = new PosVirtualProductsCategories(_objDbControl, System.IO.Directory.GetCurrentDirectory());
-            frmCategory.ShowDialog(this);
+            using (var frmCategory = new PosVirtualProductsCategories(_objDbControl, System.IO.Directory.GetCurrentDirectory()))
+            {
+                frmCategory.ShowDialog(this);
+            }
         }
     }
 }

@@ -36,12 +36,8 @@ namespace POS_NG_2.Tools
             {
                 using (FileStream file = new FileStream(filepath, FileMode.Append, FileAccess.Write, FileShare.Read))
                 {
-                    using (StreamWriter sw = new StreamWriter(file, Encoding.Unicode))
-                    {
-                        // Writes through a UTF-16 text writer, so the bytes are written as text
-                        // and not copied as raw bytes.
-                        sw.Write(content);
-                    }
+                    // The bytes are copied as they are.
+                    file.Write(content, 0, content.Length);
                 }
 
                 return true;

@@ -213,6 +213,27 @@ namespace POS_NG_2.Tests.Invoicing
             Assert.Equal("llave", File.ReadAllText(control.FacturacionArchivoKey));
             Assert.Equal(InvoiceTools._satFolder + @"\csd.cer", control.FacturacionArchivoCer);
             Assert.Equal(File.ReadAllBytes(logo), new WebClient().DownloadData(control.FacturacionLogo));
+
+            // Another logo, picked from the SAT folder itself, is kept there and uploaded.
+            string otro = Path.Combine(InvoiceTools._satFolder, "otro.png");
+            File.WriteAllBytes(otro, new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G', 4, 5, 6 });
+            try
+            {
+                using (var form = new PosInformacionFiscal(control))
+                {
+                    form.Show();
+                    Forms.Find<RadButton>(form, "rbtnEliminar").PerformClick();   // "Modificar"
+                    Forms.Find<RadTextBox>(form, "rtbLogo").Text = otro;
+                    Forms.Find<RadButton>(form, "rbAceptar").PerformClick();
+                    Assert.Equal(DialogResult.OK, form.DialogResult);
+                }
+                Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G', 4, 5, 6 }, new WebClient().DownloadData(control.FacturacionLogo));
+                Assert.True(File.Exists(otro));
+            }
+            finally
+            {
+                File.Delete(otro);
+            }
         }
 
         [Fact]
@@ -230,6 +251,7 @@ namespace POS_NG_2.Tests.Invoicing
                 Forms.Find<RadDropDownList>(form, "rddlFactor").Text = "Tasa";
                 Forms.Find<RadDropDownList>(form, "rddlTasaCuota").Text = "0.160000";
                 Forms.Find<RadButton>(form, "rbtnAgregarImpuesto").PerformClick();
+                Forms.Find<TextBox>(form, "tbSalePrice").Text = ".";   // the first key of ".50"
                 Forms.Find<TextBox>(form, "tbSalePrice").Text = "116";
 
                 var grid = Forms.Find<DataGridView>(form, "dgvImpuestos");

@@ -52,7 +52,7 @@ namespace POS_NG_2.Tests.Reports
         public void DailyCutAndClerksCut_AddUpTheDaysPaymentsPerMethod()
         {
             var admin = Forms.OpenTurn(db);
-            Assert.True(db.Db.InsertClerk(new Clerks(0, "cajero", "Cajero Dos", "cajero")));
+            Assert.True(db.Db.InsertClerk(new Clerks(0, "cajero", "Cajero Dos", Security.EncryptionTools.HashPassword("cajero"))));
             var other = Forms.OpenTurn(db, "cajero", "cajero");
             var product = Forms.AddProduct(db, "7501", "Refresco", 150, 10);
             // admin: cash 100 (paid 120, 20 of change) and debit 50; then credit 90 and vouchers 60.
@@ -65,6 +65,16 @@ namespace POS_NG_2.Tests.Reports
                 daily.Show();
                 Assert.Equal(new[] { Money(250), Money(50), Money(90), Money(60), Money(450) },
                     new[] { "tbCash", "tbDebitCard", "tbCreditCard", "tbVoucher", "tbTotalSales" }.Select(n => Forms.Find<TextBox>(daily, n).Text));
+
+                // Another day picked but not generated: the ticket is that of the day shown.
+                db.TypePrinting = (int)TicketPrintType.RAW_TEXT;
+                db.DefaultPrinter = "Caja";
+                Environment.SetEnvironmentVariable("POS_PRINTER_DIR", dir);
+                Forms.Find<DateTimePicker>(daily, "dtpCuttingDay").Value = DateTime.Today.AddDays(-1);
+                Forms.Find<Button>(daily, "btnPrint").PerformClick();
+                string ticket = System.Text.Encoding.UTF32.GetString(File.ReadAllBytes(Path.Combine(dir, "Caja.prn")));
+                Assert.Contains("Corte del dia " + DateTime.Today.ToString("dd/MM/yyyy"), ticket);
+                Assert.Matches(@"Efectivo\s+\$250\.00", ticket);
             }
             using (var clerk = new PosCuttingClerck(db))
             {
@@ -73,6 +83,26 @@ namespace POS_NG_2.Tests.Reports
                 Assert.Equal(new[] { "Abierto", Money(100), Money(100), Money(50), Money(90), Money(60), Money(300) },
                     new[] { "tbTurnStatus", "tbCashBox", "tbCash", "tbDebitCard", "tbCreditCard", "tbVoucher", "tbTotalSales" }.Select(n => Forms.Find<TextBox>(clerk, n).Text));
             }
+        }
+
+        // F5's close of turn: a count left blank closes nothing; the count typed gives the difference stored.
+        [Fact]
+        public void ClosingTurn_WithTheCountClearedStaysOpen_AndStoresTheDifferenceOfTheCountTyped()
+        {
+            Turn turn = Forms.OpenTurn(db);
+            using (var closing = new PosClosingTurn(db, turn))
+            {
+                closing.Show();
+                var count = Forms.Find<TextBox>(closing, "tbCashBox");
+                count.Text = "";
+                Forms.Find<Button>(closing, "btnCloseTurn").PerformClick();
+                Assert.True(closing.Visible);
+                count.Text = "90";
+                Forms.Find<Button>(closing, "btnCloseTurn").PerformClick();
+                Assert.Equal(DialogResult.OK, closing.DialogResult);
+            }
+            CuttingAmounts cut = db.Db.MakeCuttingClerck(1, DateTime.Today);
+            Assert.Equal((2, -10.0), (cut.TurnStatus, cut.CashMissing));
         }
 
         [Fact]
@@ -140,6 +170,7 @@ namespace POS_NG_2.Tests.Reports
         public void InventoryReport_SavesTheAlertLevelsEdited()
         {
             Forms.AddProduct(db, "7503", "Galletas", 16, 3);
+            Forms.AddProduct(db, "7504", "Harina", 20, 8);
             using (var form = new PosInventoryReport(db))
             {
                 form.Show();
@@ -147,6 +178,9 @@ namespace POS_NG_2.Tests.Reports
                 var grid = Forms.Find<DataGridView>(form, "gvInventoryReport");
                 grid.Rows[0].Cells["ReorderAlert"].Value = true;
                 grid.Rows[0].Cells["ProductQtyAlert"].Value = "5";
+                // A search for another product after the edit: the edit is still saved.
+                Forms.Find<TextBox>(form, "tbReportFilter").Text = "Harina";
+                Assert.Equal(1, grid.RowCount);
                 Forms.Find<Button>(form, "btnOk").PerformClick();
             }
 
