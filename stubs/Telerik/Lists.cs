@@ -141,10 +141,17 @@ namespace Telerik.WinControls.UI
             }
         }
 
+        /// <summary>Setting the source already bound changes nothing, as with a list control.</summary>
         public new object DataSource
         {
             get { return dataSource; }
-            set { dataSource = value; Bind(true); }
+            set
+            {
+                if (value == dataSource)
+                    return;
+                dataSource = value;
+                Bind(true);
+            }
         }
 
         public new string DisplayMember

@@ -263,6 +263,24 @@ namespace POS_NG_2.Tests.Invoicing
             }
         }
 
+        // A product edited and saved keeps what it was not edited in: its SAT keys and its ticket reprint.
+        [Fact]
+        public void EditedProduct_KeepsItsSatKeysAndReprintFlag()
+        {
+            DescargaCatalogo();
+            int id = Db.InsertProduct(new Products("7501000000100", "Refresco", 5, 10) { QtyStored = 4, ReprintTicket = true, PrecioNeto = 10, ValorUnitario = 10, ClaveProdServ = "50202306", ClaveUnidad = "H87" });
+            using (var form = new PosInventarioMain(control, dir, Forms.OpenTurn(control)))
+            using (new Forms.ModalCloser())
+            {
+                form.Show();
+                Forms.Find<RadGridView>(form, "gvProducts").Rows.Single().IsSelected = true;
+                Forms.Find<RadButton>(form, "btnEditProduct").PerformClick();
+                Forms.Find<RadButton>(form, "btnSaveProduct").PerformClick();
+            }
+            Products saved = Db.GetProductDataComplete(id);
+            Assert.Equal(("50202306", "H87", true), (saved.ClaveProdServ, saved.ClaveUnidad, saved.ReprintTicket));
+        }
+
         [Fact]
         public void Series_AddsASerieAndMovesTheNextFolioOfAnother()
         {

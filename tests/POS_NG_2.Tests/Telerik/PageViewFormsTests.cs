@@ -49,23 +49,5 @@ namespace POS_NG_2.Tests.Telerik
             Assert.Equal("pvpProductList", PageShown(false));
             Assert.Equal("pvpProductUpdate", PageShown(true));
         }
-
-        // A product edited and saved keeps the flags it was not edited in, such as its ticket reprint.
-        [Fact]
-        public void EditedProduct_KeepsItsReprintFlag()
-        {
-            int id = db.Db.InsertProduct(new Products("7501000000100", "Recibo", 5, 10) { QtyStored = 4, ReprintTicket = true, PrecioNeto = 10, ValorUnitario = 10, ClaveProdServ = "", ClaveUnidad = "" });
-            var turn = new Turn();
-            turn.ClerkTurn.ClerkId = 1;
-            using (var form = new PosInventarioMain(db, dir, turn))
-            using (new Services.Forms.ModalCloser())
-            {
-                form.Show();
-                ((global::Telerik.WinControls.UI.RadGridView)form.Controls.Find("gvProducts", true).Single()).Rows.Single().IsSelected = true;
-                ((Button)form.Controls.Find("btnEditProduct", true).Single()).PerformClick();
-                ((Button)form.Controls.Find("btnSaveProduct", true).Single()).PerformClick();
-            }
-            Assert.True(db.Db.GetProductDataComplete(id).ReprintTicket);
-        }
     }
 }
