@@ -12,8 +12,8 @@ using static POS_NG_2.NotificationsService.CommandEnums;
 namespace POS_NG_2.Tests.Reports
 {
     /// <summary>
-    /// The report, cut and stock screens opened on a temporary database and driven as a user
-    /// would: controls set, buttons clicked, the shown values read back.
+    /// The report, cut, stock and clients screens opened on a temporary database and driven as a
+    /// user would: controls set, buttons clicked, the shown values read back.
     /// </summary>
     public class ReportsTests : IDisposable
     {
@@ -187,6 +187,45 @@ namespace POS_NG_2.Tests.Reports
             var stored = db.Db.GetListProductsInventoryReport("Galletas", true).Rows[0];
             Assert.Equal(true, stored["ReorderAlert"]);
             Assert.Equal(5.0, stored["ProductQtyAlert"]);
+        }
+
+        System.Data.DataRow StoredClient(string name)
+        {
+            return db.Db.GetClients(false).Rows.Cast<System.Data.DataRow>().Single(r => (string)r["Nombre"] == name);
+        }
+
+        // F7: a client picked from the list with Editar, after going back to the list without cancelling.
+        static void EditClient(Form form, string name)
+        {
+            Forms.Find<global::Telerik.WinControls.UI.RadPageView>(form, "pvClients").SelectedPage = Forms.Find<global::Telerik.WinControls.UI.RadPageViewPage>(form, "pvpClientsList");
+            Forms.Find<global::Telerik.WinControls.UI.RadGridView>(form, "gvClients").Rows.First(r => (string)r.Cells[1].Value == name).IsSelected = true;
+            Forms.Find<Button>(form, "btnEditClient").PerformClick();
+        }
+
+        [Fact]
+        public void EditedClient_KeepsItsOwnBillingDataAndBalance_AndUncheckedIsNoLongerInvoiceable()
+        {
+            Assert.True(db.Db.InsertClient(new Clients { ClientName = "Con saldo", Phone = "", CellPhone = "", Email = "saldo@correo.mx", RFC = "AAA010101AAA", StreetFact = "Juarez", Valance = 25, LoyaltyId = 7 }));
+            Assert.True(db.Db.InsertClient(new Clients { ClientName = "Sin factura", Phone = "5551234", CellPhone = "", Email = "" }));
+            using (var form = new PosConfigClients(db))
+            using (new Forms.ModalCloser())
+            {
+                form.Show();
+                EditClient(form, "Con saldo");
+                Assert.Equal("AAA010101AAA", Forms.Find<TextBox>(form, "tbRFC").Text);
+                // The next client shows only its own data.
+                EditClient(form, "Sin factura");
+                Assert.False(Forms.Find<CheckBox>(form, "cbFact").Checked);
+                Assert.Equal("", Forms.Find<TextBox>(form, "tbStreet").Text);
+                Forms.Find<Button>(form, "btnSaveClient").PerformClick();
+
+                EditClient(form, "Con saldo");
+                Forms.Find<CheckBox>(form, "cbFact").Checked = false;
+                Forms.Find<Button>(form, "btnSaveClient").PerformClick();
+            }
+            Assert.Equal("", StoredClient("Sin factura")["RFC"]);
+            System.Data.DataRow saldo = StoredClient("Con saldo");
+            Assert.Equal(("", 25.0, 7L), ((string)saldo["RFC"], Convert.ToDouble(saldo["Valance"]), Convert.ToInt64(saldo["LoyaltyId"])));
         }
     }
 }
