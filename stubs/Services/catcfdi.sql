@@ -1,5 +1,5 @@
 -- SAT CFDI catalogues (a few real codes of each) that the point of sale reads from catcfdi.sqlite
--- (002_POSNG2/src/DBManage/catCFDI.cs). The services stand-in builds the file from this script and
+-- (POS_NG_2/src/DBManage/catCFDI.cs). The services stand-in builds the file from this script and
 -- serves it at /catcfdi; schema_version holds the catalogue's date.
 CREATE TABLE c_formapago (formapago_id TEXT PRIMARY KEY, descripcion TEXT NOT NULL);
 INSERT INTO c_formapago VALUES
