@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SQLite;
 using POS_NG_2.GenericClass;
+using static POS_NG_2.NotificationsService.CommandEnums;
 
 namespace POS_NG_2.DBManage
 {
@@ -211,16 +212,16 @@ namespace POS_NG_2.DBManage
                         double amount = rdr.GetDouble(1);
                         switch (rdr.GetInt32(0))
                         {
-                            case 1:
+                            case (int)PaymentMethods.Cash:
                                 amounts.CashAmount = amount;
                                 break;
-                            case 2:
+                            case (int)PaymentMethods.DebitCard:
                                 amounts.DebitAmount = amount;
                                 break;
-                            case 3:
+                            case (int)PaymentMethods.CreditCard:
                                 amounts.CreditAmount = amount;
                                 break;
-                            case 4:
+                            case (int)PaymentMethods.Voucher:
                                 amounts.VoucherAmount = amount;
                                 break;
                         }

@@ -923,14 +923,14 @@ namespace POS_NG_2.DBManage
                     //Obtener el producto para poder obtener la venta, el id del producto, para después descontar el inventario
                     ProductsSale prod = new ProductsSale();
                     prod.ProductSaleId = eProd.ProductSaleId;
-                    //Se actualiza la venta del producto, y se obtiene el id del producto
-                    int productId = GetSale_ProductData(prod);
+                    //Se actualiza la venta del producto, y se obtiene el id de la venta
+                    int saleId = GetSale_ProductData(prod);
                     //Actualizar el estado de la venta
-                    UpdateSale_ResultTransaction(productId, prod);
+                    UpdateSale_ResultTransaction(saleId, prod);
                     //Actualizar el producto
-                    UpdateProduct_ResultTransaction(productId, prod);
+                    UpdateProduct_ResultTransaction(saleId, prod);
 
-                    UpdatePaymentMethod_ResultTransaction(productId, turnId, prod);
+                    UpdatePaymentMethod_ResultTransaction(saleId, turnId, prod);
 
                 }
             }

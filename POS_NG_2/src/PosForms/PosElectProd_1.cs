@@ -36,7 +36,7 @@ namespace POS_NG_2.PosForms
         /// ends just after the input column.
         /// </summary>
         Size formSizeWithImage = new Size(567 ,469);
-        Size formSizeWithOImage = new Size(369 , 469);
+        Size formSizeWithoutImage = new Size(369 , 469);
         /// <summary>
         /// Base height for one visible row. Each further row adds factorYincrease.
         /// </summary>
@@ -297,10 +297,10 @@ namespace POS_NG_2.PosForms
                 txbProductInfo.Visible = false;
                 txbProductInfo.Text = Product.ProductInfo;
                 //Change Size by rows
-                formSizeWithOImage.Height = MinHeightForm + factorYincrease * (iCountLabelsAndText - 1);
-                Size = formSizeWithOImage;
-                MaximumSize = formSizeWithOImage;
-                MinimumSize = formSizeWithOImage;
+                formSizeWithoutImage.Height = MinHeightForm + factorYincrease * (iCountLabelsAndText - 1);
+                Size = formSizeWithoutImage;
+                MaximumSize = formSizeWithoutImage;
+                MinimumSize = formSizeWithoutImage;
             }
 
             // Any failure in the balance query leaves 0, so the form still opens with a balance of
@@ -733,7 +733,6 @@ namespace POS_NG_2.PosForms
 
             //Consultar el saldo del carrier
             WS_Rendalia.Service objServiceRendalia = new WS_Rendalia.Service();
-            int lcarrierId = carrierId;
             objServiceRendalia.Url = _objDbControl.Chann5Url;
             // The call times out after 30,000 ms, i.e. 30 s, and blocks the form load until then.
             objServiceRendalia.Timeout = 30000;
@@ -748,7 +747,7 @@ namespace POS_NG_2.PosForms
             };
             try
             {
-                sResponseBalance = objServiceRendalia.GetBalancebyCarrierId(crt, lcarrierId);
+                sResponseBalance = objServiceRendalia.GetBalancebyCarrierId(crt, carrierId);
             }
             catch (Exception)
             {
@@ -778,25 +777,25 @@ namespace POS_NG_2.PosForms
         {
             List<InternalAccountBalance> returnBalanceList = new List<InternalAccountBalance>();
 
-            XmlDocument requestDoc = new XmlDocument();
+            XmlDocument responseDoc = new XmlDocument();
             // With no resolver, external DTDs and entities in the reply are never fetched.
-            requestDoc.XmlResolver = null;
+            responseDoc.XmlResolver = null;
             try
             {
                 // Bad XML leaves an empty document, so both lookups come back empty and the list
                 // comes back empty.
-                requestDoc.LoadXml(XmlDocToRead);
+                responseDoc.LoadXml(XmlDocToRead);
             }
             catch (Exception)
             {}
 
-            sResponseCode = GetXpath(requestDoc, "ErrorResponseMessage/ResponseCode");
-            sResponseMessage = GetXpath(requestDoc, "ErrorResponseMessage/ResponseMessage");
+            sResponseCode = GetXpath(responseDoc, "ErrorResponseMessage/ResponseCode");
+            sResponseMessage = GetXpath(responseDoc, "ErrorResponseMessage/ResponseMessage");
             if (string.IsNullOrEmpty(sResponseCode) || string.IsNullOrEmpty(sResponseMessage))
             {
                 try
                 {
-                    foreach (XmlElement node in requestDoc.GetElementsByTagName("AccountBalance"))
+                    foreach (XmlElement node in responseDoc.GetElementsByTagName("AccountBalance"))
                     {
                         InternalAccountBalance mItem = new InternalAccountBalance();
                         try
@@ -831,11 +830,11 @@ namespace POS_NG_2.PosForms
         /// caught. The path is relative to the document node, so it matches only a root named
         /// ErrorResponseMessage.
         /// </summary>
-        private static string GetXpath(XmlDocument requestDoc, string xpath)
+        private static string GetXpath(XmlDocument responseDoc, string xpath)
         {
             try
             {
-                return requestDoc.SelectSingleNode(xpath).InnerText;
+                return responseDoc.SelectSingleNode(xpath).InnerText;
             }
             catch (Exception)
             {

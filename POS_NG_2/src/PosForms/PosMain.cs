@@ -385,8 +385,8 @@ namespace POS_NG_2.PosForms
                 panelNewNotifications.Visible = true;
                 this._newNotification = false;
             }
-            Notification[] dr = (this._objDbControl.Db.GetNotifications(this._lstNotifications)).ToArray();
-            if (dr.Length == 0)
+            Notification[] notifications = (this._objDbControl.Db.GetNotifications(this._lstNotifications)).ToArray();
+            if (notifications.Length == 0)
             {
                 return;
             }
@@ -394,31 +394,31 @@ namespace POS_NG_2.PosForms
             this.miPublicity.Items.Clear();
             this.miNews.Items.Clear();
             this.miPromo.Items.Clear();
-            foreach (Notification notif in dr)
+            foreach (Notification notif in notifications)
             {
                 this._lstNotifications.Add(notif);
                 try
                 {
-                    RadMenuItemBase parentImg;
+                    RadMenuItemBase parentMenu;
                     switch (notif.NotType)
                     {
                         case NotificationType.ProdElectMsg:
-                            parentImg = this.miElectroProd;
+                            parentMenu = this.miElectroProd;
                             break;
                         case NotificationType.PublicityMsg:
-                            parentImg = this.miPublicity;
+                            parentMenu = this.miPublicity;
                             break;
                         case NotificationType.NewsMsg:
-                            parentImg = this.miNews;
+                            parentMenu = this.miNews;
                             break;
                         case NotificationType.PromoMsg:
-                            parentImg = this.miPromo;
+                            parentMenu = this.miPromo;
                             break;
                         default:
-                            parentImg = null;
+                            parentMenu = null;
                             break;
                     }
-                    if (parentImg != null)
+                    if (parentMenu != null)
                     {
                         string message = "<html><p>" + notif.NotMessage.Replace("\n", "</p><p>") + "</p></html>";
                         RadMenuItem entry = new RadMenuItem(message);
@@ -431,11 +431,11 @@ namespace POS_NG_2.PosForms
                             MemoryStream ms = new MemoryStream(notif.NotImage);
                             entry.Image = Image.FromStream(ms);
                         }
-                        parentImg.Items.Add(new RadMenuSeparatorItem());
-                        parentImg.Items.Add(new RadMenuHeaderItem(notif.NotTitle));
+                        parentMenu.Items.Add(new RadMenuSeparatorItem());
+                        parentMenu.Items.Add(new RadMenuHeaderItem(notif.NotTitle));
                         entry.Click += redirect_click;
-                        if (!parentImg.Items.Contains(entry))
-                            parentImg.Items.Add(entry);
+                        if (!parentMenu.Items.Contains(entry))
+                            parentMenu.Items.Add(entry);
                     }
                 }
                 catch (ObjectDisposedException ex)
@@ -498,7 +498,7 @@ namespace POS_NG_2.PosForms
 
             Telerik.WinControls.UI.RadTokenizedTextItemCollection lstProductsSelected = acbProducts.Items;
             Products product = null;
-            ProductTaxes products = null;
+            ProductTaxes productTaxes = null;
             double cant = 0;
 
             if (e.KeyChar == '\r') //ENTER
@@ -510,9 +510,9 @@ namespace POS_NG_2.PosForms
                         try
                         {
                             product = _objDbControl.Db.GetProductDataComplete(this.carCode_filter);
-                            products = new ProductTaxes();
-                            products.Producto = product;
-                            products.Impuestos = _objDbControl.Db.GetProductsTaxes(product.ProductId);
+                            productTaxes = new ProductTaxes();
+                            productTaxes.Producto = product;
+                            productTaxes.Impuestos = _objDbControl.Db.GetProductsTaxes(product.ProductId);
                         }
                         catch (Exception)
                         {
@@ -528,7 +528,7 @@ namespace POS_NG_2.PosForms
                         }
 
                         cant = 1;
-                        this.AddProductToTicket(products, cant);
+                        this.AddProductToTicket(productTaxes, cant);
                         this.carCode_filter = string.Empty;
                         this.acbProducts.Clear();
                         return;
@@ -547,9 +547,9 @@ namespace POS_NG_2.PosForms
                         try
                         {
                             product = _objDbControl.Db.GetProductDataComplete(Convert.ToInt32(lstProductsSelected[0].Value));
-                            products = new ProductTaxes();
-                            products.Producto = product;
-                            products.Impuestos = _objDbControl.Db.GetProductsTaxes(product.ProductId);
+                            productTaxes = new ProductTaxes();
+                            productTaxes.Producto = product;
+                            productTaxes.Impuestos = _objDbControl.Db.GetProductsTaxes(product.ProductId);
                             cant = 1;
                             this.carCode_filter = string.Empty;
                         }
@@ -566,9 +566,9 @@ namespace POS_NG_2.PosForms
                         {
                             cant = int.Parse(lstProductsSelected[0].Text.ToString());
                             product = _objDbControl.Db.GetProductDataComplete(carCode_filter.Split('*')[1]);
-                            products = new ProductTaxes();
-                            products.Producto = product;
-                            products.Impuestos = _objDbControl.Db.GetProductsTaxes(product.ProductId);
+                            productTaxes = new ProductTaxes();
+                            productTaxes.Producto = product;
+                            productTaxes.Impuestos = _objDbControl.Db.GetProductsTaxes(product.ProductId);
                             product.Quantity = cant;
                         }
                         catch (Exception)
@@ -583,7 +583,7 @@ namespace POS_NG_2.PosForms
                             this.acbProducts.Clear();
                             return;
                         }
-                        this.AddProductToTicket(products, cant);
+                        this.AddProductToTicket(productTaxes, cant);
                         this.carCode_filter = string.Empty;
                         this.acbProducts.Clear();
                         return;
@@ -597,9 +597,9 @@ namespace POS_NG_2.PosForms
                         {
                             product = _objDbControl.Db.GetProductDataComplete(Convert.ToInt32(lstProductsSelected[1].Value));
                             cant = Convert.ToDouble(lstProductsSelected[0].Text.ToString());
-                            products = new ProductTaxes();
-                            products.Producto = product;
-                            products.Impuestos = _objDbControl.Db.GetProductsTaxes(product.ProductId);
+                            productTaxes = new ProductTaxes();
+                            productTaxes.Producto = product;
+                            productTaxes.Impuestos = _objDbControl.Db.GetProductsTaxes(product.ProductId);
                             this.carCode_filter = string.Empty;
                         }
                         catch (Exception)
@@ -624,7 +624,7 @@ namespace POS_NG_2.PosForms
                     }
                     else
                     {
-                        this.AddProductToTicket(products, cant);
+                        this.AddProductToTicket(productTaxes, cant);
                     }
                 }
             }
@@ -1211,16 +1211,16 @@ namespace POS_NG_2.PosForms
         private void ShowFormReportPayments()
         {
             this.timerShowPublicity.Enabled = false;
-            Form wfConfiguration = new PosReportPayments(_objDbControl);
-            wfConfiguration.ShowDialog(this);
+            Form wfReportPayments = new PosReportPayments(_objDbControl);
+            wfReportPayments.ShowDialog(this);
             this.timerShowPublicity.Enabled = true;
         }
 
         private void ShowFormReportElectProd()
         {
             this.timerShowPublicity.Enabled = false;
-            Form wfConfiguration = new PosElectProdSalesReport(_objDbControl);
-            wfConfiguration.ShowDialog(this);
+            Form wfElectProdReport = new PosElectProdSalesReport(_objDbControl);
+            wfElectProdReport.ShowDialog(this);
             this.timerShowPublicity.Enabled = true;
         }
 
@@ -1532,7 +1532,7 @@ namespace POS_NG_2.PosForms
 
                     //Crear listas para guardar datos respectivos a venta y detalle de venta
                     List<ReportModel> reportModel = new List<ReportModel>();
-                    List<ReportModel> reportModel1 = new List<ReportModel>();
+                    List<ReportModel> salesToPrint = new List<ReportModel>();
 
                     //Agregar listas de idis de los productos vendidos
                     keyId.AddRange(_objDbControl.Db.GetSaleGroceriesIds(currentDate, currentDate, _loginTurn));
@@ -1541,7 +1541,7 @@ namespace POS_NG_2.PosForms
                     //Ocupar lista int como parametro para la sig lista
                     string id = ConvertListToString(keyId);
                     reportModel = _objDbControl.Db.GetSalesDetailReport(id);
-                    reportModel1 = _objDbControl.Db.GetSalesDetailReport(id);
+                    salesToPrint = _objDbControl.Db.GetSalesDetailReport(id);
 
                     //Calcular sumas totales
                     int? sumQty = reportModel.Sum(x => x.qty);
@@ -1578,7 +1578,7 @@ namespace POS_NG_2.PosForms
                         string folderTotalName = Path.Combine(pathDirectory, fileName);
                         exportToCSV.RunExport(folderTotalName);
 
-                        ToPrint(reportModel1, sumQty, sumTotAmount);
+                        ToPrint(salesToPrint, sumQty, sumTotAmount);
                     }
                     catch (Exception)
                     {
@@ -2044,7 +2044,7 @@ namespace POS_NG_2.PosForms
         private void bgwDownloadPublicity_DoWork(object sender, DoWorkEventArgs e)
         {
             GetScreenSavers(_posService, _objDbControl);
-            DateTime nextUpdate;
+            DateTime lastUpdate;
             string lstUpd = _objDbControl.LastUpdateDatePublicity;
             try
             {
@@ -2055,8 +2055,8 @@ namespace POS_NG_2.PosForms
                 }
                 else
                 {
-                    nextUpdate = DateTime.Parse(lstUpd);
-                    if (nextUpdate.AddDays(7) <= DateTime.Now.Date)
+                    lastUpdate = DateTime.Parse(lstUpd);
+                    if (lastUpdate.AddDays(7) <= DateTime.Now.Date)
                     {
                         DownLoadPublicityFiles();
                         _objDbControl.LastUpdateDatePublicity = DateTime.Now.ToString("yyyy-MM-dd");
@@ -2293,11 +2293,10 @@ namespace POS_NG_2.PosForms
         private string GetRandomString(int length)
         {
             string strRandom = string.Empty;
-            Random objRandom = _random;
 
             for (int i = 0; i < length; i++)
             {
-                int n = objRandom.Next(97, 123);
+                int n = _random.Next(97, 123);
                 strRandom += Convert.ToChar(n).ToString();
             }
 
