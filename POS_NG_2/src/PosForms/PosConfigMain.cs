@@ -458,13 +458,13 @@ namespace POS_NG_2.PosForms
             {
                 if (lstPermissions.Items.Count > 0)
                 {
-                    foreach (RadListDataItem lstPayMeans in lstPermissions.Items)
+                    foreach (RadListDataItem permissionItem in lstPermissions.Items)
                     {
                         // Item values come from the Hashtable keys, which SaveClerks also casts to
                         // int. A non-int key throws here and is swallowed, and the lists are still
                         // refreshed.
-                        int k = (int)lstPayMeans.Value;
-                        string v = lstPayMeans.Text;
+                        int k = (int)permissionItem.Value;
+                        string v = permissionItem.Text;
                         if (_userPermisAvailable.Contains(k))
                             _userPermisAvailable.Remove(k);
                         if (!_userPermisAssigned.Contains(k))
@@ -487,10 +487,10 @@ namespace POS_NG_2.PosForms
                 {
                     // Only the selected items move. The lists multi-select (MultiExtended), so
                     // several can move at once.
-                    foreach (RadListDataItem lstPayMeans in lstPermissions.SelectedItems)
+                    foreach (RadListDataItem permissionItem in lstPermissions.SelectedItems)
                     {
-                        int k = (int)lstPayMeans.Value;
-                        string v = lstPayMeans.Text;
+                        int k = (int)permissionItem.Value;
+                        string v = permissionItem.Text;
                         if (_userPermisAvailable.Contains(k))
                             _userPermisAvailable.Remove(k);
                         if (!_userPermisAssigned.Contains(k))
@@ -514,9 +514,9 @@ namespace POS_NG_2.PosForms
             {
                 if (lstPermissions.SelectedItem != null)
                 {
-                    RadListDataItem lstPayMeans = lstPermissions.SelectedItem;
-                    int k = (int)lstPayMeans.Value;
-                    string v = lstPayMeans.Text;
+                    RadListDataItem permissionItem = lstPermissions.SelectedItem;
+                    int k = (int)permissionItem.Value;
+                    string v = permissionItem.Text;
                     if (_userPermisAvailable.Contains(k))
                         _userPermisAvailable.Remove(k);
                     if (!_userPermisAssigned.Contains(k))
@@ -540,10 +540,10 @@ namespace POS_NG_2.PosForms
             {
                 if (lstPermissionsAssigned.Items.Count > 0)
                 {
-                    foreach (RadListDataItem lstPayMeans in lstPermissionsAssigned.SelectedItems)
+                    foreach (RadListDataItem permissionItem in lstPermissionsAssigned.SelectedItems)
                     {
-                        int k = (int)lstPayMeans.Value;
-                        string v = lstPayMeans.Text;
+                        int k = (int)permissionItem.Value;
+                        string v = permissionItem.Text;
                         if (_userPermisAssigned.Contains(k))
                             _userPermisAssigned.Remove(k);
                         if (!_userPermisAvailable.Contains(k))
@@ -564,9 +564,9 @@ namespace POS_NG_2.PosForms
             {
                 if (lstPermissionsAssigned.SelectedItem != null)
                 {
-                    RadListDataItem lstPayMeans = lstPermissionsAssigned.SelectedItem;
-                    int k = (int)lstPayMeans.Value;
-                    string v = lstPayMeans.Text;
+                    RadListDataItem permissionItem = lstPermissionsAssigned.SelectedItem;
+                    int k = (int)permissionItem.Value;
+                    string v = permissionItem.Text;
                     if (_userPermisAssigned.Contains(k))
                         _userPermisAssigned.Remove(k);
                     if (!_userPermisAvailable.Contains(k))
@@ -586,10 +586,10 @@ namespace POS_NG_2.PosForms
             {
                 if (lstPermissionsAssigned.Items.Count > 0)
                 {
-                    foreach (RadListDataItem lstPayMeans in lstPermissionsAssigned.Items)
+                    foreach (RadListDataItem permissionItem in lstPermissionsAssigned.Items)
                     {
-                        int k = (int)lstPayMeans.Value;
-                        string v = lstPayMeans.Text;
+                        int k = (int)permissionItem.Value;
+                        string v = permissionItem.Text;
                         if (_userPermisAssigned.Contains(k))
                             _userPermisAssigned.Remove(k);
                         if (!_userPermisAvailable.Contains(k))

@@ -112,13 +112,13 @@ namespace POS_NG_2.PosForms
                 // TypePrinting 0 sends raw text, 1 draws a page; any other value prints nothing.
                 switch (_objDbControl.TypePrinting)
                 {
-                    case 0:
+                    case (int)TicketPrintType.RAW_TEXT:
                         if (pd.ShowDialog() == DialogResult.OK)
                         {
                             RawPrinterHelper.SendStringToPrinter2(pd.PrinterSettings.PrinterName, CreateTicketBody(), "Ticket");
                         }
                         break;
-                    case 1:
+                    case (int)TicketPrintType.FORMATED_PRINT:
                         printDialogTicket.Document = printDocumentTicket;
                         if (printDialogTicket.ShowDialog() == DialogResult.OK)
                         {
@@ -131,10 +131,10 @@ namespace POS_NG_2.PosForms
             {
                 switch (_objDbControl.TypePrinting)
                 {
-                    case 0:
+                    case (int)TicketPrintType.RAW_TEXT:
                         RawPrinterHelper.SendStringToPrinter2(_objDbControl.DefaultPrinter, CreateTicketBody(), "Ticket");
                         break;
-                    case 1:
+                    case (int)TicketPrintType.FORMATED_PRINT:
                         printDocumentTicket.PrinterSettings.PrinterName = _objDbControl.DefaultPrinter;
                         printDocumentTicket.Print();
                         break;

@@ -189,9 +189,8 @@ namespace POS_NG_2.PosForms
                 // Ejecutar proceso para abrir el archivo exportado
                 using (var process = new System.Diagnostics.Process())
                 {
-                    var path = pathReportes;
                     process.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Maximized;
-                    process.StartInfo.WorkingDirectory = path;
+                    process.StartInfo.WorkingDirectory = pathReportes;
                     // Starting the .csv file path opens it in whatever program the shell associates
                     // with that extension. If no program is associated, the error is not told below,
                     // since the success message has already been shown.

@@ -182,7 +182,7 @@ namespace POS_NG_2.PosForms
             if (!string.IsNullOrEmpty(rtbLogo.Text) && !(string.IsNullOrWhiteSpace(rtbLogo.Text)) && rtbLogo.Text != _objDbControl.FacturacionRutaLogo)
             {
                 string archivoLogoFinal = new FileInfo(rtbLogo.Text).Name;
-                string srcLogoFile = InvoiceTools._satFolder + @"\" + archivoLogoFinal;
+                string archivoLogoCopy = InvoiceTools._satFolder + @"\" + archivoLogoFinal;
 
                 // A logo picked from the SAT folder is already in place and is not copied onto
                 // itself. A failed copy stops the save, keeping the previous logo and its path.
@@ -190,11 +190,11 @@ namespace POS_NG_2.PosForms
                 {
                     if (new FileInfo(rtbLogo.Text).DirectoryName != InvoiceTools._satFolder)
                     {
-                        if (File.Exists(srcLogoFile))
+                        if (File.Exists(archivoLogoCopy))
                         {
-                            File.Delete(srcLogoFile);
+                            File.Delete(archivoLogoCopy);
                         }
-                        File.Copy(rtbLogo.Text, srcLogoFile);
+                        File.Copy(rtbLogo.Text, archivoLogoCopy);
                     }
                 }
                 catch (Exception ex)
@@ -205,11 +205,11 @@ namespace POS_NG_2.PosForms
 
                 // The previous logo file is removed once the new one is in place, and the new path
                 // is recorded.
-                if (File.Exists(_objDbControl.FacturacionRutaLogo) && _objDbControl.FacturacionRutaLogo != srcLogoFile)
+                if (File.Exists(_objDbControl.FacturacionRutaLogo) && _objDbControl.FacturacionRutaLogo != archivoLogoCopy)
                 {
                     File.Delete(_objDbControl.FacturacionRutaLogo);
                 }
-                _objDbControl.FacturacionRutaLogo = srcLogoFile;
+                _objDbControl.FacturacionRutaLogo = archivoLogoCopy;
 
                 // Encodes the file the user picked, not the copy, and stores the link returned by
                 // the upload in FacturacionLogo.

@@ -96,19 +96,19 @@ namespace POS_NG_2.PosForms
         /// </summary>
         private void btnAceptar_Click(object sender, EventArgs e)
         {
-            var entro = true;
+            var resultado = true;
             if (this.editProducts)
             {
                 if (!this.SaveProduct())
                 {
-                    entro = false;
+                    resultado = false;
                 }
                 else
                 {
                     this.editProducts = false;
                 }
             }
-            if (entro)
+            if (resultado)
             {
                 this.DialogResult = DialogResult.OK;
                 this.Close();
@@ -159,7 +159,7 @@ namespace POS_NG_2.PosForms
             }
             if (this.Product != null && this.Product.ClaveProdServ != "")
             {
-                this.rddlClaveProdServ.SelectedValue = this.Product.ClaveProdServ as object;
+                this.rddlClaveProdServ.SelectedValue = this.Product.ClaveProdServ;
             }
             else
             {
@@ -167,7 +167,7 @@ namespace POS_NG_2.PosForms
             }
             if (this.Product != null && this.Product.ClaveUnidad != "")
             {
-                this.rddlClaveUnidad.SelectedValue = this.Product.ClaveUnidad as object;
+                this.rddlClaveUnidad.SelectedValue = this.Product.ClaveUnidad;
             }
             else
             {
@@ -369,7 +369,7 @@ namespace POS_NG_2.PosForms
                 }
                 if (this.Product.ClaveProdServ != "")
                 {
-                    this.rddlClaveProdServ.SelectedValue = this.Product.ClaveProdServ as object;
+                    this.rddlClaveProdServ.SelectedValue = this.Product.ClaveProdServ;
                 }
                 else
                 {
@@ -377,7 +377,7 @@ namespace POS_NG_2.PosForms
                 }
                 if (this.Product.ClaveUnidad != "")
                 {
-                    this.rddlClaveUnidad.SelectedValue = this.Product.ClaveUnidad as object;
+                    this.rddlClaveUnidad.SelectedValue = this.Product.ClaveUnidad;
                 }
                 else
                 {
@@ -944,8 +944,7 @@ namespace POS_NG_2.PosForms
             DialogResult dialogResult = MessageBox.Show("¿Esta seguro de querer eliminar el producto?", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
             if (dialogResult == DialogResult.Yes)
             {
-                var result = this.DeleteProduct();
-                if (result)
+                if (this.DeleteProduct())
                 {
                     MessageBox.Show("Producto eliminado exitosamente!!!");
                 }
@@ -1072,11 +1071,11 @@ namespace POS_NG_2.PosForms
             // Existing transferred and withheld rates are summed separately, so the new rate is
             // added to the right side of the divisor.
             double ivatrasladado = 0.0;
-            double isrtrasladado = 0.0;
+            double isrretenido = 0.0;
             if (this.impuestosProducto != null && this.impuestosProducto.Impuestos != null)
             {
                 ivatrasladado = this.impuestosProducto.Impuestos.Where(imp => imp.Tipo == 'T').Sum(imp => imp.TasaCuota);
-                isrtrasladado = this.impuestosProducto.Impuestos.Where(imp => imp.Tipo == 'R').Sum(imp => imp.TasaCuota);
+                isrretenido = this.impuestosProducto.Impuestos.Where(imp => imp.Tipo == 'R').Sum(imp => imp.TasaCuota);
             }
 
             var tasacuota = (TasaOCuota)this.rddlTasaCuota.SelectedValue;
@@ -1096,7 +1095,7 @@ namespace POS_NG_2.PosForms
             }
             else
             {
-                isrtrasladado += tasacuota.ValorFijo;
+                isrretenido += tasacuota.ValorFijo;
             }
             
             // With taxes included, the base price is the sale price divided by (1 + transferred -
@@ -1104,7 +1103,7 @@ namespace POS_NG_2.PosForms
             // gives 100. Otherwise the sale price is already the base.
             if (this.rcbIvaIncl.Checked)
             {
-                this.Product.ValorUnitario = InvoiceTools.Truncar(this.Product.SalePrice / (1 + ivatrasladado - isrtrasladado), 6);
+                this.Product.ValorUnitario = InvoiceTools.Truncar(this.Product.SalePrice / (1 + ivatrasladado - isrretenido), 6);
             }
             else
             {
@@ -1169,7 +1168,7 @@ namespace POS_NG_2.PosForms
         {
             var capturado = Convert.ToDecimal(this.rseTasaCuota.Text);
             var ivatrasladado = this.impuestosProducto.Impuestos.Where(imp => imp.Tipo == 'T').Sum(imp => imp.TasaCuota);
-            var isrtrasladado = this.impuestosProducto.Impuestos.Where(imp => imp.Tipo == 'R').Sum(imp => imp.TasaCuota);
+            var isrretenido = this.impuestosProducto.Impuestos.Where(imp => imp.Tipo == 'R').Sum(imp => imp.TasaCuota);
             if (capturado < this.rseTasaCuota.Minimum || capturado > this.rseTasaCuota.Maximum)
             {
                 this.rseTasaCuota.Value = this.rseTasaCuota.Minimum;
@@ -1188,9 +1187,9 @@ namespace POS_NG_2.PosForms
             }
             else
             {
-                isrtrasladado += Convert.ToDouble(capturado);
+                isrretenido += Convert.ToDouble(capturado);
             }
-            this.Product.ValorUnitario = InvoiceTools.Truncar(this.Product.SalePrice / (1 + ivatrasladado - isrtrasladado), 6);
+            this.Product.ValorUnitario = InvoiceTools.Truncar(this.Product.SalePrice / (1 + ivatrasladado - isrretenido), 6);
             this.rtbVUnit.Text = "$" + this.Product.ValorUnitario;
             this.rseImporte.Value = Convert.ToDecimal(InvoiceTools.Truncar(this.Product.ValorUnitario * Convert.ToDouble(capturado), 2));
         }

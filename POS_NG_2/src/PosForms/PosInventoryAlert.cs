@@ -41,15 +41,15 @@ namespace POS_NG_2.PosForms
 
             lstvAlertProducts.Items.Clear();
 
-            foreach (Products m in lstProductsAlert)
+            foreach (Products product in lstProductsAlert)
             {
                 // Values must follow column order: name, minimum, current quantity. "f" gives two
                 // decimals in the current culture, so 5 shows as " 5.00".
                 lstvAlertProducts.Items.Add(new object[]
                                             {
-                                                m.ProductName,
-                                                String.Format(" {0:f}", m.ProductQtyAlert),
-                                                String.Format(" {0:f}", m.QtyStored)
+                                                product.ProductName,
+                                                String.Format(" {0:f}", product.ProductQtyAlert),
+                                                String.Format(" {0:f}", product.QtyStored)
                                             });
             }
         }

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using POS_NG_2.DBManage;
 using POS_NG_2.GenericClass;
 using Telerik.WinControls.UI;
+using static POS_NG_2.NotificationsService.CommandEnums;
 
 namespace POS_NG_2.PosForms
 {
@@ -124,13 +125,13 @@ namespace POS_NG_2.PosForms
         {
             switch (paymentMethodId)
             {
-                case 1:
+                case (int)PaymentMethods.Cash:
                     return "Efectivo";
-                case 2:
+                case (int)PaymentMethods.DebitCard:
                     return "T. Debito";
-                case 3:
+                case (int)PaymentMethods.CreditCard:
                     return "T. Credito";
-                case 4:
+                case (int)PaymentMethods.Voucher:
                     return "Vales";
                 default:
                     return string.Empty;

@@ -23,8 +23,7 @@ namespace POS_NG_2.PosForms
             _sCurrentDirectory = sCurrentDirectory;
             InitializeComponent();
 
-            string myResources = Path.Combine(_sCurrentDirectory, "Images");
-            _PathSystemImagesCategories = Path.Combine(myResources, "Categories");
+            _PathSystemImagesCategories = Path.Combine(_sCurrentDirectory, "Images", "Categories");
              
             // Buttons are built here, so the category query runs when the form is constructed,
             // before Load.
