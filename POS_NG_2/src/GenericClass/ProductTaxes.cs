@@ -81,7 +81,7 @@ namespace POS_NG_2.GenericClass
             double totTraslados = Impuestos.Where(imp => imp.Tipo == 'T').Select(imp => imp.TasaCuota).Sum();
             double totRetenciones = Impuestos.Where(imp => imp.Tipo == 'R').Select(imp => imp.TasaCuota).Sum();
 
-            double llTraslados = 0.0f, llRetenciones = 0.0f;
+            double importeTraslados = 0.0f, importeRetenciones = 0.0f;
 
             if (Producto.IncludeTax)
             {
@@ -104,16 +104,16 @@ namespace POS_NG_2.GenericClass
                 // Any type other than 'T' is counted as a withholding.
                 if (impuesto.Tipo == 'T')
                 {
-                    llTraslados += impuesto.Importe;
+                    importeTraslados += impuesto.Importe;
                 }
                 else
                 {
-                    llRetenciones += impuesto.Importe;
+                    importeRetenciones += impuesto.Importe;
                 }
             }
 
             // Withheld taxes lower the net price and transferred taxes raise it.
-            Producto.PrecioNeto = Producto.ValorUnitario + llTraslados - llRetenciones;
+            Producto.PrecioNeto = Producto.ValorUnitario + importeTraslados - importeRetenciones;
         }
     }
 }

@@ -224,13 +224,11 @@ namespace POS_NG_2.GenericClass
                 // The ItemId is stamped on the product before ProductsSale copies it, so the row
                 // and the table key agree.
                 product.ItemId = iCountItems;
-                ProductsSale productsSale= new ProductsSale(product);
-                itemsInGrid.Add(iCountItems, productsSale);
+                itemsInGrid.Add(iCountItems, new ProductsSale(product));
 
                 if (product.ElectronicProduct)
                 {
-                    Products prod = new Products(product);
-                    itemsElectronics.Add(iCountItems, prod);
+                    itemsElectronics.Add(iCountItems, new Products(product));
                 }
 
                 iCountItems++;
@@ -283,15 +281,11 @@ namespace POS_NG_2.GenericClass
             {
                 product.Producto.ItemId = iCountItems;
 
-                ProductsSale productsSale = null;
-
-                productsSale = new ProductsSale(product);
-                itemsInGrid.Add(iCountItems, productsSale);
+                itemsInGrid.Add(iCountItems, new ProductsSale(product));
 
                 if (product.Producto.ElectronicProduct)
                 {
-                    Products prod = new Products(product.Producto);
-                    itemsElectronics.Add(iCountItems, prod);
+                    itemsElectronics.Add(iCountItems, new Products(product.Producto));
                 }
 
                 iCountItems++;
@@ -396,8 +390,7 @@ namespace POS_NG_2.GenericClass
 
         void UpdateGrid()
         {
-            List<ProductsSale> myItems = (from DictionaryEntry dictionaryEntry in itemsInGrid select (ProductsSale)dictionaryEntry.Value).ToList();            
-            gridView.DataSource = myItems;
+            gridView.DataSource = (from DictionaryEntry dictionaryEntry in itemsInGrid select (ProductsSale)dictionaryEntry.Value).ToList();
         }
 
         /// <summary>

@@ -202,14 +202,14 @@ namespace POS_NG_2.GenericClass
             int nLength = Convert.ToInt32(fs.Length);
 
             // Read contents of the file into the array.
-            byte[] bytess = br.ReadBytes(nLength);
+            byte[] fileBytes = br.ReadBytes(nLength);
             br.Close();
 
             // Allocate some unmanaged memory for those bytes.
             unmanagedBytes = Marshal.AllocCoTaskMem(nLength);
 
             // Copy the managed byte array into the unmanaged array.
-            Marshal.Copy(bytess, 0, unmanagedBytes, nLength);
+            Marshal.Copy(fileBytes, 0, unmanagedBytes, nLength);
 
             // Send the unmanaged bytes to the printer.
             success = SendBytesToPrinter(szPrinterName, unmanagedBytes, nLength, szFileName);

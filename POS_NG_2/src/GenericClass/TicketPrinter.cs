@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using static POS_NG_2.NotificationsService.CommandEnums;
 
 namespace POS_NG_2.GenericClass
 {
@@ -81,19 +82,19 @@ namespace POS_NG_2.GenericClass
                 // not only cash.
                 Sales_PaymentMethod pay = null;
                 double cashAmount = 0;
-                pay = sale.GetPaymentMethod(1);
+                pay = sale.GetPaymentMethod((int)PaymentMethods.Cash);
                 data += pay != null ? "Efectivo".PadRight(23, ' ') + string.Format("${0:f}", pay.PaymentAmount).PadLeft(8, ' ') + "\n" : string.Empty;
                 cashAmount += pay != null ? pay.PaymentAmount : 0;
 
-                pay = sale.GetPaymentMethod(2);
+                pay = sale.GetPaymentMethod((int)PaymentMethods.DebitCard);
                 data += pay != null ? "T. Debito".PadRight(23, ' ') + string.Format("${0:f}", pay.PaymentAmount).PadLeft(8, ' ') + "\n" : string.Empty;
                 cashAmount += pay != null ? pay.PaymentAmount : 0;
 
-                pay = sale.GetPaymentMethod(3);
+                pay = sale.GetPaymentMethod((int)PaymentMethods.CreditCard);
                 data += pay != null ? "T. Credito".PadRight(23, ' ') + string.Format("${0:f}", pay.PaymentAmount).PadLeft(8, ' ') + "\n" : string.Empty;
                 cashAmount += pay != null ? pay.PaymentAmount : 0;
 
-                pay = sale.GetPaymentMethod(4);
+                pay = sale.GetPaymentMethod((int)PaymentMethods.Voucher);
                 data += pay != null ? "Vales".PadRight(23, ' ') + string.Format("${0:f}", pay.PaymentAmount).PadLeft(8, ' ') + "\n" : string.Empty;
                 cashAmount += pay != null ? pay.PaymentAmount : 0;
                 

@@ -13,26 +13,22 @@ namespace POS_NG_2.NotificationsService
         /// </summary>
         public static Image GetImage(byte[] byteArray, int index, int count)
         {
-             Image retVal;
             // The stream is left open: the image reads from it for as long as it lives.
             MemoryStream ms = new MemoryStream(byteArray, index, count);
             // The stream wraps the array slice, so this write copies the bytes onto themselves
             // and moves the position, which is set back to the start before decoding.
             ms.Write(byteArray, index, count);
             ms.Position = 0;
-            retVal = Image.FromStream(ms, true);
-            return retVal;
+            return Image.FromStream(ms, true);
         }
 
         public static Image GetImage(byte[] byteArray)
         {
-            Image retVal;
             // The stream is left open: the image reads from it for as long as it lives.
             MemoryStream ms = new MemoryStream(byteArray, 0, byteArray.Length);
             ms.Write(byteArray, 0, byteArray.Length);
             ms.Position = 0;
-            retVal = Image.FromStream(ms, true);
-            return retVal;
+            return Image.FromStream(ms, true);
         }
 
         /// <summary>
