@@ -110,15 +110,15 @@ namespace FacturacionSDK
                 this.lineas += atts.Key + "=" + atts.Value;
             }
             
-            foreach (KeyValuePair<string, MFObject> subnodos in subnodo.Subnodos)
+            foreach (KeyValuePair<string, MFObject> entrada in subnodo.Subnodos)
             {
                 // The path is restored after each child, so sibling children get "a.b" and "a.c"
                 // rather than "a.b.c".
                 string apartAnterior = apartados;
-                string nuevoApartado = subnodos.Key;
+                string nuevoApartado = entrada.Key;
 
                 apartados += "." + nuevoApartado;
-                lineas += subnodos.Value.ToIniSubNodos(apartados, subnodos.Value);
+                lineas += entrada.Value.ToIniSubNodos(apartados, entrada.Value);
                 apartados = apartAnterior;
             }
 

@@ -25,10 +25,10 @@ namespace FacturacionSDK
             catalogo = new Orden();
         }
 
-        public void AgregaObjeto(MFObject plugin)
+        public void AgregaObjeto(MFObject objeto)
         {
             // Section names must be unique. A duplicate throws ArgumentException.
-            this.apartados.Add(plugin.Apartado, plugin);
+            this.apartados.Add(objeto.Apartado, objeto);
         }
         public void AgregaCampo(string campo, string valor)
         {
