@@ -258,16 +258,15 @@ namespace POS_NG_2.GenericClass
                         if (product.Producto.IncludeTax)
                         {
                             productsSale.ProductSubtotal = product.Producto.ValorUnitario * productsSale.ProductQty;
-                            // IVA and IEPS accumulate the new quantity's tax amounts instead of being
-                            // recomputed from the merged subtotal.
-                            productsSale.ProductIVA += product.Impuestos.Where(imp => imp.Tipo == 'T' && imp.Impuesto.Impuesto.ClaveSAT == "002").Sum(imp=>imp.Importe) * product.Producto.Quantity;
-                            productsSale.ProductIEPS += product.Impuestos.Where(imp => imp.Tipo == 'T' && imp.Impuesto.Impuesto.ClaveSAT == "003").Sum(imp => imp.Importe) * product.Producto.Quantity;
                         }
                         else
                         {
                             productsSale.ProductSubtotal = productsSale.ProductPriceOutTax * productsSale.ProductQty;
-                            productsSale.ProductIVA = 0;
                         }
+                        // IVA and IEPS accumulate the new quantity's tax amounts instead of being
+                        // recomputed from the merged subtotal.
+                        productsSale.ProductIVA += product.Impuestos.Where(imp => imp.Tipo == 'T' && imp.Impuesto.Impuesto.ClaveSAT == "002").Sum(imp=>imp.Importe) * product.Producto.Quantity;
+                        productsSale.ProductIEPS += product.Impuestos.Where(imp => imp.Tipo == 'T' && imp.Impuesto.Impuesto.ClaveSAT == "003").Sum(imp => imp.Importe) * product.Producto.Quantity;
 
                         productsSale.ProductNetCost += (product.Producto.PrecioNeto??0) * product.Producto.Quantity;
                         itemsInGrid[productsSale.ItemId] = productsSale;

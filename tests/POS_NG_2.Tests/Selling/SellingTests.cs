@@ -187,10 +187,12 @@ namespace POS_NG_2.Tests.Selling
                 }
             }))
             {
+                // The second scan merges into the first line, which then carries the IEPS of both.
                 Scan("7501005");
-                Assert.Equal("$21.60", Forms.Find<TextBox>(main, "tbTotal").Text);
+                Scan("7501005");
+                Assert.Equal("$43.20", Forms.Find<TextBox>(main, "tbTotal").Text);
                 Forms.KeyUp(main, Keys.F6);
-                Assert.Equal("$19.60", Forms.Find<TextBox>(main, "tbTotal").Text);
+                Assert.Equal("$41.20", Forms.Find<TextBox>(main, "tbTotal").Text);
 
                 Forms.KeyUp(main, Keys.F4);
                 Scan("7501006");
