@@ -327,14 +327,14 @@ namespace POS_NG_2.GenericClass
 
         /// <summary>
         /// Assumes the selected item's ProductDesc has already been set. It is rejected when the
-        /// discount exceeds price times quantity; a discount equal to it is allowed. On success the
+        /// discount exceeds the line's subtotal; a discount equal to it is allowed. On success the
         /// totals are recomputed from every row.
         /// </summary>
         public bool ApplyDiscount()
         {
             ProductsSale item = (ProductsSale)itemsInGrid[gridView.SelectedRows[0].Cells["ItemId"].Value];
 
-            if (item.ProductPriceOutTax * item.ProductQty >= item.ProductDesc)
+            if (item.ProductSubtotal >= item.ProductDesc)
             {
                 // Only rows that carry IVA, or carried it before a full discount took it to zero,
                 // get it recomputed on the discounted base, so tax-free rows stay tax-free.

@@ -27,11 +27,11 @@ namespace POS_NG_2.PosForms
         }
 
         /// <summary>
-        /// The same limit RadPageViewInherited.ApplyDiscount checks: price out of tax times quantity.
+        /// The same limit RadPageViewInherited.ApplyDiscount checks: the line's subtotal.
         /// </summary>
         private double MaxDiscount
         {
-            get { return _productSale.ProductPriceOutTax * _productSale.ProductQty; }
+            get { return _productSale.ProductSubtotal; }
         }
 
         private void tbDiscount_KeyPress(object sender, KeyPressEventArgs e)

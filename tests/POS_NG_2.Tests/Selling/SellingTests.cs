@@ -229,16 +229,19 @@ namespace POS_NG_2.Tests.Selling
         {
             var product = Forms.AddProduct(control, "7501001", "Refresco", 15.5, 10);
             product.Quantity = 2;
-            var line = new ProductsSale(new ProductTaxes { Producto = product });
-            using (var form = new PosApplyDesc(line))
-            {
-                form.Show();
-                Forms.Find<TextBox>(form, "tbDiscount").Text = "31.01";
-                Forms.Find<Button>(form, "btnAccept").PerformClick();
-                Assert.True(Forms.Find<Label>(form, "lbMessage").Visible);
-                Assert.Equal(0, line.ProductDesc);
-                Assert.True(form.Visible);
-            }
+            // A price with IVA included is discounted off its value before taxes, 15.00 of 17.40.
+            var included = new ProductTaxes { Producto = new Products { SalePrice = 17.40, Quantity = 1 } };
+            included.AddTax(Data.DataLayerTests.Tax('T', "002", "IVA", 0.16, 0), true);
+            foreach (var (line, typed) in new[] { (new ProductsSale(new ProductTaxes { Producto = product }), "31.01"), (new ProductsSale(included), "17.40") })
+                using (var form = new PosApplyDesc(line))
+                {
+                    form.Show();
+                    Forms.Find<TextBox>(form, "tbDiscount").Text = typed;
+                    Forms.Find<Button>(form, "btnAccept").PerformClick();
+                    Assert.Equal(0, line.ProductDesc);
+                    Assert.True(Forms.Find<Label>(form, "lbMessage").Visible);
+                    Assert.True(form.Visible);
+                }
         }
 
         // The seed prints formatted (TypePrinting 1) on "PDF", the cups-pdf printer.
